@@ -1,0 +1,6 @@
+using UnityEngine;
+
+
+public class LuaCloneItem : MonoBehaviour {
+	public int m_index;
+}
