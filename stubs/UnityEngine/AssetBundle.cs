@@ -1,0 +1,124 @@
+// Stand-in for the Unity engine's AssetBundle and AssetBundleManifest: a bundle is a zip archive of its assets, the manifest a text entry.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using System.Text;
+
+namespace UnityEngine
+{
+    public class AssetBundle : Object
+    {
+        ZipArchive archive;
+        readonly List<Object> loaded = new List<Object>();
+
+        internal AssetBundle(byte[] data)
+        {
+            archive = new ZipArchive(new MemoryStream(data), ZipArchiveMode.Read);
+        }
+
+        public Object LoadAsset(string name)
+        {
+            return LoadAsset(name, null);
+        }
+
+        // The entry whose file name (without extension) is the asset's name: its bytes as a TextAsset,
+        // the manifest, or a blank placeholder of the asked type named after the asset.
+        public Object LoadAsset(string name, Type type)
+        {
+            ZipArchiveEntry entry = FindEntry(name);
+            if (entry == null)
+                return null;
+            Object asset;
+            if (type == typeof(AssetBundleManifest) || type == null && string.Equals(name, "AssetBundleManifest", StringComparison.OrdinalIgnoreCase))
+                asset = new AssetBundleManifest(Encoding.UTF8.GetString(Read(entry)));
+            else if (type == null || type == typeof(TextAsset) || type == typeof(Object))
+                asset = new TextAsset(name, Read(entry));
+            else if (type == typeof(GameObject))
+                asset = new GameObject(name, false);
+            else
+            {
+                asset = (Object)Activator.CreateInstance(type, true);
+                asset.name = name;
+            }
+            loaded.Add(asset);
+            return asset;
+        }
+
+        ZipArchiveEntry FindEntry(string name)
+        {
+            if (archive == null)
+                return null;
+            string wanted = Path.GetFileName(name);
+            foreach (ZipArchiveEntry entry in archive.Entries)
+            {
+                if (entry.Name != "" && string.Equals(Path.GetFileNameWithoutExtension(entry.Name), wanted, StringComparison.OrdinalIgnoreCase))
+                    return entry;
+            }
+            return null;
+        }
+
+        static byte[] Read(ZipArchiveEntry entry)
+        {
+            using (Stream s = entry.Open())
+            using (var ms = new MemoryStream())
+            {
+                s.CopyTo(ms);
+                return ms.ToArray();
+            }
+        }
+
+        // Closes the bundle; with true, the assets loaded from it are destroyed too.
+        public void Unload(bool unloadAllLoadedObjects)
+        {
+            if (archive != null)
+                archive.Dispose();
+            archive = null;
+            if (unloadAllLoadedObjects)
+                foreach (Object asset in loaded)
+                    Destroy(asset);
+            loaded.Clear();
+        }
+    }
+
+    // The text "name: dependency dependency…", one line per bundle.
+    public class AssetBundleManifest : Object
+    {
+        readonly Dictionary<string, string[]> dependencies = new Dictionary<string, string[]>();
+
+        internal AssetBundleManifest(string text)
+        {
+            name = "AssetBundleManifest";
+            foreach (string line in text.Split('\n'))
+            {
+                int colon = line.IndexOf(':');
+                if (colon <= 0)
+                    continue;
+                dependencies[line.Substring(0, colon).Trim()] =
+                    line.Substring(colon + 1).Split(new[] { ' ', '\t', '\r' }, StringSplitOptions.RemoveEmptyEntries);
+            }
+        }
+
+        // The bundle's dependencies and theirs, each once.
+        public string[] GetAllDependencies(string assetBundleName)
+        {
+            var all = new List<string>();
+            Collect(assetBundleName, assetBundleName, all);
+            return all.ToArray();
+        }
+
+        void Collect(string bundle, string root, List<string> all)
+        {
+            string[] direct;
+            if (!dependencies.TryGetValue(bundle, out direct))
+                return;
+            foreach (string dependency in direct)
+            {
+                if (dependency == root || all.Contains(dependency))
+                    continue;
+                all.Add(dependency);
+                Collect(dependency, root, all);
+            }
+        }
+    }
+}

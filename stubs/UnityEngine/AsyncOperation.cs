@@ -1,0 +1,35 @@
+// Stand-in for the Unity engine's AsyncOperation and SceneManager: scenes are not written, so a scene load only logs its name and ends on the next frame.
+namespace UnityEngine
+{
+    public class AsyncOperation
+    {
+        readonly int doneAtFrame;
+
+        internal AsyncOperation(int doneAtFrame)
+        {
+            this.doneAtFrame = doneAtFrame;
+        }
+
+        public bool isDone
+        {
+            get { return EngineLoop.frameCount >= doneAtFrame; }
+        }
+
+        public float progress
+        {
+            get { return isDone ? 1 : 0; }
+        }
+    }
+}
+
+namespace UnityEngine.SceneManagement
+{
+    public static class SceneManager
+    {
+        public static AsyncOperation LoadSceneAsync(string sceneName)
+        {
+            Debug.Log("LoadSceneAsync " + sceneName);
+            return new AsyncOperation(EngineLoop.frameCount + 1);
+        }
+    }
+}
