@@ -432,16 +432,12 @@ namespace LuaFramework {
 
             for (int n = 0; n < iconNameList.Count; ++n)
             {
-                int charNum = offsetIndexList[n];
-                int lastReturnCharIndex = 0;
-                int curReturnCharIndex = text.IndexOf('\n', lastReturnCharIndex, charNum - lastReturnCharIndex);
-                while (curReturnCharIndex >= 0)
+                // verts hold printed characters only (no markup, no line breaks): find the icon's first one by its index
+                int charNum = 0;
+                while (indices[charNum] < offsetIndexList[n])
                 {
-                    charNum--;
-                    lastReturnCharIndex = curReturnCharIndex + 1;
-                    curReturnCharIndex = text.IndexOf('\n', lastReturnCharIndex, charNum - lastReturnCharIndex);
+                    charNum++;
                 }
-
 
                 Vector3 topLeft = verts[charNum * 2];
                 Vector3 bottomRight = verts[charNum * 2 + 1];
