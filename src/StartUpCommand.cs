@@ -1,0 +1,12 @@
+using UnityEngine;
+
+/// <summary>
+/// 启动命令：把各个部分启动起来。
+/// </summary>
+public class StartUpCommand : ControllerCommand
+{
+    public override void Execute(IMessage message)
+    {
+        Debug.Log("[StartUp] StartUpCommand.Execute");
+    }
+}
