@@ -28,10 +28,10 @@ namespace UnityEngine
         internal override string GetName() { return _gameObject.name; }
         internal override void SetName(string value) { _gameObject.name = value; }
 
-        // Instantiate's shallow copy of the script's own fields (those of the types below Behaviour) and enabled.
+        // Instantiate's shallow copy of the script's own fields (those of the types below MonoBehaviour or Behaviour) and enabled.
         internal void CopyFieldsFrom(Component original)
         {
-            for (Type t = GetType(); t != typeof(Behaviour) && t != typeof(Component); t = t.BaseType)
+            for (Type t = GetType(); t != typeof(MonoBehaviour) && t != typeof(Behaviour) && t != typeof(Component); t = t.BaseType)
             {
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
                     f.SetValue(this, f.GetValue(original));

@@ -14,8 +14,8 @@ namespace UnityEngine
         internal bool inScene;
         bool _activeSelf = true;
 
-        public string tag = "Untagged";
-        public int layer;
+        public string tag { get; set; } = "Untagged";
+        public int layer { get; set; }
 
         public GameObject(string name) : this(name, true)
         {
