@@ -9,5 +9,10 @@ namespace LuaFramework
         /// 登录方式：0 未登录，1 平台SDK登录，2 网页登录
         /// </summary>
         public static int LoginLocalData = 0;
+
+        /// <summary>
+        /// 网页登录页面的地址（本机）
+        /// </summary>
+        public static string FBLoginURL = "http://127.0.0.1/fblogin.html";
     }
 }
