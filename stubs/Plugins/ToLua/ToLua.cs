@@ -191,6 +191,11 @@ namespace LuaInterface
             {
                 Push(L, (LuaByteBuffer)obj);
             }
+            else if (obj is LuaFramework.ByteBuffer)
+            {
+                LuaFramework.ByteBuffer bb = (LuaFramework.ByteBuffer)obj;
+                l.PushBuffer(bb.ReadBytesByLength(bb.GetReadLength()));
+            }
             else if (obj is UnityEngine.Object)
             {
                 Push(L, (UnityEngine.Object)obj);

@@ -1,0 +1,7 @@
+-- Stand-in for the game's Lua entry: loads the modules that C# calls into and logs the start.
+require "Network"
+require "LoginStartCtrl"
+
+function Main()
+    print("Main: Lua started")
+end

@@ -1,0 +1,72 @@
+using LuaFramework;
+using LuaInterface;
+using UnityEngine;
+using Xunit;
+
+public class LuaTests
+{
+    // A Lua state with every wrap registered as the Lua manager registers them.
+    static LuaState BoundState()
+    {
+        LuaState lua = new LuaState();
+        LuaBinder.Bind(lua);
+        return lua;
+    }
+
+    [Fact]
+    public void OPLogicBaseIsReachableFromLua()
+    {
+        EngineLoop.Reset();
+        GameObject panel = new GameObject("Panel");
+        panel.transform.parent = new GameObject("UI Root").transform;
+        GameObject child = new GameObject("Child");
+        child.transform.parent = panel.transform;
+        using (LuaState lua = BoundState())
+        {
+            object[] results = lua.DoString(@"
+                local op = OPLogicBase.New()
+                op:SetPanelRoot(OPLogicBase.GetPanelRoot('Panel'))
+                local before = op.m_gameObj
+                op.m_gameObj = op:GetGameObject('Child')
+                return op, before, op.m_gameObj, tostring(op), OPLogicBase.GetPanelRoot('Panel') == before");
+
+            OPLogicBase op = Assert.IsType<OPLogicBase>(results[0]);
+            Assert.Same(panel, results[1]);
+            Assert.Same(child, results[2]);
+            Assert.Same(child, op.m_gameObj);
+            Assert.Equal(op.ToString(), results[3]);
+            Assert.Equal(true, results[4]);
+        }
+    }
+
+    [Theory]
+    [InlineData("op:GetUILabel({})", "bad argument #1 to 'GetUILabel' (string expected, got table)")]
+    [InlineData("op.GetUILabel(1, 'x')", "bad argument #1 to 'GetUILabel' (OPLogicBase expected, got number)")]
+    [InlineData("op:SetPanelRoot()", "no overload for method 'SetPanelRoot' takes '1' arguments")]
+    [InlineData("op:GetPlayerAddr('here')", "bad argument #1 to 'GetPlayerAddr' (number expected, got string)")]
+    [InlineData("OPLogicBase.GetGameObject(op, 5)", "invalid arguments to method: OPLogicBase.GetGameObject")]
+    public void WrongArgumentsRaiseALuaErrorThatPcallCatches(string call, string message)
+    {
+        using (LuaState lua = BoundState())
+        {
+            object[] results = lua.DoString("local op = OPLogicBase.New()\nreturn pcall(function() " + call + " end)", "test");
+
+            Assert.Equal(false, results[0]);
+            Assert.Equal("[string \"test\"]:2: " + message, results[1]);
+        }
+    }
+
+    [Fact]
+    public void CSharpExceptionSurfacesAsALuaError()
+    {
+        using (LuaState lua = BoundState())
+        {
+            // The instance getter read on the class table has no object: a NullReferenceException in C#.
+            object[] results = lua.DoString("return pcall(function() return OPLogicBase.m_gameObj end)", "test");
+
+            Assert.Equal(false, results[0]);
+            Assert.Equal("[string \"test\"]:1: attempt to index m_gameObj on a nil value", results[1]);
+            Assert.Throws<LuaException>(() => lua.DoString("local x = OPLogicBase.m_gameObj"));
+        }
+    }
+}
