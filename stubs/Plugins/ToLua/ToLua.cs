@@ -36,30 +36,27 @@ namespace LuaInterface
 
         public static LuaFunction CheckLuaFunction(IntPtr L, int stackPos)
         {
-            Lua l = Lua.FromIntPtr(L);
-            if (l.IsNoneOrNil(stackPos))
-            {
-                return null;
-            }
-            if (l.Type(stackPos) != LuaType.Function)
-            {
-                throw TypeError(L, stackPos, "function");
-            }
-            return new LuaFunction(LuaState.Get(L), l, stackPos);
+            return IsRefArg(L, stackPos, LuaType.Function, "function") ? new LuaFunction(LuaState.Get(L), Lua.FromIntPtr(L), stackPos) : null;
         }
 
         public static LuaTable CheckLuaTable(IntPtr L, int stackPos)
         {
+            return IsRefArg(L, stackPos, LuaType.Table, "table") ? new LuaTable(LuaState.Get(L), Lua.FromIntPtr(L), stackPos) : null;
+        }
+
+        // False for nil; true for a value of the type; anything else is an argument error.
+        static bool IsRefArg(IntPtr L, int stackPos, LuaType type, string typeName)
+        {
             Lua l = Lua.FromIntPtr(L);
             if (l.IsNoneOrNil(stackPos))
             {
-                return null;
+                return false;
             }
-            if (l.Type(stackPos) != LuaType.Table)
+            if (l.Type(stackPos) != type)
             {
-                throw TypeError(L, stackPos, "table");
+                throw TypeError(L, stackPos, typeName);
             }
-            return new LuaTable(LuaState.Get(L), l, stackPos);
+            return true;
         }
 
         // nil gives null; anything but an object of the type is an argument error.
