@@ -8,5 +8,6 @@ public class StartUpCommand : ControllerCommand
     public override void Execute(IMessage message)
     {
         Debug.Log("[StartUp] StartUpCommand.Execute");
+        AppFacade.Instance.AddManager<LuaFramework.LuaManager>("LuaManager");
     }
 }

@@ -30,5 +30,15 @@ namespace LuaFramework
         {
             return "file://" + Application.streamingAssetsPath + "/";
         }
+
+        /// <summary>
+        /// 调用Lua函数module.func，返回它的结果
+        /// </summary>
+        public static object[] CallMethod(string module, string func, params object[] args)
+        {
+            LuaManager luaMgr = AppFacade.Instance.GetManager<LuaManager>("LuaManager");
+            if (luaMgr == null) return null;
+            return luaMgr.CallFunction(module + "." + func, args);
+        }
     }
 }

@@ -1,10 +1,52 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
 using LuaFramework;
 using LuaInterface;
 using UnityEngine;
 using Xunit;
 
-public class LuaTests
+public class LuaTests : IDisposable
 {
+    readonly List<string> log = new List<string>();
+
+    public LuaTests()
+    {
+        Application.logMessageReceived += Record;
+    }
+
+    public void Dispose()
+    {
+        Application.logMessageReceived -= Record;
+    }
+
+    void Record(string condition, string stackTrace, LogType type)
+    {
+        log.Add(type + ": " + condition);
+    }
+
+    // The start-up over a fresh copy of the stand-in Lua scripts, run until the Lua manager has started.
+    static void StartLua()
+    {
+        EngineLoop.Reset();
+        typeof(AppFacade).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        string repo = AppContext.BaseDirectory;
+        while (!Directory.Exists(Path.Combine(repo, "stubs", "data")))
+        {
+            repo = Path.GetDirectoryName(repo);
+        }
+        string data = Directory.CreateTempSubdirectory("lua-tests").FullName;
+        Directory.CreateDirectory(Path.Combine(data, "lua"));
+        foreach (string file in Directory.GetFiles(Path.Combine(repo, "stubs", "data", "lua")))
+        {
+            File.Copy(file, Path.Combine(data, "lua", Path.GetFileName(file)));
+        }
+        Application.persistentDataPath = data;
+        AppFacade.Instance.StartUp();
+        EngineLoop.RunFrame();
+    }
+
     // A Lua state with every wrap registered as the Lua manager registers them.
     static LuaState BoundState()
     {
@@ -68,5 +110,36 @@ public class LuaTests
             Assert.Equal("[string \"test\"]:1: attempt to index m_gameObj on a nil value", results[1]);
             Assert.Throws<LuaException>(() => lua.DoString("local x = OPLogicBase.m_gameObj"));
         }
+    }
+
+    [Fact]
+    public void StartUpRunsMainAndLoginCallbacksReachLoginStartCtrl()
+    {
+        StartLua();
+        Util.CallMethod("LoginStartCtrl", "LoginComplete", "1|fbid|123456");
+        Util.CallMethod("LoginStartCtrl", "LogoutComplete");
+
+        Assert.Contains("Log: Main: Lua started", log);
+        Assert.Contains("Log: LoginStartCtrl.LoginComplete: 1|fbid|123456", log);
+        Assert.Contains("Log: LoginStartCtrl.LogoutComplete", log);
+    }
+
+    [Fact]
+    public void CallMethodPassesArgumentsInAndResultsOut()
+    {
+        StartLua();
+
+        Assert.Equal(new object[] { "7-x" }, Util.CallMethod("string", "format", "%d-%s", 7, "x"));
+    }
+
+    [Theory]
+    [InlineData("LoginStartCtrl", "NoSuchFunction")]
+    [InlineData("NoSuchModule", "LoginComplete")]
+    public void CallMethodOfAMissingFunctionLogsAnErrorAndReturnsNull(string module, string func)
+    {
+        StartLua();
+
+        Assert.Null(Util.CallMethod(module, func, "x"));
+        Assert.Contains(log, line => line.StartsWith("Error: ") && line.Contains(module + "." + func));
     }
 }
