@@ -49,8 +49,11 @@ namespace UnityEngine
             return RuntimePlatform.LinuxPlayer;
         }
 
+        // As in Unity, only messages logged on the main thread (the one that runs the frames) reach it.
         internal static void RaiseLog(string condition, string stackTrace, LogType type)
         {
+            if (EngineLoop.mainThread != null && EngineLoop.mainThread != System.Threading.Thread.CurrentThread)
+                return;
             LogCallback callback = logMessageReceived;
             if (callback != null)
                 callback(condition, stackTrace, type);

@@ -18,8 +18,11 @@ namespace UnityEngine
 
         // Runs one frame: Start of the scripts not yet started, Update of the active enabled
         // scripts, then each coroutine resumed once.
+        internal static System.Threading.Thread mainThread;
+
         public static void RunFrame()
         {
+            mainThread = System.Threading.Thread.CurrentThread;
             frameCount++;
             Input.BeginFrame();
             var scripts = new List<MonoBehaviour>();
@@ -51,6 +54,7 @@ namespace UnityEngine
         // Destroys every object of the scene and drops the coroutines and the host's input.
         public static void Reset()
         {
+            mainThread = System.Threading.Thread.CurrentThread;
             foreach (GameObject go in GameObject.scene.ToArray())
                 if (go)
                     Object.Destroy(go);
