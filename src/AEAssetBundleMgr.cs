@@ -33,7 +33,8 @@ public class AEAssetBundleMgr : MonoBehaviourSingleton<AEAssetBundleMgr>
 	/// <param name="maxLoadNum"></param>
 	public void Init(int maxLoadNum)
 	{
-		_assetbundleLocalPath = LuaFramework.Util.DataPath;
+		// Bundles and the manifest bundle are read where the resource zips unpack: DataPath/<manifest name>/.
+		_assetbundleLocalPath = LuaFramework.Util.DataPath + LuaFramework.Util.GetManifestName() + "/";
 		this._maxLoadNum = maxLoadNum;
 		_nowLoadNum = 0;
 		StartCoroutine(LoadManifest());
@@ -136,13 +137,13 @@ public class AEAssetBundleMgr : MonoBehaviourSingleton<AEAssetBundleMgr>
 			//优先从高优先级的任务列表中获取加载任务
 			if (_queueHighPriorityWaitLoad.Count > 0)
 			{
-				LoadAssetBundle(_queueHighPriorityWaitLoad.Dequeue());
 				_nowLoadNum++;
+				LoadAssetBundle(_queueHighPriorityWaitLoad.Dequeue());
 			}
 			else if (_queueLowPriorityWaitLoad.Count > 0)
 			{
-				LoadAssetBundle(_queueLowPriorityWaitLoad.Dequeue());
 				_nowLoadNum++;
+				LoadAssetBundle(_queueLowPriorityWaitLoad.Dequeue());
 			}
 
 			if (_queueLowPriorityWaitLoad.Count == 0 && _queueHighPriorityWaitLoad.Count == 0)

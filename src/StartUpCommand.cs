@@ -8,5 +8,8 @@ public class StartUpCommand : ControllerCommand
     public override void Execute(IMessage message)
     {
         Debug.Log("[StartUp] StartUpCommand.Execute");
+        MonoBehaviourSingleton<AEAssetBundleMgr>.CreateInstance(true);
+        MonoBehaviourSingleton<AEAssetBundleMgr>.Instance.Init(5);
+        MonoBehaviourSingleton<AEDownloadMgr>.CreateInstance(true);
     }
 }
