@@ -1,4 +1,5 @@
 using System;
+using LuaFramework;
 
 public class DKLuaUtilWrap
 {
