@@ -8,6 +8,7 @@ public class StartUpCommand : ControllerCommand
     public override void Execute(IMessage message)
     {
         Debug.Log("[StartUp] StartUpCommand.Execute");
+        AppFacade.Instance.AddManager<LuaFramework.LuaManager>("LuaManager");
         MonoBehaviourSingleton<AEAssetBundleMgr>.CreateInstance(true);
         MonoBehaviourSingleton<AEAssetBundleMgr>.Instance.Init(5);
         MonoBehaviourSingleton<AEDownloadMgr>.CreateInstance(true);
