@@ -10,6 +10,8 @@ namespace LuaFramework
         public static void Bind(LuaState L)
         {
             OPLogicBaseWrap.Register(L);
+            Singleton_StcManagerWrap.Register(L);
+            StcManagerWrap.Register(L);
         }
     }
 }

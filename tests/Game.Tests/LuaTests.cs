@@ -43,6 +43,8 @@ public class LuaTests : IDisposable
             File.Copy(file, Path.Combine(data, "lua", Path.GetFileName(file)));
         }
         Application.persistentDataPath = data;
+        Application.dataPath = Path.Combine(repo, "src");
+        Singleton<StcManager>.Instance.Clear();
         AppFacade.Instance.StartUp();
         EngineLoop.RunFrame();
     }
@@ -120,6 +122,7 @@ public class LuaTests : IDisposable
         Util.CallMethod("LoginStartCtrl", "LogoutComplete");
 
         Assert.Contains("Log: Main: Lua started", log);
+        Assert.Contains("Log: Main: static_title 1 = 1,1001,1,blue,0,First title,2001,0,all,atk:10,0,0,0", log);
         Assert.Contains("Log: LoginStartCtrl.LoginComplete: 1|fbid|123456", log);
         Assert.Contains("Log: LoginStartCtrl.LogoutComplete", log);
     }

@@ -4,4 +4,6 @@ require "LoginStartCtrl"
 
 function Main()
     print("Main: Lua started")
+    StcManager.Instance:LoadStc()
+    print("Main: static_title 1 = " .. tostring(StcManager.LuaGetVo("static_title", 1)))
 end
