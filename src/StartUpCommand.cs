@@ -9,5 +9,8 @@ public class StartUpCommand : ControllerCommand
     {
         Debug.Log("[StartUp] StartUpCommand.Execute");
         AppFacade.Instance.AddManager<LuaFramework.LuaManager>("LuaManager");
+        MonoBehaviourSingleton<AEAssetBundleMgr>.CreateInstance(true);
+        MonoBehaviourSingleton<AEAssetBundleMgr>.Instance.Init(5);
+        MonoBehaviourSingleton<AEDownloadMgr>.CreateInstance(true);
     }
 }
