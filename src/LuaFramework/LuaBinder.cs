@@ -10,6 +10,7 @@ namespace LuaFramework
         public static void Bind(LuaState L)
         {
             OPLogicBaseWrap.Register(L);
+            DKLuaUtilWrap.Register(L);
             Singleton_StcManagerWrap.Register(L);
             StcManagerWrap.Register(L);
         }
