@@ -37,3 +37,47 @@ public class StartupTests
         Assert.InRange(time.GetTimeSec() - synced / 1000, 0, 1);
     }
 }
+
+public class PlayerStartTests
+{
+    [Fact]
+    public void NativeLoginCallbacksReachMainThroughTheSdkObjectAndPersistIsNewPlayer()
+    {
+        TestGame.Start();
+        List<string> log = new List<string>();
+        Application.LogCallback record = (condition, stackTrace, type) => log.Add(condition);
+        Application.logMessageReceived += record;
+        try
+        {
+            Assert.True(TestGame.RunUntil(() => log.Exists(l => l.Contains("Main: Lua started"))));
+            GameObject sdk = GameObject.Find("SDK");
+            Assert.NotNull(sdk);
+
+            sdk.SendMessage("AtoULoginComplete", "1|42|token");
+            Assert.Equal(1, PlayerPrefs.GetInt("isNewPlayer"));
+            Assert.Equal(1, LuaFramework.AppConst.LoginLocalData);
+            Assert.Contains("LoginStartCtrl.LoginComplete: 1|42|token", log);
+
+            sdk.SendMessage("GTAAndroidLogout", "x");
+            Assert.Equal(0, PlayerPrefs.GetInt("isNewPlayer"));
+            Assert.Equal(1, LuaFramework.AppConst.LoginLocalData);
+            Assert.Contains("LoginStartCtrl.LogoutComplete", log);
+        }
+        finally
+        {
+            Application.logMessageReceived -= record;
+        }
+    }
+
+    [Fact]
+    public void LogLinesReachTheDebugPanelOnlyWhileItIsActive()
+    {
+        TestGame.Start();
+        UITextList list = GameObject.Find("UI Root").transform.Find("debug/Chat Window").GetComponent<UITextList>();
+        Debug.Log("hidden line");
+        GameObject.Find("UI Root").transform.Find("debug").gameObject.SetActive(true);
+        Debug.Log("shown line");
+        Assert.DoesNotContain(list.lines, l => l.Contains("hidden line"));
+        Assert.Contains(list.lines, l => l.Contains("shown line"));
+    }
+}

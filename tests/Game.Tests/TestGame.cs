@@ -1,0 +1,36 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using UnityEngine;
+
+/// <summary>
+/// Starts the game in a test as the player does: a clean scene, a fresh copy of stubs/data as
+/// persistent data (or the given folder), the start scene, a new facade, and the first frame
+/// (Main.Start sends the StartUp message).
+/// </summary>
+public static class TestGame
+{
+    public static string Start(RuntimePlatform platform = RuntimePlatform.LinuxPlayer, string dataDir = null)
+    {
+        EngineLoop.Reset();
+        typeof(AppFacade).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        Singleton<StcManager>.Instance.Clear();
+        if (dataDir == null) dataDir = Player.Startup.FreshData();
+        Player.Startup.BuildScene(dataDir, platform);
+        EngineLoop.RunFrame();
+        return dataDir;
+    }
+
+    /// <summary>Runs frames until the condition holds (true) or the time is up (false).</summary>
+    public static bool RunUntil(Func<bool> condition, int milliseconds = 5000)
+    {
+        DateTime end = DateTime.Now.AddMilliseconds(milliseconds);
+        while (!condition())
+        {
+            if (DateTime.Now > end) return false;
+            EngineLoop.RunFrame();
+            Thread.Sleep(1);
+        }
+        return true;
+    }
+}
