@@ -8,6 +8,8 @@ public class StartUpCommand : ControllerCommand
     public override void Execute(IMessage message)
     {
         Debug.Log("[StartUp] StartUpCommand.Execute");
+        AppFacade.Instance.RegisterCommand(LuaFramework.NetworkManager.DispatchMessage, typeof(SocketCommand));
+        AppFacade.Instance.AddManager<LuaFramework.NetworkManager>("NetworkManager");
         AppFacade.Instance.AddManager<LuaFramework.LuaManager>("LuaManager");
         MonoBehaviourSingleton<AEAssetBundleMgr>.CreateInstance(true);
         MonoBehaviourSingleton<AEAssetBundleMgr>.Instance.Init(5);

@@ -156,6 +156,7 @@ public class StaticDataLuaTests
         while (!File.Exists(Path.Combine(repo, "src", "Resources", "static.bytes"))) repo = Path.GetDirectoryName(repo);
         string oldDataPath = Application.dataPath;
         Application.dataPath = Path.Combine(repo, "src");
+        Singleton<StcManager>.Instance.Clear();
         try
         {
             using (var lua = new LuaInterface.LuaState())

@@ -1,0 +1,163 @@
+using System;
+using System.Buffers.Binary;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using LuaFramework;
+using LuaInterface;
+using Proto;
+using UnityEngine;
+using Xunit;
+
+public class NetworkTests : IDisposable
+{
+    readonly List<string> log = new List<string>();
+
+    public NetworkTests()
+    {
+        Application.logMessageReceived += Record;
+    }
+
+    public void Dispose()
+    {
+        Application.logMessageReceived -= Record;
+    }
+
+    void Record(string condition, string stackTrace, LogType type)
+    {
+        log.Add(condition);
+    }
+
+    // A packet as the game and its server frame it: length of command + body, command, body (big-endian).
+    static byte[] Packet(int cmd, byte[] body)
+    {
+        byte[] packet = new byte[8 + body.Length];
+        BinaryPrimitives.WriteInt32BigEndian(packet, 4 + body.Length);
+        BinaryPrimitives.WriteInt32BigEndian(packet.AsSpan(4), cmd);
+        body.CopyTo(packet, 8);
+        return packet;
+    }
+
+    // Starts the program with its NetworkManager pointed at the port.
+    static void Start(int port)
+    {
+        AppConst.SocketPort = port;
+        // TODO: TestGame.Start() once the lead's TestGame lands.
+        typeof(LuaTests).GetMethod("StartLua", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+    }
+
+    static Socket StartAgainst(TcpListener listener)
+    {
+        Start(((IPEndPoint)listener.LocalEndpoint).Port);
+        Socket server = listener.AcceptSocket();
+        server.ReceiveTimeout = 5000;
+        return server;
+    }
+
+    // Runs frames until the log holds every line, for at most five seconds.
+    void RunUntil(params string[] lines)
+    {
+        Stopwatch clock = Stopwatch.StartNew();
+        while (!lines.All(log.Contains) && clock.ElapsedMilliseconds < 5000)
+        {
+            EngineLoop.RunFrame();
+            Thread.Sleep(10);
+        }
+        Assert.Subset(new HashSet<string>(log), new HashSet<string>(lines));
+    }
+
+    [Fact]
+    public void SendAndSendLuaReachTheServerAndItsAnswersReachNetworkOnSocket()
+    {
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        using (Socket server = StartAgainst(listener))
+        {
+            // The static field keeps the first start's manager; each test starts the program anew.
+            SocketCommand.netManager = AppFacade.Instance.GetManager<NetworkManager>("NetworkManager");
+            byte[] req = TestReq.SerializeToBytes(new TestReq { Stamp = 1234567 });
+            SocketCommand.send<TestReq>(CMD.TEST, req);
+            SocketCommand.sendLua(77, new LuaByteBuffer(new byte[] { 1, 2, 3 }));
+
+            byte[] expected = Packet((int)CMD.TEST, req).Concat(Packet(77, new byte[] { 1, 2, 3 })).ToArray();
+            byte[] received = new byte[expected.Length];
+            for (int read = 0; read < received.Length; )
+                read += server.Receive(received, read, received.Length - read, SocketFlags.None);
+            Assert.Equal(expected, received);
+
+            server.Send(received);
+            RunUntil("Network.OnSocket: cmd 4, " + req.Length + " bytes", "Network.OnSocket: cmd 77, 3 bytes");
+        }
+        listener.Stop();
+    }
+
+    [Fact]
+    public void PacketsSplitOverTwoReadsOrJoinedInOneReadReachLuaWhole()
+    {
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        using (Socket server = StartAgainst(listener))
+        {
+            byte[] split = Packet(5, new byte[10]);
+            server.Send(split, 0, 6, SocketFlags.None);
+            Thread.Sleep(100);
+            EngineLoop.RunFrame();
+            Assert.DoesNotContain(log, line => line.StartsWith("Network.OnSocket"));
+
+            server.Send(split.Skip(6).Concat(Packet(6, new byte[2])).Concat(Packet(7, new byte[0])).ToArray());
+            string[] whole = { "Network.OnSocket: cmd 5, 10 bytes", "Network.OnSocket: cmd 6, 2 bytes", "Network.OnSocket: cmd 7, 0 bytes" };
+            RunUntil(whole);
+            Assert.Equal(whole, log.Where(line => line.StartsWith("Network.OnSocket")));
+        }
+        listener.Stop();
+    }
+
+    [Fact]
+    public void FailedConnectAndLostConnectionAreLoggedWithTheirDisTypeAndFramesGoOn()
+    {
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        int port = ((IPEndPoint)listener.LocalEndpoint).Port;
+        listener.Stop();
+        Start(port);
+        Assert.Contains(log, line => line.StartsWith("[NetworkManager] Exception: connect to 127.0.0.1:" + port));
+        AppFacade.Instance.GetManager<NetworkManager>("NetworkManager").SendCMessage(CMD.TEST, new byte[0]);
+        EngineLoop.RunFrame();
+        Assert.Contains("[NetworkManager] Disconnect: not connected, command 4 not sent", log);
+
+        listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        StartAgainst(listener).Close();
+        listener.Stop();
+        RunUntil("[NetworkManager] Disconnect: connection closed by the server");
+    }
+
+    static void OnTest(TestReq req) { }
+    static void OnTestError(TestReq req) { }
+
+    [Fact]
+    public void MessageDataFindsHandlersByCommandAndRemovesThem()
+    {
+        SocketCommand.RegisterHandle<TestReq>(CMD.TEST, OnTest, OnTestError);
+        List<MessageTypeMethod> complete = SocketCommand.curMessageData.GetMsgList(CMD.TEST, 0);
+        Assert.Equal(new GameMsgFunc<TestReq>(OnTest), Assert.Single(complete).GetCallback());
+        Assert.Equal(new GameMsgFunc<TestReq>(OnTestError), Assert.Single(SocketCommand.curMessageData.GetMsgList(CMD.TEST, 1)).GetCallback());
+        Assert.Equal(7UL, ((TestReq)complete[0].Deserialize(TestReq.SerializeToBytes(new TestReq { Stamp = 7 }))).Stamp);
+        Assert.Null(SocketCommand.curMessageData.GetMsgList(CMD.LOGIN, 0));
+        SocketCommand.RemoveRegisterHandle<TestReq>(CMD.TEST, OnTest, OnTestError);
+        Assert.Empty(SocketCommand.curMessageData.GetMsgList(CMD.TEST, 0));
+        Assert.Empty(SocketCommand.curMessageData.GetMsgList(CMD.TEST, 1));
+
+        // A once handler stays until removed; a send without handlers leaves it in place.
+        MessageData data = new MessageData();
+        data.AddOnceHandler<TestReq>(CMD.TEST, OnTest, null);
+        data.AddOnceHandler<TestReq>(CMD.TEST, null, null);
+        Assert.Equal(new GameMsgFunc<TestReq>(OnTest), data.GetOnceHandlerVO(CMD.TEST).cplMsgType.GetCallback());
+        Assert.Null(data.GetOnceHandlerVO(CMD.TEST).errMsgType);
+        data.RemoveOnceHandlerVO(CMD.TEST);
+        Assert.Null(data.GetOnceHandlerVO(CMD.TEST));
+    }
+}
