@@ -83,6 +83,28 @@ public class LuaTests : IDisposable
         }
     }
 
+    [Fact]
+    public void DKLuaUtilIsReachableFromLua()
+    {
+        EngineLoop.Reset();
+        RenderTexture texture = new RenderTexture();
+        using (LuaState lua = BoundState())
+        {
+            LuaFunction run = (LuaFunction)lua.DoString(@"
+                return function(texture)
+                    DKLuaUtil.tt = texture
+                    return DKLuaUtil.tt, DKLuaUtil.GetMD5('abc'), tostring(DKLuaUtil.New())
+                end")[0];
+            object[] results = run.Call(texture);
+
+            Assert.Same(texture, results[0]);
+            Assert.Same(texture, DKLuaUtil.tt);
+            Assert.Equal("900150983CD24FB0D6963F7D28E17F72", results[1]);
+            Assert.Equal(new DKLuaUtil().ToString(), results[2]);
+        }
+        DKLuaUtil.tt = null;
+    }
+
     [Theory]
     [InlineData("op:GetUILabel({})", "bad argument #1 to 'GetUILabel' (string expected, got table)")]
     [InlineData("op.GetUILabel(1, 'x')", "bad argument #1 to 'GetUILabel' (OPLogicBase expected, got number)")]
