@@ -26,26 +26,10 @@ public class LuaTests : IDisposable
         log.Add(type + ": " + condition);
     }
 
-    // The start-up over a fresh copy of the stand-in Lua scripts, run until the Lua manager has started.
+    // The game started as the player starts it, run until the Lua manager has started.
     static void StartLua()
     {
-        EngineLoop.Reset();
-        typeof(AppFacade).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
-        string repo = AppContext.BaseDirectory;
-        while (!Directory.Exists(Path.Combine(repo, "stubs", "data")))
-        {
-            repo = Path.GetDirectoryName(repo);
-        }
-        string data = Directory.CreateTempSubdirectory("lua-tests").FullName;
-        Directory.CreateDirectory(Path.Combine(data, "lua"));
-        foreach (string file in Directory.GetFiles(Path.Combine(repo, "stubs", "data", "lua")))
-        {
-            File.Copy(file, Path.Combine(data, "lua", Path.GetFileName(file)));
-        }
-        Application.persistentDataPath = data;
-        Application.dataPath = Path.Combine(repo, "src");
-        Singleton<StcManager>.Instance.Clear();
-        AppFacade.Instance.StartUp();
+        TestGame.Start();
         EngineLoop.RunFrame();
     }
 
