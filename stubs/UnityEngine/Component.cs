@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine's Component, Behaviour and MonoBehaviour: the scripts the frame loop runs.
 using System;
+using System.Collections.Generic;
 using System.Collections;
 using System.Reflection;
 
@@ -34,7 +35,15 @@ namespace UnityEngine
             for (Type t = GetType(); t != typeof(MonoBehaviour) && t != typeof(Behaviour) && t != typeof(Component); t = t.BaseType)
             {
                 foreach (FieldInfo f in t.GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
-                    f.SetValue(this, f.GetValue(original));
+                {
+                    // Lists and arrays are serialized values in Unity: the copy gets its own.
+                    object value = f.GetValue(original);
+                    if (value is Array array)
+                        value = array.Clone();
+                    else if (value != null && value.GetType().IsGenericType && value.GetType().GetGenericTypeDefinition() == typeof(List<>))
+                        value = Activator.CreateInstance(value.GetType(), value);
+                    f.SetValue(this, value);
+                }
             }
             if (this is Behaviour b)
                 b.enabled = ((Behaviour)original).enabled;
