@@ -1,7 +1,6 @@
 using System;
 using System.Buffers.Binary;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -45,8 +44,7 @@ public class NetworkTests : IDisposable
     static void Start(int port)
     {
         AppConst.SocketPort = port;
-        // TODO: TestGame.Start() once the lead's TestGame lands.
-        typeof(LuaTests).GetMethod("StartLua", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static).Invoke(null, null);
+        TestGame.Start();
     }
 
     static Socket StartAgainst(TcpListener listener)
@@ -60,12 +58,7 @@ public class NetworkTests : IDisposable
     // Runs frames until the log holds every line, for at most five seconds.
     void RunUntil(params string[] lines)
     {
-        Stopwatch clock = Stopwatch.StartNew();
-        while (!lines.All(log.Contains) && clock.ElapsedMilliseconds < 5000)
-        {
-            EngineLoop.RunFrame();
-            Thread.Sleep(10);
-        }
+        TestGame.RunUntil(() => lines.All(log.Contains));
         Assert.Subset(new HashSet<string>(log), new HashSet<string>(lines));
     }
 
