@@ -194,6 +194,28 @@ public class AssetTests : IDisposable
     }
 
     [Fact]
+    public void PlayerClick_InstantiatesClickEffectUnderFXCamera_AfterItsDependency()
+    {
+        var logs = new List<string>();
+        Application.LogCallback record = (condition, stackTrace, type) => logs.Add(condition);
+        Application.logMessageReceived += record;
+        try
+        {
+            TestGame.Start();
+            Assert.True(RunUntil(() => logs.Exists(l => l.Contains("AssetBundleMgr初始化完毕"))));
+        }
+        finally
+        {
+            Application.logMessageReceived -= record;
+        }
+        Transform fx = GameObject.FindGameObjectWithTag("FXCamera").transform;
+        Input.PressMouseButton(0, new Vector3(100, 200, 0));
+        Assert.True(RunUntil(() => fx.childCount == 1));
+        Assert.StartsWith("clickEffect", fx.GetChild(0).name);
+        Assert.True(MonoBehaviourSingleton<AEAssetBundleMgr>.Instance._dependentABDic.ContainsKey("poptexturematerial"));
+    }
+
+    [Fact]
     public void UIModelRender_Awake_SetsItsTexturesMaterial()
     {
         StartBundleMgr(5);
