@@ -16,10 +16,11 @@ namespace UnityEngine
         // The number of frames run so far.
         internal static int frameCount;
 
-        // Runs one frame: Start of the scripts not yet started, Update of the active enabled
-        // scripts, then each coroutine resumed once.
+        // The thread that runs the frames (Unity's main thread).
         internal static System.Threading.Thread mainThread;
 
+        // Runs one frame: Start of the scripts not yet started, Update of the active enabled
+        // scripts, then each coroutine resumed once.
         public static void RunFrame()
         {
             mainThread = System.Threading.Thread.CurrentThread;
