@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
-using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
 using LuaFramework;
@@ -47,42 +45,19 @@ public class AssetTests : IDisposable
 
     static bool RunUntil(Func<bool> done)
     {
-        var limit = DateTime.UtcNow.AddSeconds(10);
-        while (!done() && DateTime.UtcNow < limit)
-        {
-            EngineLoop.RunFrame();
-            Thread.Sleep(1);
-        }
-        return done();
-    }
-
-    static void WriteZip(string path, params (string name, byte[] data)[] entries)
-    {
-        Directory.CreateDirectory(Path.GetDirectoryName(path));
-        using (var zip = ZipFile.Open(path, ZipArchiveMode.Create))
-            foreach (var e in entries)
-                using (Stream s = zip.CreateEntry(e.name, CompressionLevel.NoCompression).Open())
-                    s.Write(e.data, 0, e.data.Length);
+        return TestGame.RunUntil(done, 10000);
     }
 
     // The shipped bundles of stubs/data, plus the named test bundles (each holding one asset of its name)
     // with these lines added to the manifest.
     static void ShipBundles(string manifestLines = "", params string[] bundles)
     {
-        string shipped = AppContext.BaseDirectory;
-        while (!Directory.Exists(Path.Combine(shipped, "stubs", "data")))
-            shipped = Path.GetDirectoryName(shipped);
         Directory.CreateDirectory(Bundles);
-        foreach (string file in Directory.GetFiles(Path.Combine(shipped, "stubs", "data", "AssetBundles")))
+        foreach (string file in Directory.GetFiles(Path.Combine(Player.Startup.RepoRoot, "stubs", "data", "AssetBundles")))
             File.Copy(file, Bundles + Path.GetFileName(file));
-        using (var zip = ZipFile.Open(Bundles + Util.GetManifestName(), ZipArchiveMode.Update))
-        using (Stream s = zip.GetEntry("AssetBundleManifest").Open())
-        {
-            s.Seek(0, SeekOrigin.End);
-            s.Write(Encoding.UTF8.GetBytes(manifestLines));
-        }
+        TestGame.AppendManifest(Bundles + Util.GetManifestName(), manifestLines);
         foreach (string b in bundles)
-            WriteZip(Bundles + b, (b + ".asset", new byte[0]));
+            TestGame.WriteZip(Bundles + b, (b + ".asset", new byte[0]));
     }
 
     // The manager made and initialised as the start does; null until it reports.
@@ -264,7 +239,7 @@ public class AssetTests : IDisposable
     {
         string path = Path.GetTempFileName();
         File.Delete(path);
-        WriteZip(path, entries);
+        TestGame.WriteZip(path, entries);
         byte[] bytes = File.ReadAllBytes(path);
         File.Delete(path);
         return bytes;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.IO.Compression;
 using System.Linq;
 using System.Text;
 using LuaFramework;
@@ -62,19 +61,9 @@ function UITest.Run(chunk, ...) return assert(load(chunk))(...) end
         string bundles = Path.Combine(data, Util.GetManifestName());
         foreach (var b in Bundles)
         {
-            using (ZipArchive zip = ZipFile.Open(Path.Combine(bundles, b.bundle), ZipArchiveMode.Create))
-            using (StreamWriter w = new StreamWriter(zip.CreateEntry(b.entry).Open()))
-                w.Write(b.text);
+            TestGame.WriteZip(Path.Combine(bundles, b.bundle), (b.entry, Encoding.UTF8.GetBytes(b.text)));
         }
-        using (ZipArchive manifest = ZipFile.Open(Path.Combine(bundles, Util.GetManifestName()), ZipArchiveMode.Update))
-        {
-            ZipArchiveEntry entry = manifest.GetEntry("AssetBundleManifest");
-            string lines;
-            using (StreamReader r = new StreamReader(entry.Open())) lines = r.ReadToEnd();
-            entry.Delete();
-            using (StreamWriter w = new StreamWriter(manifest.CreateEntry("AssetBundleManifest").Open()))
-                w.Write(lines + ManifestLines);
-        }
+        TestGame.AppendManifest(Path.Combine(bundles, Util.GetManifestName()), ManifestLines);
         TestGame.Start(platform, data);
         Assert.True(TestGame.RunUntil(() => Logged("Main: UI tests started") && Logged("AssetBundleMgr初始化完毕")));
     }

@@ -152,10 +152,8 @@ public class StaticDataLuaTests
     [Fact]
     public void LuaLoadsTheShippedTablesThroughTheSingletonAndLooksRowsUp()
     {
-        string repo = AppContext.BaseDirectory;
-        while (!File.Exists(Path.Combine(repo, "src", "Resources", "static.bytes"))) repo = Path.GetDirectoryName(repo);
         string oldDataPath = Application.dataPath;
-        Application.dataPath = Path.Combine(repo, "src");
+        Application.dataPath = Path.Combine(Player.Startup.RepoRoot, "src");
         Singleton<StcManager>.Instance.Clear();
         try
         {

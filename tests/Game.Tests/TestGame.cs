@@ -1,4 +1,7 @@
 using System;
+using System.IO;
+using System.IO.Compression;
+using System.Text;
 using System.Reflection;
 using System.Threading;
 using UnityEngine;
@@ -32,5 +35,26 @@ public static class TestGame
             Thread.Sleep(1);
         }
         return true;
+    }
+
+    /// <summary>Writes a zip archive (a bundle as the engine stand-in reads it) with these entries.</summary>
+    public static void WriteZip(string path, params (string name, byte[] data)[] entries)
+    {
+        Directory.CreateDirectory(Path.GetDirectoryName(path));
+        using (var zip = ZipFile.Open(path, ZipArchiveMode.Create))
+            foreach (var e in entries)
+                using (Stream s = zip.CreateEntry(e.name, CompressionLevel.NoCompression).Open())
+                    s.Write(e.data, 0, e.data.Length);
+    }
+
+    /// <summary>Adds lines ("name: dependency…") to the manifest bundle's text entry.</summary>
+    public static void AppendManifest(string manifestBundle, string lines)
+    {
+        using (var zip = ZipFile.Open(manifestBundle, ZipArchiveMode.Update))
+        using (Stream s = zip.GetEntry("AssetBundleManifest").Open())
+        {
+            s.Seek(0, SeekOrigin.End);
+            s.Write(Encoding.UTF8.GetBytes(lines));
+        }
     }
 }
