@@ -4,8 +4,8 @@ using System.Reflection;
 using UnityEngine;
 
 /// <summary>
-/// Command run for socket messages. Execute forwards every message to Lua; the private helpers
-/// dispatch to C# handlers kept in the shared MessageData.
+/// Command run for socket messages. Execute hands a message whose command has C# handlers waiting
+/// in the shared MessageData to packSuccess, which runs them; every other message goes to Lua.
 /// </summary>
 public class SocketCommand : ControllerCommand
 {
@@ -37,7 +37,9 @@ public class SocketCommand : ControllerCommand
         // other type throws on the cast below.
         if (body == null) return;
         KeyValuePair<int, LuaFramework.ByteBuffer> buffer = (KeyValuePair<int, LuaFramework.ByteBuffer>)body;
-        LuaFramework.Util.CallMethod("Network", "OnSocket", buffer.Key, buffer.Value);  //C#触发到lua
+        List<MessageTypeMethod> msgList = curMessageData.GetMsgList((Proto.CMD)buffer.Key, 0);
+        if ((msgList != null && msgList.Count > 0) || curMessageData.GetOnceHandlerVO((Proto.CMD)buffer.Key) != null) packSuccess(buffer);
+        else LuaFramework.Util.CallMethod("Network", "OnSocket", buffer.Key, buffer.Value);  //C#触发到lua
     }
 
     private static void OnLoginRt(Proto.GetPlayerOnlineDataRes res)

@@ -13,6 +13,7 @@ namespace LuaFramework
             DKLuaUtilWrap.Register(L);
             Singleton_StcManagerWrap.Register(L);
             StcManagerWrap.Register(L);
+            SocketCommandWrap.Register(L);
         }
     }
 }

@@ -1,9 +1,11 @@
 using System;
 using System.Buffers.Binary;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using LuaFramework;
 using LuaInterface;
@@ -83,6 +85,77 @@ public class NetworkTests : IDisposable
 
             server.Send(received);
             RunUntil("Network.OnSocket: cmd 4, " + req.Length + " bytes", "Network.OnSocket: cmd 77, 3 bytes");
+        }
+        listener.Stop();
+    }
+
+    [Fact]
+    public void LuaSendsWithSocketCommandSendLuaAndTheEchoesReachNetworkOnSocketWithTheSameBytes()
+    {
+        // The Lua entry defines a sender that the test calls once the game is started.
+        string data = Player.Startup.FreshData();
+        File.AppendAllText(Path.Combine(data, "lua", "Main.lua"), @"
+Echo = {}
+function Echo.Send()
+    local onSocket = Network.OnSocket
+    function Network.OnSocket(cmd, buffer) print(""echo "" .. cmd .. "": "" .. buffer) onSocket(cmd, buffer) end
+    SocketCommand.sendLua(101, ""hello"")
+    SocketCommand.sendLua(102, """")
+end
+");
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        AppConst.SocketPort = ((IPEndPoint)listener.LocalEndpoint).Port;
+        TestGame.Start(dataDir: data);
+        using (Socket server = listener.AcceptSocket())
+        {
+            server.ReceiveTimeout = 5000;
+            SocketCommand.netManager = AppFacade.Instance.GetManager<NetworkManager>("NetworkManager");
+            RunUntil("Main: Lua started");
+            Util.CallMethod("Echo", "Send");
+
+            byte[] expected = Packet(101, Encoding.UTF8.GetBytes("hello")).Concat(Packet(102, new byte[0])).ToArray();
+            byte[] received = new byte[expected.Length];
+            for (int read = 0; read < received.Length; )
+                read += server.Receive(received, read, received.Length - read, SocketFlags.None);
+            Assert.Equal(expected, received);
+
+            server.Send(received);
+            RunUntil("echo 101: hello", "Network.OnSocket: cmd 101, 5 bytes", "echo 102: ", "Network.OnSocket: cmd 102, 0 bytes");
+        }
+        listener.Stop();
+    }
+
+    static TestReq registered, onceReply;
+    static void OnRegistered(TestReq res) { registered = res; }
+    static void OnOnceReply(TestReq res) { onceReply = res; }
+
+    [Fact]
+    public void RepliesWithCSharpHandlersWaitingGoToThemAndOtherRepliesToLua()
+    {
+        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
+        listener.Start();
+        using (Socket server = StartAgainst(listener))
+        {
+            SocketCommand.netManager = AppFacade.Instance.GetManager<NetworkManager>("NetworkManager");
+            SocketCommand.RegisterHandle<TestReq>(CMD.CUSTOM_TEST, OnRegistered);
+            SocketCommand.send<TestReq>(CMD.CUSTOM_TEST, TestReq.SerializeToBytes(new TestReq { Stamp = 1 }));
+            SocketCommand.send<TestReq>(CMD.LOTTERY_TEST, TestReq.SerializeToBytes(new TestReq { Stamp = 2 }), OnOnceReply);
+            SocketCommand.send<TestReq>(CMD.TEST, TestReq.SerializeToBytes(new TestReq { Stamp = 3 }));
+
+            // The echo server: the three packets (8 + 2 bytes each) go back as they came.
+            byte[] received = new byte[1024];
+            int length = 0;
+            while (length < 3 * 10)
+                length += server.Receive(received, length, received.Length - length, SocketFlags.None);
+            server.Send(received, 0, length, SocketFlags.None);
+            RunUntil("Network.OnSocket: cmd 4, 2 bytes");
+            SocketCommand.RemoveRegisterHandle<TestReq>(CMD.CUSTOM_TEST, OnRegistered);
+
+            Assert.Equal(1UL, registered.Stamp);
+            Assert.Equal(2UL, onceReply.Stamp);
+            Assert.Null(SocketCommand.curMessageData.GetOnceHandlerVO(CMD.LOTTERY_TEST));
+            Assert.Equal(new[] { "Network.OnSocket: cmd 4, 2 bytes" }, log.Where(line => line.StartsWith("Network.OnSocket")));
         }
         listener.Stop();
     }
