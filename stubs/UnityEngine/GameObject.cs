@@ -124,6 +124,10 @@ namespace UnityEngine
                 {
                     Debug.LogError(e.InnerException);
                 }
+                catch (ArgumentException e)
+                {
+                    Debug.LogError(e);
+                }
             }
             if (!received)
                 Debug.LogError("SendMessage " + methodName + " has no receiver!");

@@ -261,8 +261,8 @@ function UITest.Run(chunk, ...) return assert(load(chunk))(...) end
         Assert.Equal(9 * 20, Convert.ToInt32(r[1]));
         UISprite[] icons = { clone.transform.GetChild(0).GetComponent<UISprite>(), clone.transform.GetChild(1).GetComponent<UISprite>() };
         Assert.Equal(new[] { "smile", "wink" }, icons.Select(i => i.spriteName));
-        Assert.Equal(new Vector3(2 * 20, -20, 0), icons[0].transform.localPosition);
-        Assert.Equal(new Vector3(6 * 20, -20, 0), icons[1].transform.localPosition);
+        Assert.Equal(new Vector3(2 * 20, 0, 0), icons[0].transform.localPosition);
+        Assert.Equal(new Vector3(6 * 20, 0, 0), icons[1].transform.localPosition);
     }
 
     [Fact]

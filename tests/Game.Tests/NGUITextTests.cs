@@ -48,7 +48,7 @@ public class NGUITextTests
         Assert.Equal(markup + "ab   ", clone.GetComponent<UILabel>().text);
         Transform icon = clone.transform.Find("icon");
         Assert.Equal("smile", icon.GetComponent<UISprite>().spriteName);
-        Assert.Equal(new Vector3(iconColumn * 22, -20, 0), icon.localPosition);
+        Assert.Equal(new Vector3(iconColumn * 22, 0, 0), icon.localPosition);
         Assert.Equal((iconColumn + 3) * 22 - 2, finalWidth);
     }
 
@@ -64,9 +64,9 @@ public class NGUITextTests
         UISprite second = clone.transform.GetChild(1).GetComponent<UISprite>();
         // Lines "ab  " / "c de" / "  ": the second icon's first space became the line break, so it starts line 3.
         Assert.Equal("a", first.spriteName);
-        Assert.Equal(new Vector3(2 * 22, -20, 0), first.transform.localPosition);
+        Assert.Equal(new Vector3(2 * 22, 0, 0), first.transform.localPosition);
         Assert.Equal("b", second.spriteName);
-        Assert.Equal(new Vector3(0, -2 * 20 - 20, 0), second.transform.localPosition);
+        Assert.Equal(new Vector3(0, -2 * 20, 0), second.transform.localPosition);
         Assert.Equal(20, second.width);
         Assert.Equal(20, second.height);
         Assert.Equal(86, finalWidth);

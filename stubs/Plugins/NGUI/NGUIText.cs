@@ -137,8 +137,8 @@ public static class NGUIText
 	}
 
 	/// <summary>
-	/// For each printed character (markup and line breaks are not printed): its top-left and its
-	/// bottom-right vertex in verts, and its index in the text in indices.
+	/// For each printed character (markup and line breaks are not printed): its bottom-left and its
+	/// top-right vertex in verts, and its index in the text in indices.
 	/// </summary>
 	public static void PrintExactCharacterPositions(string text, BetterList<Vector3> verts, BetterList<int> indices)
 	{
@@ -155,8 +155,8 @@ public static class NGUIText
 			}
 			else
 			{
-				verts.Add(new Vector3(x, y));
-				verts.Add(new Vector3(x + fontSize, y - fontSize));
+				verts.Add(new Vector3(x, y - fontSize));
+				verts.Add(new Vector3(x + fontSize, y));
 				indices.Add(i);
 				x += fontSize + spacingX;
 			}

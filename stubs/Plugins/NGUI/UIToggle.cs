@@ -1,4 +1,4 @@
-// Stand-in for NGUI's UIToggle: a checkbox whose change of state runs onChange.
+// Stand-in for NGUI's UIToggle: a checkbox that a click flips, whose change of state runs onChange.
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -17,5 +17,10 @@ public class UIToggle : MonoBehaviour
 			mIsActive = value;
 			EventDelegate.Execute(onChange);
 		}
+	}
+
+	void OnClick()
+	{
+		value = !value;
 	}
 }
