@@ -19,7 +19,7 @@ public class TimeUtil : Singleton<TimeUtil>
     /// </summary>
     public void SyncTime(long serverTime)
     {
-        long localTime = GetTime();
+        long localTime = (long)(DateTime.Now - _startTime).TotalMilliseconds;
         // After this, GetTime returns local time plus the offset, so it tracks the server clock
         // until the next sync.
         _diffTime = serverTime - localTime;

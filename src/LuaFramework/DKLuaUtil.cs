@@ -90,7 +90,7 @@ namespace LuaFramework {
                 //UIAtlas
                 GameObject go = prefab as GameObject;
                 UIAtlas atlas = go.GetComponent<UIAtlas>();
-                luaFunc.Call(atlas);
+                luaFunc.Call(luaTable, atlas);
             }
             , AssetBundleTaskPriority.High);
         }

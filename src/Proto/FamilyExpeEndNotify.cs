@@ -83,7 +83,7 @@ namespace Proto
 		{
 			// The limit is relative to the position after the length prefix; landing past it
 			// throws.
-			long limit = stream.Position + SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
+			long limit = SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream) + stream.Position;
 			while (true)
 			{
 				if(stream.Position == limit)

@@ -99,7 +99,7 @@ namespace Proto
 				instance.Stp = new List<SkillTimePoint>();
 			// The limit is taken after the length prefix is read, so a length of 0 ends the
 			// message at once with the defaults.
-			long limit = stream.Position + SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
+			long limit = SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream) + stream.Position;
 			while (true)
 			{
 				if(stream.Position == limit)

@@ -90,7 +90,7 @@ namespace Proto
 		{
 			// Length prefix first, then fields until the position reaches exactly that many bytes
 			// further on.
-			long limit = stream.Position + SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
+			long limit = SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream) + stream.Position;
 			while (true)
 			{
 				if(stream.Position == limit)

@@ -102,7 +102,7 @@ namespace Proto
 				instance.Bps = new List<BattlePlayer>();
 			// The message length is read first and the limit counts from just after it; reading
 			// past the limit throws instead of running into the next message.
-			long limit = stream.Position + SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
+			long limit = SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream) + stream.Position;
 			while (true)
 			{
 				if(stream.Position == limit)

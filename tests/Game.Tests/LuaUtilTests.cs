@@ -116,7 +116,7 @@ function UITest.Run(chunk, ...) return assert(load(chunk))(...) end
         StartGame();
         Lua(@"got = {}
               DKLuaUtil.LoadMaterial('Materials/stone', {}, function(self, m) got.material = m end)
-              DKLuaUtil.LoadAtlas('Atlas/common', {}, function(atlas) got.atlas = true; got.atlasValue = atlas end)
+              DKLuaUtil.LoadAtlas('Atlas/common', {}, function(self, atlas) got.atlas = true; got.atlasValue = atlas end)
               DKLuaUtil.AELoad('Textures/sky', 'Texture2D', function(t) got.texture = t end)
               DKLuaUtil.AELoad('Config/words', 'TextAsset', function(t) got.text = t end)
               DKLuaUtil.AELoad('Textures/sky', 'Sprite', function(t) got.unknown = true end)");

@@ -96,6 +96,13 @@ public class ProtoTests
         Assert.Equal(Hex(known), ArenaReport.SerializeToBytes(report));
     }
 
+    [Fact]
+    public void LengthDelimitedReadTakesItsLimitAfterTheLengthPrefix()
+    {
+        var req = FamilyExpeFightEndReq.DeserializeLengthDelimited(new MemoryStream(Hex("04 08 01 10 05")));
+        Assert.Equal((true, 5u), (req.IsEscaped, req.PlayMode));
+    }
+
     [Theory]
     [InlineData("02 00 00", typeof(ProtocolBufferException), "Invalid field id: 0")]
     [InlineData("05 08 01", typeof(EndOfStreamException), null)]

@@ -27,13 +27,14 @@ public class StartupTests
     }
 
     [Fact]
-    public void SyncTimeMovesGetTimeByTheServerOffset()
+    public void EachSyncTimeMovesGetTimeToThatServerTime()
     {
         TimeUtil time = new TimeUtil();
-        long local = time.GetTime();
-        time.SyncTime(local + 3600000);
+        time.SyncTime(1900000000000L);
+        Assert.InRange(time.GetTime(), 1900000000000L, 1900000000000L + 1000);
+        time.SyncTime(2100000000000L);
         long synced = time.GetTime();
-        Assert.InRange(synced - local, 3600000, 3600000 + 1000);
+        Assert.InRange(synced, 2100000000000L, 2100000000000L + 1000);
         Assert.InRange(time.GetTimeSec() - synced / 1000, 0, 1);
     }
 }
