@@ -221,6 +221,9 @@ public class AEAssetBundleMgr : MonoBehaviourSingleton<AEAssetBundleMgr>
 			if (www.error != null)
 			{
 				AssetBundleFileLost(www.error, www.url);
+				_nowLoadTaskDic.Remove(assetBundleLoadTask._assetBundleName);
+				_nowLoadNum -= 1;
+				AddAssetBundleToLoad();
 				loadSuccess = false;
 				break;
 			}
@@ -242,6 +245,9 @@ public class AEAssetBundleMgr : MonoBehaviourSingleton<AEAssetBundleMgr>
 			if (www.error != null)
 			{
 				AssetBundleFileLost(www.error, www.url);
+				_nowLoadTaskDic.Remove(assetBundleLoadTask._assetBundleName);
+				_nowLoadNum -= 1;
+				AddAssetBundleToLoad();
 				yield break;
 			}
 

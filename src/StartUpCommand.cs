@@ -10,8 +10,9 @@ public class StartUpCommand : ControllerCommand
         Debug.Log("[StartUp] StartUpCommand.Execute");
         AppFacade.Instance.RegisterCommand(LuaFramework.NetworkManager.DispatchMessage, typeof(SocketCommand));
         AppFacade.Instance.AddManager<LuaFramework.NetworkManager>("NetworkManager");
-        AppFacade.Instance.AddManager<LuaFramework.LuaManager>("LuaManager");
         MonoBehaviourSingleton<AEAssetBundleMgr>.CreateInstance(true);
+        // Lua starts once the manifest has been read (or found missing): its Main() may ask for assets.
+        MonoBehaviourSingleton<AEAssetBundleMgr>.Instance.onAssetBundleMgrInit += succeed => AppFacade.Instance.AddManager<LuaFramework.LuaManager>("LuaManager");
         MonoBehaviourSingleton<AEAssetBundleMgr>.Instance.Init(5);
         MonoBehaviourSingleton<AEDownloadMgr>.CreateInstance(true);
     }

@@ -23,7 +23,7 @@ namespace UnityEngine
         }
 
         // The entry whose file name (without extension) is the asset's name: its bytes as a TextAsset,
-        // the manifest, or a blank placeholder of the asked type named after the asset.
+        // the manifest, a prefab built from its text, or a blank placeholder of the asked type named after the asset.
         public Object LoadAsset(string name, Type type)
         {
             ZipArchiveEntry entry = FindEntry(name);
@@ -35,7 +35,7 @@ namespace UnityEngine
             else if (type == null || type == typeof(TextAsset) || type == typeof(Object))
                 asset = new TextAsset(name, Read(entry));
             else if (type == typeof(GameObject))
-                asset = new GameObject(name, false);
+                asset = BuildPrefab(name, Encoding.UTF8.GetString(Read(entry)));
             else
             {
                 asset = (Object)Activator.CreateInstance(type, true);
@@ -43,6 +43,51 @@ namespace UnityEngine
             }
             loaded.Add(asset);
             return asset;
+        }
+
+        // A prefab's text, one line per object: "path: Component Component…", the path under the root
+        // ("" for the root, "Items/Icon" below "Items"). Like other prefabs it stays out of the scene.
+        static GameObject BuildPrefab(string name, string text)
+        {
+            var root = new GameObject(name, false);
+            foreach (string line in text.Split('\n'))
+            {
+                int colon = line.IndexOf(':');
+                if (colon < 0)
+                    continue;
+                Transform t = root.transform;
+                foreach (string part in line.Substring(0, colon).Split('/', StringSplitOptions.RemoveEmptyEntries | StringSplitOptions.TrimEntries))
+                {
+                    Transform child = t.Find(part);
+                    if (child == null)
+                    {
+                        child = new GameObject(part, false).transform;
+                        child.Attach(t);
+                    }
+                    t = child;
+                }
+                foreach (string component in line.Substring(colon + 1).Split(new[] { ' ', '\t', '\r' }, StringSplitOptions.RemoveEmptyEntries))
+                {
+                    Type type = FindType(component);
+                    if (type == null)
+                        Debug.LogWarning("The referenced script " + component + " on " + t.gameObject.name + " is missing!");
+                    else
+                        t.gameObject.AddComponent(type);
+                }
+            }
+            return root;
+        }
+
+        // A component type by its name, from the game's assembly or the engine's; null if none has it.
+        static Type FindType(string name)
+        {
+            foreach (System.Reflection.Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+            {
+                Type type = assembly.GetType(name) ?? assembly.GetType("UnityEngine." + name);
+                if (type != null && type.IsSubclassOf(typeof(Component)))
+                    return type;
+            }
+            return null;
         }
 
         ZipArchiveEntry FindEntry(string name)

@@ -148,12 +148,18 @@ public class AssetTests : IDisposable
     }
 
     [Fact]
-    public void MissingBundle_IsLogged()
+    public void MissingBundlesAndDependencies_AreLogged_AndGiveTheirLoadSlotBack()
     {
-        AEAssetBundleMgr mgr = StartBundleMgr(5);
-        mgr.RequestLoadAsset("nosuchbundle", "nosuch", null, AssetBundleTaskPriority.High, obj => { });
-        Assert.True(RunUntil(() => errors.Count == 1));
-        Assert.Contains("nosuchbundle", errors[0]);
+        AEAssetBundleMgr mgr = StartBundleMgr(5, "lost0: nosuchdep\nlost1: nosuchdep\nlost2: nosuchdep\n", "lost0", "lost1", "lost2");
+        foreach (string bundle in new[] { "lost0", "nosuch0", "lost1", "nosuch1", "lost2", "nosuch2" })
+            mgr.RequestLoadAsset(bundle, bundle, null, AssetBundleTaskPriority.High, obj => { });
+        UnityEngine.Object got = null;
+        mgr.RequestLoadAsset("poptexturerender", "popTextureRender", typeof(RenderTexture), AssetBundleTaskPriority.High, obj => got = obj);
+        Assert.True(RunUntil(() => got != null && errors.Count == 6));
+        Assert.Equal(3, errors.Count(e => e.Contains("nosuchdep")));
+        Assert.All(new[] { "nosuch0", "nosuch1", "nosuch2" }, b => Assert.Contains(errors, e => e.Contains(b)));
+        Assert.Empty(mgr._nowLoadTaskDic);
+        Assert.Equal(0, mgr._nowLoadNum);
     }
 
     [Fact]

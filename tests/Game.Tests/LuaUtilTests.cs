@@ -24,7 +24,7 @@ function UITest.Run(chunk, ...) return assert(load(chunk))(...) end
     // Test bundles: name, asset entry, asset bytes; the UI prefab's bundle depends on the word list's.
     static readonly (string bundle, string entry, string text)[] Bundles =
     {
-        ("resources+prefabs+ui+bag.ab", "Bag.prefab", ""),
+        ("resources+prefabs+ui+bag.ab", "Bag.prefab", ": UIWidget\nTitle: UILabel\nItems/Icon: UISprite\nItems/Photo: UITexture\nToggle: UIToggle\n"),
         ("resources+config+words.ab", "words.txt", "hello words"),
         ("resources+prefabs+models+hero+knight+prefab+knight.ab", "knight.prefab", ""),
         ("resources+materials+stone.ab", "stone.mat", ""),
@@ -108,6 +108,25 @@ function UITest.Run(chunk, ...) return assert(load(chunk))(...) end
         Assert.Same(camera.transform, knight.transform.parent);
         Assert.Equal(LayerMask.NameToLayer("Default"), knight.layer);
         Assert.Equal("bagView", r[2]);
+    }
+
+    [Fact]
+    public void APanelFromItsBundleHoldsThePrefabsWidgets()
+    {
+        StartGame();
+        Lua("DKLuaUtil.OnCreateOPLogic('Bag', function(self, op) bag = op end, {})");
+        RunUntilLua("bag ~= nil");
+
+        object[] r = Lua(@"return bag:GetUILabel('Title'), bag:GetUISprite('Icon'), bag:GetUITexture('Photo'), bag:GetGameObject('Toggle'),
+                                 bag:GetUILabel('Missing') == nil, bag:GetUISprite('Title') == nil, bag:GetGameObject('Missing') == nil");
+        Transform panel = GameObject.Find("UI Root/Camera/Bag").transform;
+        Assert.Same(panel.Find("Title"), Assert.IsType<UILabel>(r[0]).transform);
+        Assert.Same(panel.Find("Items/Icon"), Assert.IsType<UISprite>(r[1]).transform);
+        Assert.Same(panel.Find("Items/Photo"), Assert.IsType<UITexture>(r[2]).transform);
+        GameObject toggle = Assert.IsType<GameObject>(r[3]);
+        Assert.Same(panel.Find("Toggle"), toggle.transform);
+        Assert.NotNull(toggle.GetComponent<UIToggle>());
+        Assert.All(r.Skip(4), missing => Assert.Equal(true, missing));
     }
 
     [Fact]

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 using UnityEngine;
 using Xunit;
@@ -43,13 +44,13 @@ public class PlayerStartTests
     [Fact]
     public void NativeLoginCallbacksReachMainThroughTheSdkObjectAndPersistIsNewPlayer()
     {
-        TestGame.Start();
         List<string> log = new List<string>();
         Application.LogCallback record = (condition, stackTrace, type) => log.Add(condition);
         Application.logMessageReceived += record;
         try
         {
-            Assert.True(TestGame.RunUntil(() => log.Exists(l => l.Contains("Main: Lua started"))));
+            TestGame.Start();
+            Assert.Contains("Main: Lua started", log);
             GameObject sdk = GameObject.Find("SDK");
             Assert.NotNull(sdk);
 
@@ -67,6 +68,34 @@ public class PlayerStartTests
         {
             Application.logMessageReceived -= record;
         }
+    }
+
+    [Fact]
+    public void LuaStartsOnceTheManifestIsRead_SoMainCanAskForAnAsset()
+    {
+        string data = Player.Startup.FreshData();
+        File.WriteAllText(Path.Combine(data, "lua", "Main.lua"), @"
+require 'Network'
+require 'LoginStartCtrl'
+function Main()
+    print('Main: Lua started')
+    DKLuaUtil.AELoad('Prefabs/effects/clickEffect', 'GameObject', function(go) print('Main: got ' .. tostring(go)) end)
+end
+");
+        List<string> log = new List<string>();
+        Application.LogCallback record = (condition, stackTrace, type) => log.Add(condition);
+        Application.logMessageReceived += record;
+        try
+        {
+            TestGame.Start(RuntimePlatform.LinuxPlayer, data);
+            Assert.True(TestGame.RunUntil(() => log.Contains("Main: got clickEffect (UnityEngine.GameObject)")));
+        }
+        finally
+        {
+            Application.logMessageReceived -= record;
+            Directory.Delete(data, true);
+        }
+        Assert.True(log.FindIndex(l => l.Contains("AssetBundleMgr初始化完毕")) < log.IndexOf("Main: Lua started"));
     }
 
     [Fact]

@@ -8,8 +8,9 @@ using UnityEngine;
 
 /// <summary>
 /// Starts the game in a test as the player does: a clean scene, a fresh copy of stubs/data as
-/// persistent data (or the given folder), the start scene, a new facade, and the first frame
-/// (Main.Start sends the StartUp message).
+/// persistent data (or the given folder), the start scene, a new facade, the first frame
+/// (Main.Start sends the StartUp message), then frames until Lua has run Main() (the LuaManager is
+/// added once the bundle manager has read its manifest).
 /// </summary>
 public static class TestGame
 {
@@ -20,6 +21,8 @@ public static class TestGame
         Singleton<StcManager>.Instance.Clear();
         if (dataDir == null) dataDir = Player.Startup.FreshData();
         Player.Startup.BuildScene(dataDir, platform);
+        EngineLoop.RunFrame();
+        RunUntil(() => AppFacade.Instance.GetManager<LuaFramework.LuaManager>("LuaManager") != null);
         EngineLoop.RunFrame();
         return dataDir;
     }
