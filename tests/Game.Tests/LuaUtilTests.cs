@@ -28,7 +28,7 @@ function UITest.Run(chunk, ...) return assert(load(chunk))(...) end
         ("resources+config+words.ab", "words.txt", "hello words"),
         ("resources+prefabs+models+hero+knight+prefab+knight.ab", "knight.prefab", ""),
         ("resources+materials+stone.ab", "stone.mat", ""),
-        ("resources+atlas+common.ab", "common.prefab", ""),
+        ("resources+atlas+common.ab", "common.prefab", ": UIAtlas\n"),
         ("resources+textures+sky.ab", "sky.png", ""),
     };
     const string ManifestLines = "\nresources+prefabs+ui+bag.ab: resources+config+words.ab\n";
@@ -125,8 +125,13 @@ function UITest.Run(chunk, ...) return assert(load(chunk))(...) end
         Assert.Same(panel.Find("Items/Photo"), Assert.IsType<UITexture>(r[2]).transform);
         GameObject toggle = Assert.IsType<GameObject>(r[3]);
         Assert.Same(panel.Find("Toggle"), toggle.transform);
-        Assert.NotNull(toggle.GetComponent<UIToggle>());
         Assert.All(r.Skip(4), missing => Assert.Equal(true, missing));
+
+        // A click on the prefab's toggle (the player's `send Toggle OnClick`) flips it and runs the Lua handler.
+        Lua("DKLuaUtil.AddToggleChange(bag:GetGameObject('Toggle'), function(self) toggled = self.name end, { name = 'bagView' })");
+        GameObject.Find("Toggle").SendMessage("OnClick");
+        Assert.True(toggle.GetComponent<UIToggle>().value);
+        Assert.Equal("bagView", Lua("return toggled")[0]);
     }
 
     [Fact]
@@ -135,15 +140,15 @@ function UITest.Run(chunk, ...) return assert(load(chunk))(...) end
         StartGame();
         Lua(@"got = {}
               DKLuaUtil.LoadMaterial('Materials/stone', {}, function(self, m) got.material = m end)
-              DKLuaUtil.LoadAtlas('Atlas/common', {}, function(self, atlas) got.atlas = true; got.atlasValue = atlas end)
+              DKLuaUtil.LoadAtlas('Atlas/common', { name = 'atlasView' }, function(self, atlas) got.atlas = atlas; got.atlasSelf = self.name end)
               DKLuaUtil.AELoad('Textures/sky', 'Texture2D', function(t) got.texture = t end)
               DKLuaUtil.AELoad('Config/words', 'TextAsset', function(t) got.text = t end)
               DKLuaUtil.AELoad('Textures/sky', 'Sprite', function(t) got.unknown = true end)");
-        RunUntilLua("got.material ~= nil and got.atlas and got.texture ~= nil and got.text ~= nil");
+        RunUntilLua("got.material ~= nil and got.atlas ~= nil and got.texture ~= nil and got.text ~= nil");
 
-        object[] r = Lua("return got.material, got.atlasValue, got.texture, got.text, got.unknown");
+        object[] r = Lua("return got.material, got.atlas, got.texture, got.text, got.unknown, got.atlasSelf");
         Assert.Equal("stone", Assert.IsType<Material>(r[0]).name);
-        Assert.Null(r[1]);      // the blank prefab of the atlas bundle has no UIAtlas
+        Assert.Equal(("common", "atlasView"), (Assert.IsType<UIAtlas>(r[1]).name, r[5]));
         Assert.Equal("sky", Assert.IsType<Texture2D>(r[2]).name);
         Assert.Equal("hello words", Assert.IsType<TextAsset>(r[3]).text);
         Assert.Null(r[4]);
