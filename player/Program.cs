@@ -23,8 +23,7 @@ namespace Player
             for (int i = 0; i + 1 < args.Length; i += 2)
             {
                 if (args[i] == "--data") dataDir = args[i + 1];
-                else if (args[i] == "--platform") platform = (RuntimePlatform)Enum.Parse(typeof(RuntimePlatform), args[i + 1], true);
-                else { Console.Error.WriteLine("usage: player [--data DIR] [--platform NAME]"); return 2; }
+                else if (args[i] != "--platform" || !Enum.TryParse(args[i + 1], true, out platform)) { Console.Error.WriteLine("usage: player [--data DIR] [--platform NAME]"); return 2; }
             }
             if (dataDir == null || !Directory.Exists(dataDir)) dataDir = Startup.FreshData(dataDir);
             Console.WriteLine("[Player] data " + dataDir + ", platform " + platform);

@@ -1,13 +1,10 @@
-using System;
 using System.IO;
-using System.Collections;
-using System.Collections.Generic;
 using SilentOrbit.ProtocolBuffers;
 
 namespace Proto
 {
 	/// <summary>
-	/// 道具: ItemNo (道具编号) is field 1 and ItemCount (道具数量) field 2, both varints, as CMD.BAG_ITEM_USE names them.
+	/// 道具 (Para.Item, HeroSkinInfoRes.Info). No field of it is known; everything read is skipped.
 	/// </summary>
 	[global::System.Serializable]
 	public class Item
@@ -54,23 +51,10 @@ namespace Proto
 				int keyByte = stream.ReadByte();
 				if (keyByte == -1)
 					break;
-				
-				switch (keyByte)
-				{
-					case 8:
-						instance.ItemNo = ProtocolParser.ReadUInt32(stream);
-						continue;
-					case 16:
-						instance.ItemCount = ProtocolParser.ReadUInt32(stream);
-						continue;
-					default:
-						Key key = ProtocolParser.ReadKey((byte)keyByte, stream);
-						uint fieldId = key.Field;
-						if(fieldId == 0)
-							throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
-						ProtocolParser.SkipKey(stream, key);
-						continue;
-				}
+				Key key = ProtocolParser.ReadKey((byte)keyByte, stream);
+				if (key.Field == 0)
+					throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
+				ProtocolParser.SkipKey(stream, key);
 			}
 
 			return instance;
@@ -90,23 +74,10 @@ namespace Proto
 				int keyByte = stream.ReadByte();
 				if (keyByte == -1)
 					throw new EndOfStreamException();
-				
-				switch (keyByte)
-				{
-					case 8:
-						instance.ItemNo = ProtocolParser.ReadUInt32(stream);
-						continue;
-					case 16:
-						instance.ItemCount = ProtocolParser.ReadUInt32(stream);
-						continue;
-					default:
-						Key key = ProtocolParser.ReadKey((byte)keyByte, stream);
-						uint fieldId = key.Field;
-						if(fieldId == 0)
-							throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
-						ProtocolParser.SkipKey(stream, key);
-						continue;
-				}
+				Key key = ProtocolParser.ReadKey((byte)keyByte, stream);
+				if (key.Field == 0)
+					throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
+				ProtocolParser.SkipKey(stream, key);
 			}
 
 			if (stream.Position != limit)
@@ -117,10 +88,6 @@ namespace Proto
 		
 		public static void Serialize(Stream stream, Item instance)
 		{
-			stream.WriteByte(8);
-			ProtocolParser.WriteUInt32(stream, instance.ItemNo);
-			stream.WriteByte(16);
-			ProtocolParser.WriteUInt32(stream, instance.ItemCount);
 		}
 		
 		public static byte[] SerializeToBytes(Item instance)
@@ -138,7 +105,5 @@ namespace Proto
 			ProtocolParser.WriteUInt32(stream, (uint)bytes.Length);
 			stream.Write(bytes, 0, bytes.Length);
 		}
-        public uint ItemNo { get; set; }
-        public uint ItemCount { get; set; }
-    }
+	}
 }

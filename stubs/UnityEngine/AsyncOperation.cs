@@ -14,11 +14,6 @@ namespace UnityEngine
         {
             get { return EngineLoop.frameCount >= doneAtFrame; }
         }
-
-        public float progress
-        {
-            get { return isDone ? 1 : 0; }
-        }
     }
 }
 

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine's Input and Screen: mouse, axes and screen size as the host feeds them.
+// Stand-in for the Unity engine's Input and Screen: mouse and axes as the host feeds them, a 1280 x 720 screen.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -57,7 +57,7 @@ namespace UnityEngine
 
     public static class Screen
     {
-        public static int width { get; set; } = 1280;
-        public static int height { get; set; } = 720;
+        public static int width { get; } = 1280;
+        public static int height { get; } = 720;
     }
 }

@@ -5,8 +5,6 @@ public class BetterList<T>
 {
 	List<T> mList = new List<T>();
 
-	public int size { get { return mList.Count; } }
-
 	public T this[int i]
 	{
 		get { return mList[i]; }

@@ -20,17 +20,13 @@ namespace SevenZip.Compression.LZMA
 
 		/// <summary>
 		/// Decodes from inStream's position to outStream: outSize bytes, or up to the end marker when outSize is -1.
-		/// As in the SDK, inSize is not needed to decode.
+		/// As in the SDK, inSize is not needed to decode; progress is not reported.
 		/// </summary>
 		public void Code(Stream inStream, Stream outStream, long inSize, long outSize, ICodeProgress progress)
 		{
-			long inStart = inStream.Position;
-			long outStart = outStream.Position;
 			// Not disposed: that would close inStream, which stays the caller's.
 			LzmaStream lzma = new LzmaStream(m_Properties, inStream, -1, outSize, null, false);
 			lzma.CopyTo(outStream);
-			if (progress != null)
-				progress.SetProgress(inStream.Position - inStart, outStream.Position - outStart);
 		}
 	}
 }

@@ -12,16 +12,6 @@ namespace SevenZip.Compression.RangeCoder
 		public uint Code;
 		public Stream Stream;
 
-		/// <summary>Starts on a stream: the first of the five start bytes is always 0.</summary>
-		public void Init(Stream stream)
-		{
-			Stream = stream;
-			Code = 0;
-			Range = 0xFFFFFFFF;
-			for (int i = 0; i < 5; i++)
-				Code = (Code << 8) | (byte)Stream.ReadByte();
-		}
-
 		public void Normalize()
 		{
 			if (Range < kTopValue)

@@ -204,14 +204,6 @@ return api
             return Run(Encoding.UTF8.GetBytes(chunk), chunkName);
         }
 
-        public object[] Require(string fileName)
-        {
-            int top = lua.GetTop();
-            lua.GetGlobal("require");
-            LuaDLL.lua_pushstring(lua.Handle, fileName);
-            return PCall(lua, top, 1);
-        }
-
         // "Module.func" or "func": the function there, or null.
         public LuaFunction GetFunction(string funcName)
         {
