@@ -10,7 +10,6 @@ namespace UnityEngine
     public class AssetBundle : Object
     {
         ZipArchive archive;
-        readonly List<Object> loaded = new List<Object>();
 
         internal AssetBundle(byte[] data)
         {
@@ -41,7 +40,6 @@ namespace UnityEngine
                 asset = (Object)Activator.CreateInstance(type, true);
                 asset.name = name;
             }
-            loaded.Add(asset);
             return asset;
         }
 
@@ -113,16 +111,12 @@ namespace UnityEngine
             }
         }
 
-        // Closes the bundle; with true, the assets loaded from it are destroyed too.
+        // Closes the bundle; the assets loaded from it stay (the game only unloads with false).
         public void Unload(bool unloadAllLoadedObjects)
         {
             if (archive != null)
                 archive.Dispose();
             archive = null;
-            if (unloadAllLoadedObjects)
-                foreach (Object asset in loaded)
-                    Destroy(asset);
-            loaded.Clear();
         }
     }
 

@@ -82,7 +82,7 @@ namespace UnityEngine
             return (T)AddComponent(typeof(T));
         }
 
-        Component AddComponent(Type componentType)
+        internal Component AddComponent(Type componentType)
         {
             Component c = (Component)Activator.CreateInstance(componentType, true);
             c.gameObject = this;
