@@ -64,7 +64,6 @@ public class Facade
     {
         T manager = AppGameManager.AddComponent<T>();
         m_managers[typeName] = manager;
-        Debug.Log("[Facade] AddManager " + typeName);
         return manager;
     }
 

@@ -7,7 +7,6 @@ public class StartUpCommand : ControllerCommand
 {
     public override void Execute(IMessage message)
     {
-        Debug.Log("[StartUp] StartUpCommand.Execute");
         AppFacade.Instance.RegisterCommand(LuaFramework.NetworkManager.DispatchMessage, typeof(SocketCommand));
         AppFacade.Instance.AddManager<LuaFramework.NetworkManager>("NetworkManager");
         MonoBehaviourSingleton<AEAssetBundleMgr>.CreateInstance(true);

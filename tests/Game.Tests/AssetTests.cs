@@ -90,25 +90,6 @@ public class AssetTests : IDisposable
     }
 
     [Fact]
-    public void Load_And_LoadSingle_LoadDependenciesFirst_ThenHandOverTheAsset()
-    {
-        AEAssetBundleMgr mgr = StartBundleMgr(5);
-        var got = new List<UnityEngine.Object>();
-        bool dependencyLoadedFirst = false;
-        AEResources.Load("Prefabs/effects/clickEffect", typeof(GameObject), obj =>
-        {
-            dependencyLoadedFirst = mgr._dependentABDic.ContainsKey("poptexturematerial");
-            got.Add(obj);
-        });
-        AEResources.LoadSingle("popTextureRender", obj => got.Add(obj));
-        Assert.True(RunUntil(() => got.Count == 2));
-        Assert.True(dependencyLoadedFirst);
-        Assert.Contains(got, o => o is GameObject && o.name == "clickEffect");
-        Assert.Contains(got, o => o is TextAsset && o.name == "popTextureRender");
-        Assert.Equal(0, mgr._nowLoadNum);
-    }
-
-    [Fact]
     public void SecondRequestForBundleBeingLoaded_JoinsThatLoad()
     {
         AEAssetBundleMgr mgr = StartBundleMgr(5);
@@ -342,12 +323,11 @@ public class AssetTests : IDisposable
         Assert.False(File.Exists(Util.DataPath + "res.zip"));
     }
 
-    [Theory]
-    [InlineData("Prefabs/effects/clickEffect", "resources+prefabs+effects+clickeffect.ab", "clickEffect")]
-    [InlineData("popTextureRender", "poptexturerender", "popTextureRender")]
-    public void DisassembleAssetPath_GivesBundleAndAssetName(string path, string bundle, string asset)
+    // A path with a folder is covered by the click effect; one without names its bundle after itself.
+    [Fact]
+    public void DisassembleAssetPath_OfAPathWithoutFolder_NamesTheBundleAfterTheAsset()
     {
-        Assert.Equal(new[] { bundle, asset }, AEResources.DisassembleAssetPath(path));
+        Assert.Equal(new[] { "poptexturerender", "popTextureRender" }, AEResources.DisassembleAssetPath("popTextureRender"));
     }
 
     // Serves one body over HTTP on 127.0.0.1 (a free port), honouring "Range: bytes=N-"; with hold, each

@@ -268,25 +268,29 @@ function UITest.Run(chunk, ...) return assert(load(chunk))(...) end
     }
 
     [Fact]
-    public void CreateRichUILabelFromLuaPlacesAnIconPerImageTag()
+    public void CreateRichUILabelFromLuaWrapsAtSpacesAndPlacesEachIconAtItsGlyphsTopLeft()
     {
         StartGame();
+        // Font size 20 and spacing 2: a glyph advances 22; 100 wide holds four glyphs a line (the fourth ends at 86).
         GameObject label = new GameObject("Label");
-        label.AddComponent<UILabel>().fontSize = 20;
+        UILabel uiLabel = label.AddComponent<UILabel>();
+        uiLabel.fontSize = 20;
+        uiLabel.spacingX = 2;
         GameObject emoji = new GameObject("Emoji");
         emoji.AddComponent<UISprite>();
 
-        object[] r = Lua("local text, label, emoji = ... return DKLuaUtil.CreateRichUILabel(text, label, 200, 0, emoji)",
-            "[b]hi[/b][img src='smile'] [img src='wink']", label, emoji);
+        object[] r = Lua("local text, label, emoji = ... return DKLuaUtil.CreateRichUILabel(text, label, 100, 0, emoji)",
+            "[ff0000]ab[-][img src='a']c de[img src='b']", label, emoji);
 
-        // One line of 9 glyphs (h, i and 7 spaces), each 20 wide.
         GameObject clone = Assert.IsType<GameObject>(r[0]);
-        Assert.Equal("[b]hi[/b]       ", clone.GetComponent<UILabel>().text);
-        Assert.Equal(9 * 20, Convert.ToInt32(r[1]));
+        Assert.Equal("[ff0000]ab[-]   c de   ", clone.GetComponent<UILabel>().text);
+        Assert.Equal(86, Convert.ToInt32(r[1]));
         UISprite[] icons = { clone.transform.GetChild(0).GetComponent<UISprite>(), clone.transform.GetChild(1).GetComponent<UISprite>() };
-        Assert.Equal(new[] { "smile", "wink" }, icons.Select(i => i.spriteName));
-        Assert.Equal(new Vector3(2 * 20, 0, 0), icons[0].transform.localPosition);
-        Assert.Equal(new Vector3(6 * 20, 0, 0), icons[1].transform.localPosition);
+        Assert.Equal(new[] { "a", "b" }, icons.Select(i => i.spriteName));
+        // Lines "ab  " / "c de" / "  ": the second icon's first space became the line break, so it starts line 3.
+        Assert.Equal(new Vector3(2 * 22, 0, 0), icons[0].transform.localPosition);
+        Assert.Equal(new Vector3(0, -2 * 20, 0), icons[1].transform.localPosition);
+        Assert.Equal((20, 20), (icons[1].width, icons[1].height));
     }
 
     [Fact]
@@ -349,8 +353,9 @@ function UITest.Run(chunk, ...) return assert(load(chunk))(...) end
     public void GetTimeAndGetSecTimeFollowTheServerClockAfterSyncTime()
     {
         StartGame();
-        long server = 2000000000000L;
-        Singleton<TimeUtil>.Instance.SyncTime(server);
+        long server = 2100000000000L;
+        Singleton<TimeUtil>.Instance.SyncTime(1900000000000L);
+        Singleton<TimeUtil>.Instance.SyncTime(server);      // each sync moves the clock to that server time
         try
         {
             object[] r = Lua("return DKLuaUtil.GetTime(), DKLuaUtil.GetSecTime()");

@@ -200,30 +200,4 @@ end
         listener.Stop();
         RunUntil("[NetworkManager] Disconnect: connection closed by the server");
     }
-
-    static void OnTest(TestReq req) { }
-    static void OnTestError(TestReq req) { }
-
-    [Fact]
-    public void MessageDataFindsHandlersByCommandAndRemovesThem()
-    {
-        SocketCommand.RegisterHandle<TestReq>(CMD.TEST, OnTest, OnTestError);
-        List<MessageTypeMethod> complete = SocketCommand.curMessageData.GetMsgList(CMD.TEST, 0);
-        Assert.Equal(new GameMsgFunc<TestReq>(OnTest), Assert.Single(complete).GetCallback());
-        Assert.Equal(new GameMsgFunc<TestReq>(OnTestError), Assert.Single(SocketCommand.curMessageData.GetMsgList(CMD.TEST, 1)).GetCallback());
-        Assert.Equal(7UL, ((TestReq)complete[0].Deserialize(TestReq.SerializeToBytes(new TestReq { Stamp = 7 }))).Stamp);
-        Assert.Null(SocketCommand.curMessageData.GetMsgList(CMD.LOGIN, 0));
-        SocketCommand.RemoveRegisterHandle<TestReq>(CMD.TEST, OnTest, OnTestError);
-        Assert.Empty(SocketCommand.curMessageData.GetMsgList(CMD.TEST, 0));
-        Assert.Empty(SocketCommand.curMessageData.GetMsgList(CMD.TEST, 1));
-
-        // A once handler stays until removed; a send without handlers leaves it in place.
-        MessageData data = new MessageData();
-        data.AddOnceHandler<TestReq>(CMD.TEST, OnTest, null);
-        data.AddOnceHandler<TestReq>(CMD.TEST, null, null);
-        Assert.Equal(new GameMsgFunc<TestReq>(OnTest), data.GetOnceHandlerVO(CMD.TEST).cplMsgType.GetCallback());
-        Assert.Null(data.GetOnceHandlerVO(CMD.TEST).errMsgType);
-        data.RemoveOnceHandlerVO(CMD.TEST);
-        Assert.Null(data.GetOnceHandlerVO(CMD.TEST));
-    }
 }

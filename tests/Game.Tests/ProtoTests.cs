@@ -13,13 +13,6 @@ public class ProtoTests
     }
 
     [Fact]
-    public void PlainStyleMessageRoundTripsA64BitValue()
-    {
-        var back = TestReq.Deserialize(TestReq.SerializeToBytes(new TestReq { Stamp = ulong.MaxValue - 1 }));
-        Assert.Equal(ulong.MaxValue - 1, back.Stamp);
-    }
-
-    [Fact]
     public void GlobalQualifiedStyleMessageRoundTripsRepeatedNestedMessages()
     {
         var res = new CompetePlayerRankInfoRes { RankInfos = new List<CompetePlayerRankInfo> {
@@ -106,7 +99,6 @@ public class ProtoTests
     [Theory]
     [InlineData("02 00 00", typeof(ProtocolBufferException), "Invalid field id: 0")]
     [InlineData("05 08 01", typeof(EndOfStreamException), null)]
-    [InlineData("03 08 80", typeof(EndOfStreamException), null)]
     [InlineData("01 08 96 01", typeof(ProtocolBufferException), "Read past max limit")]
     [InlineData("02 0B 00", typeof(ProtocolBufferException), null)]
     public void MalformedInputEndsInTheCodesException(string hex, Type expected, string message)

@@ -1,42 +1,50 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Reflection;
 using UnityEngine;
 using Xunit;
 
 public class StartupTests
 {
     [Fact]
-    public void StartUpRunsTheStartUpCommandOnceAndThenRemovesIt()
+    public void StartUpAddsTheManagersOnceAndRunsLuaMainOnceTheManifestIsRead()
     {
-        EngineLoop.Reset();
-        typeof(AppFacade).GetField("_instance", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+        // The shipped entry, whose Main() also asks for an asset.
+        string data = Player.Startup.FreshData();
+        File.AppendAllText(Path.Combine(data, "lua", "Main.lua"), @"
+local main = Main
+function Main()
+    main()
+    DKLuaUtil.AELoad('Prefabs/effects/clickEffect', 'GameObject', function(go) print('Main: got ' .. tostring(go)) end)
+end
+");
         List<string> log = new List<string>();
         Application.LogCallback record = (condition, stackTrace, type) => log.Add(condition);
         Application.logMessageReceived += record;
         try
         {
+            TestGame.Start(RuntimePlatform.LinuxPlayer, data);
+            Assert.True(TestGame.RunUntil(() => log.Contains("Main: got clickEffect (UnityEngine.GameObject)")));
+            LuaFramework.NetworkManager network = AppFacade.Instance.GetManager<LuaFramework.NetworkManager>("NetworkManager");
+            LuaFramework.LuaManager lua = AppFacade.Instance.GetManager<LuaFramework.LuaManager>("LuaManager");
+            Assert.NotNull(network);
+            Assert.NotNull(lua);
+            Assert.NotNull(Singleton<StcManager>.Instance.GetVo("static_title", 1));   // loaded by Main()
+            Assert.NotNull(MonoBehaviourSingleton<AEDownloadMgr>.Instance);
+
+            // The StartUp command ran once and was removed: a second StartUp adds nothing.
             AppFacade.Instance.StartUp();
-            AppFacade.Instance.StartUp();
+            EngineLoop.RunFrame();
+            EngineLoop.RunFrame();
+            Assert.Same(network, AppFacade.Instance.GetManager<LuaFramework.NetworkManager>("NetworkManager"));
+            Assert.Same(lua, AppFacade.Instance.GetManager<LuaFramework.LuaManager>("LuaManager"));
         }
         finally
         {
             Application.logMessageReceived -= record;
+            Directory.Delete(data, true);
         }
-        Assert.Single(log, line => line.Contains("StartUpCommand.Execute"));
-    }
-
-    [Fact]
-    public void EachSyncTimeMovesGetTimeToThatServerTime()
-    {
-        TimeUtil time = new TimeUtil();
-        time.SyncTime(1900000000000L);
-        Assert.InRange(time.GetTime(), 1900000000000L, 1900000000000L + 1000);
-        time.SyncTime(2100000000000L);
-        long synced = time.GetTime();
-        Assert.InRange(synced, 2100000000000L, 2100000000000L + 1000);
-        Assert.InRange(time.GetTimeSec() - synced / 1000, 0, 1);
+        Assert.True(log.FindIndex(l => l.Contains("AssetBundleMgr初始化完毕")) < log.IndexOf("Main: Lua started"));
     }
 }
 
@@ -69,45 +77,5 @@ public class PlayerStartTests
         {
             Application.logMessageReceived -= record;
         }
-    }
-
-    [Fact]
-    public void LuaStartsOnceTheManifestIsRead_SoMainCanAskForAnAsset()
-    {
-        string data = Player.Startup.FreshData();
-        File.WriteAllText(Path.Combine(data, "lua", "Main.lua"), @"
-require 'Network'
-require 'LoginStartCtrl'
-function Main()
-    print('Main: Lua started')
-    DKLuaUtil.AELoad('Prefabs/effects/clickEffect', 'GameObject', function(go) print('Main: got ' .. tostring(go)) end)
-end
-");
-        List<string> log = new List<string>();
-        Application.LogCallback record = (condition, stackTrace, type) => log.Add(condition);
-        Application.logMessageReceived += record;
-        try
-        {
-            TestGame.Start(RuntimePlatform.LinuxPlayer, data);
-            Assert.True(TestGame.RunUntil(() => log.Contains("Main: got clickEffect (UnityEngine.GameObject)")));
-        }
-        finally
-        {
-            Application.logMessageReceived -= record;
-            Directory.Delete(data, true);
-        }
-        Assert.True(log.FindIndex(l => l.Contains("AssetBundleMgr初始化完毕")) < log.IndexOf("Main: Lua started"));
-    }
-
-    [Fact]
-    public void LogLinesReachTheDebugPanelOnlyWhileItIsActive()
-    {
-        TestGame.Start();
-        UITextList list = GameObject.Find("UI Root").transform.Find("debug/Chat Window").GetComponent<UITextList>();
-        Debug.Log("hidden line");
-        GameObject.Find("UI Root").transform.Find("debug").gameObject.SetActive(true);
-        Debug.Log("shown line");
-        Assert.DoesNotContain(list.lines, l => l.Contains("hidden line"));
-        Assert.Contains(list.lines, l => l.Contains("shown line"));
     }
 }

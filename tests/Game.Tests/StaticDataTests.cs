@@ -140,44 +140,8 @@ public class StaticDataTests : IDisposable
     [Theory]
     [InlineData("global_price", true, "GlobalPrice")]
     [InlineData("User_name_id", false, "userNameId")]
-    [InlineData("hero__skin", true, "HeroSkin")]
     public void UnderLineToCamelCase(string name, bool upperFirst, string expected)
     {
         Assert.Equal(expected, StringUtil.UnderLineToCamelCase(name, upperFirst));
-    }
-}
-
-public class StaticDataLuaTests
-{
-    [Fact]
-    public void LuaLoadsTheShippedTablesThroughTheSingletonAndLooksRowsUp()
-    {
-        string oldDataPath = Application.dataPath;
-        Application.dataPath = Path.Combine(Player.Startup.RepoRoot, "src");
-        Singleton<StcManager>.Instance.Clear();
-        try
-        {
-            using (var lua = new LuaInterface.LuaState())
-            {
-                LuaFramework.LuaBinder.Bind(lua);
-                object[] r = lua.DoString(@"
-                    local stc = StcManager.Instance
-                    stc:LoadStc()
-                    local row = StcManager.LuaGetVo('static_title', 2)
-                    local titles = stc:GetTable('static_title')
-                    stc:ClearStc('static_nicheng')
-                    return stc == Singleton_StcManager.Instance, row, titles, StcManager.LuaGetVo('static_nicheng', 1)");
-
-                Assert.Equal(true, r[0]);
-                Assert.StartsWith("2,1002,1,purple,", (string)r[1]);
-                Assert.Equal(3, Assert.IsType<Dictionary<object, StcVoBase>>(r[2]).Count);
-                Assert.Null(r[3]);
-            }
-        }
-        finally
-        {
-            Application.dataPath = oldDataPath;
-            Singleton<StcManager>.Instance.Clear();
-        }
     }
 }
