@@ -8,7 +8,6 @@ using System.Net.Sockets;
 using System.Text;
 using System.Threading;
 using LuaFramework;
-using LuaInterface;
 using Proto;
 using UnityEngine;
 using Xunit;
@@ -43,15 +42,15 @@ public class NetworkTests : IDisposable
     }
 
     // Starts the program with its NetworkManager pointed at the port.
-    static void Start(int port)
+    static void Start(int port, string dataDir = null)
     {
         AppConst.SocketPort = port;
-        TestGame.Start();
+        TestGame.Start(dataDir: dataDir);
     }
 
-    static Socket StartAgainst(TcpListener listener)
+    static Socket StartAgainst(TcpListener listener, string dataDir = null)
     {
-        Start(((IPEndPoint)listener.LocalEndpoint).Port);
+        Start(((IPEndPoint)listener.LocalEndpoint).Port, dataDir);
         Socket server = listener.AcceptSocket();
         server.ReceiveTimeout = 5000;
         return server;
@@ -65,32 +64,7 @@ public class NetworkTests : IDisposable
     }
 
     [Fact]
-    public void SendAndSendLuaReachTheServerAndItsAnswersReachNetworkOnSocket()
-    {
-        TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
-        listener.Start();
-        using (Socket server = StartAgainst(listener))
-        {
-            // The static field keeps the first start's manager; each test starts the program anew.
-            SocketCommand.netManager = AppFacade.Instance.GetManager<NetworkManager>("NetworkManager");
-            byte[] req = TestReq.SerializeToBytes(new TestReq { Stamp = 1234567 });
-            SocketCommand.send<TestReq>(CMD.TEST, req);
-            SocketCommand.sendLua(77, new LuaByteBuffer(new byte[] { 1, 2, 3 }));
-
-            byte[] expected = Packet((int)CMD.TEST, req).Concat(Packet(77, new byte[] { 1, 2, 3 })).ToArray();
-            byte[] received = new byte[expected.Length];
-            for (int read = 0; read < received.Length; )
-                read += server.Receive(received, read, received.Length - read, SocketFlags.None);
-            Assert.Equal(expected, received);
-
-            server.Send(received);
-            RunUntil("Network.OnSocket: cmd 4, " + req.Length + " bytes", "Network.OnSocket: cmd 77, 3 bytes");
-        }
-        listener.Stop();
-    }
-
-    [Fact]
-    public void LuaSendsWithSocketCommandSendLuaAndTheEchoesReachNetworkOnSocketWithTheSameBytes()
+    public void SendAndLuasSendLuaReachTheServerAndTheEchoesReachNetworkOnSocketWithTheSameBytes()
     {
         // The Lua entry defines a sender that the test calls once the game is started.
         string data = Player.Startup.FreshData();
@@ -105,23 +79,23 @@ end
 ");
         TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
         listener.Start();
-        AppConst.SocketPort = ((IPEndPoint)listener.LocalEndpoint).Port;
-        TestGame.Start(dataDir: data);
-        using (Socket server = listener.AcceptSocket())
+        using (Socket server = StartAgainst(listener, data))
         {
-            server.ReceiveTimeout = 5000;
+            // The static field keeps the first start's manager; each test starts the program anew.
             SocketCommand.netManager = AppFacade.Instance.GetManager<NetworkManager>("NetworkManager");
-            RunUntil("Main: Lua started");
+            byte[] req = TestReq.SerializeToBytes(new TestReq { Stamp = 1234567 });
+            SocketCommand.send<TestReq>(CMD.TEST, req);
             Util.CallMethod("Echo", "Send");
 
-            byte[] expected = Packet(101, Encoding.UTF8.GetBytes("hello")).Concat(Packet(102, new byte[0])).ToArray();
+            byte[] expected = Packet((int)CMD.TEST, req).Concat(Packet(101, Encoding.UTF8.GetBytes("hello"))).Concat(Packet(102, new byte[0])).ToArray();
             byte[] received = new byte[expected.Length];
             for (int read = 0; read < received.Length; )
                 read += server.Receive(received, read, received.Length - read, SocketFlags.None);
             Assert.Equal(expected, received);
 
             server.Send(received);
-            RunUntil("echo 101: hello", "Network.OnSocket: cmd 101, 5 bytes", "echo 102: ", "Network.OnSocket: cmd 102, 0 bytes");
+            RunUntil("Network.OnSocket: cmd 4, " + req.Length + " bytes", "echo 101: hello", "Network.OnSocket: cmd 101, 5 bytes",
+                "echo 102: ", "Network.OnSocket: cmd 102, 0 bytes");
         }
         listener.Stop();
     }
