@@ -46,6 +46,8 @@ public class NetworkTests : IDisposable
     {
         AppConst.SocketPort = port;
         TestGame.Start(dataDir: dataDir);
+        // The static field keeps the first start's manager; each test starts the program anew.
+        SocketCommand.netManager = AppFacade.Instance.GetManager<NetworkManager>("NetworkManager");
     }
 
     static Socket StartAgainst(TcpListener listener, string dataDir = null)
@@ -54,6 +56,16 @@ public class NetworkTests : IDisposable
         Socket server = listener.AcceptSocket();
         server.ReceiveTimeout = 5000;
         return server;
+    }
+
+    // Reads that many bytes from the game and sends them back, as the echo server does.
+    static byte[] Echo(Socket server, int length)
+    {
+        byte[] received = new byte[length];
+        for (int read = 0; read < length; )
+            read += server.Receive(received, read, length - read, SocketFlags.None);
+        server.Send(received);
+        return received;
     }
 
     // Runs frames until the log holds every line, for at most five seconds.
@@ -81,19 +93,12 @@ end
         listener.Start();
         using (Socket server = StartAgainst(listener, data))
         {
-            // The static field keeps the first start's manager; each test starts the program anew.
-            SocketCommand.netManager = AppFacade.Instance.GetManager<NetworkManager>("NetworkManager");
             byte[] req = TestReq.SerializeToBytes(new TestReq { Stamp = 1234567 });
             SocketCommand.send<TestReq>(CMD.TEST, req);
             Util.CallMethod("Echo", "Send");
 
             byte[] expected = Packet((int)CMD.TEST, req).Concat(Packet(101, Encoding.UTF8.GetBytes("hello"))).Concat(Packet(102, new byte[0])).ToArray();
-            byte[] received = new byte[expected.Length];
-            for (int read = 0; read < received.Length; )
-                read += server.Receive(received, read, received.Length - read, SocketFlags.None);
-            Assert.Equal(expected, received);
-
-            server.Send(received);
+            Assert.Equal(expected, Echo(server, expected.Length));
             RunUntil("Network.OnSocket: cmd 4, " + req.Length + " bytes", "echo 101: hello", "Network.OnSocket: cmd 101, 5 bytes",
                 "echo 102: ", "Network.OnSocket: cmd 102, 0 bytes");
         }
@@ -111,18 +116,12 @@ end
         listener.Start();
         using (Socket server = StartAgainst(listener))
         {
-            SocketCommand.netManager = AppFacade.Instance.GetManager<NetworkManager>("NetworkManager");
             SocketCommand.RegisterHandle<TestReq>(CMD.CUSTOM_TEST, OnRegistered);
             SocketCommand.send<TestReq>(CMD.CUSTOM_TEST, TestReq.SerializeToBytes(new TestReq { Stamp = 1 }));
             SocketCommand.send<TestReq>(CMD.LOTTERY_TEST, TestReq.SerializeToBytes(new TestReq { Stamp = 2 }), OnOnceReply);
             SocketCommand.send<TestReq>(CMD.TEST, TestReq.SerializeToBytes(new TestReq { Stamp = 3 }));
 
-            // The echo server: the three packets (8 + 2 bytes each) go back as they came.
-            byte[] received = new byte[1024];
-            int length = 0;
-            while (length < 3 * 10)
-                length += server.Receive(received, length, received.Length - length, SocketFlags.None);
-            server.Send(received, 0, length, SocketFlags.None);
+            Echo(server, 3 * 10);       // the three packets, 8 + 2 bytes each
             RunUntil("Network.OnSocket: cmd 4, 2 bytes");
             SocketCommand.RemoveRegisterHandle<TestReq>(CMD.CUSTOM_TEST, OnRegistered);
 
