@@ -165,9 +165,11 @@ public class DownloadTask
 				}
 			}
 		}
-		catch
+		catch (Exception e)
 		{
 			fs.Close();
+			_isDownload = false;
+			Debug.LogError(e.ToString());
 		}
 	}
 

@@ -273,6 +273,22 @@ public class AssetTests : IDisposable
     }
 
     [Fact]
+    public void DoDownload_FailedRequestEndsTheDownload_SoReStartTriesAgain()
+    {
+        AEDownloadMgr mgr = StartDownloadMgr();
+        string url;
+        using (var server = new RangeServer(resZip, false))
+            url = server.Url;
+        mgr.CreateDownloadTask(url, Util.DataPath, "res", ".zip", resZip.Length);
+        mgr.DoDownload();
+        DownloadTask task = mgr._downloadTaskDic["res"];
+        Assert.True(RunUntil(() => !task.IsDownloading));
+        mgr.ReStartDownload();
+        Assert.True(RunUntil(() => !task.IsDownloading));
+        Assert.Equal(new[] { ZipTaskStateType.StartDownload, ZipTaskStateType.StartDownload }, events);
+    }
+
+    [Fact]
     public void PauseDownload_StopsTheRunningDownload()
     {
         AEDownloadMgr mgr = StartDownloadMgr();
