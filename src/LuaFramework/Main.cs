@@ -24,7 +24,6 @@ namespace LuaFramework
                 int isNewPlayer = PlayerPrefs.GetInt("isNewPlayer");
                 AppConst.LoginLocalData = isNewPlayer;
             }
-            AppConst.LoginLocalData = 1;
 
             // Started after LoginLocalData is set, so startup code sees that value.
             AppFacade.Instance.StartUp();   //启动游戏
@@ -46,7 +45,6 @@ namespace LuaFramework
             PlayerPrefs.SetInt("isNewPlayer", 0);
             AppConst.LoginLocalData = 0;
 
-            AppConst.LoginLocalData = 1;
             //执行lua退出游戏
             Util.CallMethod("LoginStartCtrl", "LogoutComplete");
         }

@@ -60,6 +60,7 @@ public class PlayerStartTests
         {
             TestGame.Start();
             Assert.Contains("Main: Lua started", log);
+            Assert.Equal(0, LuaFramework.AppConst.LoginLocalData);
             GameObject sdk = GameObject.Find("SDK");
             Assert.NotNull(sdk);
 
@@ -70,7 +71,7 @@ public class PlayerStartTests
 
             sdk.SendMessage("GTAAndroidLogout", "x");
             Assert.Equal(0, PlayerPrefs.GetInt("isNewPlayer"));
-            Assert.Equal(1, LuaFramework.AppConst.LoginLocalData);
+            Assert.Equal(0, LuaFramework.AppConst.LoginLocalData);
             Assert.Contains("LoginStartCtrl.LogoutComplete", log);
         }
         finally
