@@ -141,27 +141,26 @@ namespace Proto {
                         switch (key.Field) {
                             case 0: throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
                             // Order, NoticeStarttm and NoticeEndtm are only taken as varints. If
-                            // one of these fields arrives with a different wire type, it falls to
-                            // the break and is neither read nor skipped, so the stream is left at
-                            // its payload.
+                            // one of these fields arrives with a different wire type, it goes to
+                            // the default and its payload is skipped.
                             case 16:
                                 if(key.WireType == Wire.Varint) {
                                     instance.Order = ProtocolParser.ReadUInt32(stream);
                                     continue;
                                 }
-                                break;
+                                goto default;
                             case 17:
                                 if(key.WireType == Wire.Varint) {
                                     instance.NoticeStarttm = ProtocolParser.ReadUInt32(stream);
                                     continue;
                                 }
-                                break;
+                                goto default;
                             case 18:
                                 if(key.WireType == Wire.Varint) {
                                     instance.NoticeEndtm = ProtocolParser.ReadUInt32(stream);
                                     continue;
                                 }
-                                break;
+                                goto default;
                             default:
                                 ProtocolParser.SkipKey(stream, key);
                                 break;
@@ -252,19 +251,19 @@ namespace Proto {
                                     instance.Order = ProtocolParser.ReadUInt32(stream);
                                     continue;
                                 }
-                                break;
+                                goto default;
                             case 17:
                                 if(key.WireType == Wire.Varint) {
                                     instance.NoticeStarttm = ProtocolParser.ReadUInt32(stream);
                                     continue;
                                 }
-                                break;
+                                goto default;
                             case 18:
                                 if(key.WireType == Wire.Varint) {
                                     instance.NoticeEndtm = ProtocolParser.ReadUInt32(stream);
                                     continue;
                                 }
-                                break;
+                                goto default;
                             default:
                                 ProtocolParser.SkipKey(stream, key);
                                 break;
@@ -348,19 +347,19 @@ namespace Proto {
                                     instance.Order = ProtocolParser.ReadUInt32(stream);
                                     continue;
                                 }
-                                break;
+                                goto default;
                             case 17:
                                 if(key.WireType == Wire.Varint) {
                                     instance.NoticeStarttm = ProtocolParser.ReadUInt32(stream);
                                     continue;
                                 }
-                                break;
+                                goto default;
                             case 18:
                                 if(key.WireType == Wire.Varint) {
                                     instance.NoticeEndtm = ProtocolParser.ReadUInt32(stream);
                                     continue;
                                 }
-                                break;
+                                goto default;
                             default:
                                 ProtocolParser.SkipKey(stream, key);
                                 break;
