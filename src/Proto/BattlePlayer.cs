@@ -204,8 +204,8 @@ namespace Proto
 		    // field 16 with wire type 0.
 		    var key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
 		    // For fields 16 to 30 the wire type is checked separately. On a mismatch the case
-		    // breaks out of the switch instead of continuing, and the loop resumes without that
-		    // field's payload being skipped.
+		    // breaks out of the switch instead of continuing, and that field's payload is then
+		    // skipped by wire type after the switch.
 		    switch (key.Field)
 		    {
 		        // Field number 0 is never valid in protocol buffers, so reaching it means the read
@@ -342,8 +342,9 @@ namespace Proto
 		            // Unknown fields are skipped by wire type, so a message carrying fields newer
 		            // than this class still parses.
 		            SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
-		            break;
+		            continue;
 		    }
+		    SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
 	    }
 
 	    
@@ -619,8 +620,9 @@ namespace Proto
       				continue;
       			default:
 		            SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
-		            break;
+		            continue;
 		    }
+		    SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
 	    }
 
 	    
@@ -889,8 +891,9 @@ namespace Proto
       				continue;
       			default:
 		            SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
-		            break;
+		            continue;
 		    }
+		    SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
 	    }
 
 	    
