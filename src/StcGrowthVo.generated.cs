@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using System.Globalization;
 
 /// <summary>
 /// One row of static_growth holding float attribute coefficients for the type=5 columns.
@@ -27,7 +28,7 @@ public class StcGrowthVo : StcVoBase
     }
     
     /// <summary>
-    /// float.Parse follows the current culture's decimal separator, so a cell such as "1.5" depends
+    /// float.Parse reads with the invariant culture, so a cell such as "1.5" does not depend
     /// on the culture in use. After a failure, the remaining coefficients keep their earlier
     /// values.
     /// </summary>
@@ -36,16 +37,16 @@ public class StcGrowthVo : StcVoBase
         try
         {
             id = int.Parse(data[0]);
-            hp = float.Parse(data[1]);
-            attack = float.Parse(data[2]);
-            physical_defence = float.Parse(data[3]);
-            magic_defence = float.Parse(data[4]);
-            agility = float.Parse(data[5]);
-            hit_rating = float.Parse(data[6]);
-            dodge_rating = float.Parse(data[7]);
-            block_rating = float.Parse(data[8]);
-            crit_rating = float.Parse(data[9]);
-            resilience_rating = float.Parse(data[10]);
+            hp = float.Parse(data[1], CultureInfo.InvariantCulture);
+            attack = float.Parse(data[2], CultureInfo.InvariantCulture);
+            physical_defence = float.Parse(data[3], CultureInfo.InvariantCulture);
+            magic_defence = float.Parse(data[4], CultureInfo.InvariantCulture);
+            agility = float.Parse(data[5], CultureInfo.InvariantCulture);
+            hit_rating = float.Parse(data[6], CultureInfo.InvariantCulture);
+            dodge_rating = float.Parse(data[7], CultureInfo.InvariantCulture);
+            block_rating = float.Parse(data[8], CultureInfo.InvariantCulture);
+            crit_rating = float.Parse(data[9], CultureInfo.InvariantCulture);
+            resilience_rating = float.Parse(data[10], CultureInfo.InvariantCulture);
         }
         catch (Exception e)
         {
