@@ -116,8 +116,8 @@ public class StcManager : Singleton<StcManager> {
         for (int i = 0; i < arr.Count; i++)
         {
             string[] strs = arr[i];
-            if(strs == null || strs[0] == null)
-                break;
+            if(strs == null || string.IsNullOrEmpty(strs[0]))
+                continue;
             addItem(stcName, voType, primaryKey, strs);
         }
         Debug.Log(DateTime.Now.Second);

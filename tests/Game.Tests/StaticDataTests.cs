@@ -95,6 +95,7 @@ public class StaticDataTests : IDisposable
         {
             new[] { "1", "1", "100" },
             new[] { "2", "gold", "200" },
+            new[] { "" },
             new[] { null, "3", "300" },
             new[] { "4", "1", "400" },
         });
@@ -103,8 +104,8 @@ public class StaticDataTests : IDisposable
         var bad = (StcGlobalPriceVo)stc.GetVo("static_global_price", 2);
         Assert.Equal((2, 0, 0), (bad.id, bad.gameid, bad.price));
         Assert.Equal("2,gold,200", StcManager.LuaGetVo("static_global_price", 2));
-        // A row whose first cell is null ends the table.
-        Assert.Equal(2, stc.GetTable("static_global_price").Count);
+        // A blank row, or one whose first cell is null, is skipped.
+        Assert.Equal(new object[] { 1, 2, 4 }, stc.GetTable("static_global_price").Keys);
     }
 
     [Fact]
