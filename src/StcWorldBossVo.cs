@@ -20,7 +20,7 @@ public class StcWorldBossVo : StcVoBase
 	public StcWorldBossVo() { }
 
     /// <summary>
-    /// float.Parse depends on the current culture for its decimal separator. A failure leaves
+    /// float.Parse uses the invariant culture, so a dot is its decimal separator. A failure leaves
     /// ability at 0.
     /// </summary>
     public override void Parse(string[] data)
@@ -31,7 +31,7 @@ public class StcWorldBossVo : StcVoBase
             this.object_id = int.Parse(data[1]);
             this.kill_drop = int.Parse(data[2]);
             this.rank = int.Parse(data[3]);
-            this.grow = float.Parse(data[4]);
+            this.grow = float.Parse(data[4], System.Globalization.CultureInfo.InvariantCulture);
             this.ability = int.Parse(data[5]);
         }
         catch (Exception e)
