@@ -22,7 +22,7 @@ public class StcWorldBossZuheVo : StcVoBase
 	public StcWorldBossZuheVo() { }
 
     /// <summary>
-    /// logic uses float.Parse, so the culture affects it. A failure leaves kind, buffid and descrip
+    /// logic uses float.Parse with the invariant culture. A failure leaves kind, buffid and descrip
     /// unset.
     /// </summary>
     public override void Parse(string[] data)
@@ -33,7 +33,7 @@ public class StcWorldBossZuheVo : StcVoBase
             this.npc_a = int.Parse(data[1]);
             this.npc_b = int.Parse(data[2]);
             this.npc_c = int.Parse(data[3]);
-            this.logic = float.Parse(data[4]);
+            this.logic = float.Parse(data[4], System.Globalization.CultureInfo.InvariantCulture);
             this.kind = int.Parse(data[5]);
             this.buffid = data[6];
             this.descrip = data[7];
