@@ -26,7 +26,7 @@ public class StcYunbiaoVo : StcVoBase
 	public StcYunbiaoVo() { }
 
     /// <summary>
-    /// refreshratio uses double.Parse, which follows the current culture, while firstratio stays
+    /// refreshratio uses double.Parse with the invariant culture, while firstratio stays
     /// text. The row needs 11 cells.
     /// </summary>
     public override void Parse(string[] data)
@@ -42,7 +42,7 @@ public class StcYunbiaoVo : StcVoBase
             this.robOtherReward = data[6];
             this.robCount = int.Parse(data[7]);
             this.firstratio = data[8];
-            this.refreshratio = double.Parse(data[9]);
+            this.refreshratio = double.Parse(data[9], System.Globalization.CultureInfo.InvariantCulture);
             this.totaltime = int.Parse(data[10]);
         }
         catch (Exception e)
