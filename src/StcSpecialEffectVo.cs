@@ -50,7 +50,7 @@ public class StcSpecialEffectVo : StcVoBase
 			tag=data[1];
 			effect=data[2];
 			over_time=int.Parse(data[3]);
-			scale=float.Parse(data[4]);
+			scale=float.Parse(data[4], System.Globalization.CultureInfo.InvariantCulture);
 			playSpeed=int.Parse(data[5]);
 			revolve=int.Parse(data[6]);
 			topside=int.Parse(data[7]);
