@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Globalization;
 
 /// <summary>
 /// Row of table static_skill_effect, keyed by id; param1 to param4 stay unparsed strings.
@@ -59,7 +60,7 @@ public class StcSkillEffectVo : StcVoBase
     }
 
 	/// <summary>
-	/// Twenty-one columns are read by index; the float columns use current-culture parsing.
+	/// Twenty-one columns are read by index; the float columns use invariant-culture parsing.
 	/// </summary>
 	public override void Parse(string[] data)
 	{
@@ -76,11 +77,11 @@ public class StcSkillEffectVo : StcVoBase
 			hit_effect=data[7];
 			hit_music=data[8];
 			// Columns 9 to 13 are floats, so integer text such as 3 also parses here.
-			init_trigger_ratio=float.Parse(data[9]);
-			init_damage_ratio=float.Parse(data[10]);
-			init_damage_value=float.Parse(data[11]);
-			add_effect1=float.Parse(data[12]);
-			add_effect2=float.Parse(data[13]);
+			init_trigger_ratio=float.Parse(data[9], CultureInfo.InvariantCulture);
+			init_damage_ratio=float.Parse(data[10], CultureInfo.InvariantCulture);
+			init_damage_value=float.Parse(data[11], CultureInfo.InvariantCulture);
+			add_effect1=float.Parse(data[12], CultureInfo.InvariantCulture);
+			add_effect2=float.Parse(data[13], CultureInfo.InvariantCulture);
 			param1=data[14];
 			param2=data[15];
 			param3=data[16];
