@@ -26,7 +26,7 @@ public class StcModelVo : StcVoBase
     }
     
     /// <summary>
-    /// Both float cells depend on the current culture. A failure at scale leaves mirror, the paths,
+    /// Both float cells use the invariant culture. A failure at scale leaves mirror, the paths,
     /// ui_scale and extra unset.
     /// </summary>
     public override void Parse(string[] data)
@@ -37,11 +37,11 @@ public class StcModelVo : StcVoBase
             kind = int.Parse(data[1]);
             name = data[2];
             effect_id = data[3];
-            scale = float.Parse(data[4]);
+            scale = float.Parse(data[4], System.Globalization.CultureInfo.InvariantCulture);
             mirror = int.Parse(data[5]);
             model_path = data[6];
             png_path = data[7];
-            ui_scale = float.Parse(data[8]);
+            ui_scale = float.Parse(data[8], System.Globalization.CultureInfo.InvariantCulture);
             extra = data[9];
         }
         catch (Exception e)
