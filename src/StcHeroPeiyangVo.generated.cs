@@ -22,7 +22,7 @@ public class StcHeroPeiyangVo : StcVoBase
     }
     
     /// <summary>
-    /// attr_value is a double and uses culture-dependent parsing. The three rate strings are never
+    /// attr_value is a double and uses invariant-culture parsing. The three rate strings are never
     /// split or validated here.
     /// </summary>
     public override void Parse(string[] data)
@@ -31,7 +31,7 @@ public class StcHeroPeiyangVo : StcVoBase
         {
             id = int.Parse(data[0]);
             attr_type = int.Parse(data[1]);
-            attr_value = double.Parse(data[2]);
+            attr_value = double.Parse(data[2], System.Globalization.CultureInfo.InvariantCulture);
             putong = data[3];
             gaoji = data[4];
             zhizun = data[5];
