@@ -1,4 +1,5 @@
 using UnityEngine;
+using System.Globalization;
 
 /// <summary>
 /// Row of table static_npc, keyed by id; Parse expects at least 58 columns.
@@ -158,34 +159,34 @@ public class StcNpcVo : StcVoBase
 			model_id=data[11];
 			weapon_id=data[12];
 			wing_id=int.Parse(data[13]);
-			// float.Parse uses the current culture, so a comma decimal locale can reject or
-			// misread values like 1.5.
-			model_scaling=float.Parse(data[14]);
+			// float.Parse uses the invariant culture, so values like 1.5 read the same in a comma
+			// decimal locale.
+			model_scaling=float.Parse(data[14], CultureInfo.InvariantCulture);
 			career_id=int.Parse(data[15]);
 			normal_attack_type=int.Parse(data[16]);
 			hp_layer=int.Parse(data[17]);
 			init_rage=int.Parse(data[18]);
 			max_rage=int.Parse(data[19]);
-			hp=float.Parse(data[20]);
-			attack=float.Parse(data[21]);
-			physical_defence=float.Parse(data[22]);
-			magic_defence=float.Parse(data[23]);
-			agility=float.Parse(data[24]);
-			hit_rating=float.Parse(data[25]);
-			dodge_rating=float.Parse(data[26]);
-			crit_rating=float.Parse(data[27]);
-			crit_damage_rating=float.Parse(data[28]);
-			block_rating=float.Parse(data[29]);
-			resilience_rating=float.Parse(data[30]);
-			damage_increase_ratio=float.Parse(data[31]);
-			treatment_increase_ratio=float.Parse(data[32]);
-			hit_ratio=float.Parse(data[33]);
-			dodge_ratio=float.Parse(data[34]);
-			crit_ratio=float.Parse(data[35]);
-			crit_damage_ratio=float.Parse(data[36]);
-			block_ratio=float.Parse(data[37]);
-			resilience_ratio=float.Parse(data[38]);
-			hp_recovery=float.Parse(data[39]);
+			hp=float.Parse(data[20], CultureInfo.InvariantCulture);
+			attack=float.Parse(data[21], CultureInfo.InvariantCulture);
+			physical_defence=float.Parse(data[22], CultureInfo.InvariantCulture);
+			magic_defence=float.Parse(data[23], CultureInfo.InvariantCulture);
+			agility=float.Parse(data[24], CultureInfo.InvariantCulture);
+			hit_rating=float.Parse(data[25], CultureInfo.InvariantCulture);
+			dodge_rating=float.Parse(data[26], CultureInfo.InvariantCulture);
+			crit_rating=float.Parse(data[27], CultureInfo.InvariantCulture);
+			crit_damage_rating=float.Parse(data[28], CultureInfo.InvariantCulture);
+			block_rating=float.Parse(data[29], CultureInfo.InvariantCulture);
+			resilience_rating=float.Parse(data[30], CultureInfo.InvariantCulture);
+			damage_increase_ratio=float.Parse(data[31], CultureInfo.InvariantCulture);
+			treatment_increase_ratio=float.Parse(data[32], CultureInfo.InvariantCulture);
+			hit_ratio=float.Parse(data[33], CultureInfo.InvariantCulture);
+			dodge_ratio=float.Parse(data[34], CultureInfo.InvariantCulture);
+			crit_ratio=float.Parse(data[35], CultureInfo.InvariantCulture);
+			crit_damage_ratio=float.Parse(data[36], CultureInfo.InvariantCulture);
+			block_ratio=float.Parse(data[37], CultureInfo.InvariantCulture);
+			resilience_ratio=float.Parse(data[38], CultureInfo.InvariantCulture);
+			hp_recovery=float.Parse(data[39], CultureInfo.InvariantCulture);
 			// rage_recovery is parsed as int while the other recovery and stat columns are floats.
 			rage_recovery=int.Parse(data[40]);
 			normal_attack_id=int.Parse(data[41]);
