@@ -29,7 +29,7 @@ public class StcSourceRetrivalVo : StcVoBase
     }
 
 	/// <summary>
-	/// gold_per and diamond_per use current-culture float parsing.
+	/// gold_per and diamond_per use invariant-culture float parsing.
 	/// </summary>
 	public override void Parse(string[] data)
 	{
@@ -38,9 +38,9 @@ public class StcSourceRetrivalVo : StcVoBase
 			id=int.Parse(data[0]);
 			sort=int.Parse(data[1]);
 			gold_price=data[2];
-			gold_per=float.Parse(data[3]);
+			gold_per=float.Parse(data[3], System.Globalization.CultureInfo.InvariantCulture);
 			diamond_price=data[4];
-			diamond_per=float.Parse(data[5]);
+			diamond_per=float.Parse(data[5], System.Globalization.CultureInfo.InvariantCulture);
         }
         catch (System.Exception e)
         {
