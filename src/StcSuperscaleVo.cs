@@ -16,8 +16,8 @@ public class StcSuperscaleVo : StcVoBase
 	public string originalprice;
 	public string currentprice;
 	/// <summary>
-	/// float.Parse uses the current thread culture, so a decimal separator that culture does not
-	/// accept makes the row fail from this column on.
+	/// float.Parse uses the invariant culture, so a dot is its decimal separator. A failure makes
+	/// the row fail from this column on.
 	/// </summary>
 	public float discount;
 	public int progress;
@@ -42,7 +42,7 @@ public class StcSuperscaleVo : StcVoBase
             // Both prices stay as text and are not compared with discount here.
             this.originalprice = data[3];
             this.currentprice = data[4];
-            this.discount = float.Parse(data[5]);
+            this.discount = float.Parse(data[5], System.Globalization.CultureInfo.InvariantCulture);
             this.progress = int.Parse(data[6]);
             this.costlimit = int.Parse(data[7]);
             this.levellow = int.Parse(data[8]);
