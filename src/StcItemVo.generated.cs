@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using System.Globalization;
 
 /// <summary>
 /// One row of static_item with 39 cells. The ints are at 0, 2 to 5, 7 to 9, 31, 33, 34, 37 and 38.
@@ -79,22 +80,22 @@ public class StcItemVo : StcVoBase
             extend_4 = data[13];
             // Up to here, only integer cells can fail, since the extend fields are verbatim text.
             extend_5 = data[14];
-            // These 14 float cells depend on the current culture's decimal separator. One bad cell
+            // These 14 float cells are read with the invariant culture. One bad cell
             // here leaves every later field, including drop and consume_activity, unset.
-            hp = float.Parse(data[15]);
-            attack = float.Parse(data[16]);
-            physical_defence = float.Parse(data[17]);
-            magic_defence = float.Parse(data[18]);
-            agility = float.Parse(data[19]);
-            hit_rating = float.Parse(data[20]);
-            dodge_rating = float.Parse(data[21]);
-            block_rating = float.Parse(data[22]);
-            crit_rating = float.Parse(data[23]);
-            crit_damage_rating = float.Parse(data[24]);
-            resilience_rating = float.Parse(data[25]);
-            rage_recovery = float.Parse(data[26]);
-            damage_increase_ratio = float.Parse(data[27]);
-            treatment_increase_ratio = float.Parse(data[28]);
+            hp = float.Parse(data[15], CultureInfo.InvariantCulture);
+            attack = float.Parse(data[16], CultureInfo.InvariantCulture);
+            physical_defence = float.Parse(data[17], CultureInfo.InvariantCulture);
+            magic_defence = float.Parse(data[18], CultureInfo.InvariantCulture);
+            agility = float.Parse(data[19], CultureInfo.InvariantCulture);
+            hit_rating = float.Parse(data[20], CultureInfo.InvariantCulture);
+            dodge_rating = float.Parse(data[21], CultureInfo.InvariantCulture);
+            block_rating = float.Parse(data[22], CultureInfo.InvariantCulture);
+            crit_rating = float.Parse(data[23], CultureInfo.InvariantCulture);
+            crit_damage_rating = float.Parse(data[24], CultureInfo.InvariantCulture);
+            resilience_rating = float.Parse(data[25], CultureInfo.InvariantCulture);
+            rage_recovery = float.Parse(data[26], CultureInfo.InvariantCulture);
+            damage_increase_ratio = float.Parse(data[27], CultureInfo.InvariantCulture);
+            treatment_increase_ratio = float.Parse(data[28], CultureInfo.InvariantCulture);
             // sell_price and use_cost are text, even though they hold amounts.
             sell_price = data[29];
             use_cost = data[30];
