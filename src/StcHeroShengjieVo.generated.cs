@@ -42,7 +42,7 @@ public class StcHeroShengjieVo : StcVoBase
             add_attr = data[6];
             skill_level = int.Parse(data[7]);
             rating = data[8];
-            glory_rating = float.Parse(data[9]);
+            glory_rating = float.Parse(data[9], System.Globalization.CultureInfo.InvariantCulture);
         }
         catch (Exception e)
         {
