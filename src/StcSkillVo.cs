@@ -89,7 +89,7 @@ public class StcSkillVo : StcVoBase
 			under_attack_action=data[12];
 			turn_start=int.Parse(data[13]);
 			cast_interval=int.Parse(data[14]);
-			trigger_ratio=float.Parse(data[15]);
+			trigger_ratio=float.Parse(data[15], System.Globalization.CultureInfo.InvariantCulture);
 			// level_up_formula is stored as an unevaluated string.
 			level_up_formula=data[16];
 			skill_icon=data[17];
