@@ -31,7 +31,7 @@ public class StcNvshendianMonsterVo : StcVoBase
     }
 
 	/// <summary>
-	/// ratio is parsed with the current culture, like every float.Parse in these tables.
+	/// ratio is parsed with the invariant culture, like every float.Parse in these tables.
 	/// </summary>
 	public override void Parse(string[] data)
 	{
@@ -42,7 +42,7 @@ public class StcNvshendianMonsterVo : StcVoBase
 			layer=int.Parse(data[1]);
 			mulitple=int.Parse(data[2]);
 			object_ids=data[3];
-			ratio=float.Parse(data[4]);
+			ratio=float.Parse(data[4], System.Globalization.CultureInfo.InvariantCulture);
 			position=int.Parse(data[5]);
 			btlpower=int.Parse(data[6]);
         }
