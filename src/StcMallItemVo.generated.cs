@@ -33,7 +33,7 @@ public class StcMallItemVo : StcVoBase
     }
     
     /// <summary>
-    /// discount at index 8 is parsed with the current culture. A failure there leaves res_con
+    /// discount at index 8 is parsed with the invariant culture. A failure there leaves res_con
     /// through max_buy unset. The 0-or-1 flags such as onsell must still be numeric.
     /// </summary>
     public override void Parse(string[] data)
@@ -48,7 +48,7 @@ public class StcMallItemVo : StcVoBase
             old_price = data[5];
             now_price = data[6];
             special_price = data[7];
-            discount = float.Parse(data[8]);
+            discount = float.Parse(data[8], System.Globalization.CultureInfo.InvariantCulture);
             res_con = int.Parse(data[9]);
             num_con = data[10];
             buy_con = data[11];
