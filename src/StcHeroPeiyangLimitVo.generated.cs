@@ -1,5 +1,6 @@
 using UnityEngine;
 using System;
+using System.Globalization;
 
 /// <summary>
 /// One row of static_hero_peiyang_limit. The type=4 columns become double attribute caps.
@@ -23,7 +24,7 @@ public class StcHeroPeiyangLimitVo : StcVoBase
     }
     
     /// <summary>
-    /// double.Parse depends on the current culture, just as float.Parse does. A failure on hp
+    /// double.Parse uses the invariant culture, just as float.Parse does. A failure on hp
     /// leaves all four caps at their earlier values.
     /// </summary>
     public override void Parse(string[] data)
@@ -33,10 +34,10 @@ public class StcHeroPeiyangLimitVo : StcVoBase
             id = int.Parse(data[0]);
             quality = int.Parse(data[1]);
             level = int.Parse(data[2]);
-            hp = double.Parse(data[3]);
-            attack = double.Parse(data[4]);
-            physical_defence = double.Parse(data[5]);
-            magic_defence = double.Parse(data[6]);
+            hp = double.Parse(data[3], CultureInfo.InvariantCulture);
+            attack = double.Parse(data[4], CultureInfo.InvariantCulture);
+            physical_defence = double.Parse(data[5], CultureInfo.InvariantCulture);
+            magic_defence = double.Parse(data[6], CultureInfo.InvariantCulture);
         }
         catch (Exception e)
         {
