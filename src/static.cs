@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using UnityEngine;
 
 /// <summary>
@@ -281,8 +282,8 @@ public class StcBaowuAttrVo : StcVoBase {
 	}
 
     /// <summary>
-    /// Needs at least 11 cells. The float column is parsed with the current culture, so a decimal
-    /// separator that differs from the data's separator makes the parse fail or change its value.
+    /// Needs at least 11 cells. The float column is parsed with the invariant culture, so a dot is
+    /// its decimal separator.
     /// </summary>
     public override void Parse(string[] data)
     {
@@ -294,9 +295,9 @@ public class StcBaowuAttrVo : StcVoBase {
             attr = int.Parse(data[3]);
             level = int.Parse(data[4]);
             random = data[5];
-            // float.Parse uses the current culture, so the cell must match that culture's decimal
+            // float.Parse uses the invariant culture, so the cell must use a dot as its decimal
             // separator.
-            fix = float.Parse(data[6]);
+            fix = float.Parse(data[6], CultureInfo.InvariantCulture);
             baowu_type = int.Parse(data[7]);
             baowu_quality = int.Parse(data[8]);
             desc = data[9];
@@ -341,8 +342,8 @@ public class StcBaowuFuwenKeyinVo : StcVoBase {
             add_exp = int.Parse(data[6]);
             cost = data[7];
             normal_attr = data[8];
-            // float.Parse depends on the current culture here, as in the other float columns.
-            fuwen_attr = float.Parse(data[9]);
+            // float.Parse uses the invariant culture here, as in the other float columns.
+            fuwen_attr = float.Parse(data[9], CultureInfo.InvariantCulture);
         }
         catch (Exception e)
         {
@@ -698,7 +699,7 @@ public class StcBuffVo : StcVoBase {
 	}
 
     /// <summary>
-    /// Needs at least 24 cells. The three effect values are parsed with the current culture.
+    /// Needs at least 24 cells. The three effect values are parsed with the invariant culture.
     /// </summary>
     public override void Parse(string[] data)
     {
@@ -719,11 +720,11 @@ public class StcBuffVo : StcVoBase {
             controllable = int.Parse(data[12]);
             dispellable = int.Parse(data[13]);
             effect_type = int.Parse(data[14]);
-            // float.Parse depends on the current culture, so the cell must use its decimal
+            // float.Parse uses the invariant culture, so the cell must use a dot as its decimal
             // separator.
-            init_effect_value1 = float.Parse(data[15]);
-            init_effect_value2 = float.Parse(data[16]);
-            init_effect_value3 = float.Parse(data[17]);
+            init_effect_value1 = float.Parse(data[15], CultureInfo.InvariantCulture);
+            init_effect_value2 = float.Parse(data[16], CultureInfo.InvariantCulture);
+            init_effect_value3 = float.Parse(data[17], CultureInfo.InvariantCulture);
             param1 = data[18];
             param2 = data[19];
             param3 = data[20];
