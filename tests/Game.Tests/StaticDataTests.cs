@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -136,6 +137,29 @@ public class StaticDataTests : IDisposable
         stc.addItemArr("static_14_day_task", new List<string[]> { row });
 
         Assert.Equal("day one", Assert.IsType<Stc14DayTaskVo>(stc.GetVo("static_14_day_task", 7)).name);
+    }
+
+    [Fact]
+    public void AddItemArr_ReadsDottedDecimalsAlikeUnderACommaDecimalCulture()
+    {
+        var stc = new StcManager();
+        var comma = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+        comma.NumberFormat.NumberDecimalSeparator = ",";
+        comma.NumberFormat.NumberGroupSeparator = ".";
+        CultureInfo old = CultureInfo.CurrentCulture;
+        try
+        {
+            CultureInfo.CurrentCulture = comma;
+
+            stc.addItemArr("static_model", new List<string[]> { new[] { "5", "1", "hero", "", "1.5", "0", "", "", "0.75", "" } });
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = old;
+        }
+
+        var model = (StcModelVo)stc.GetVo("static_model", 5);
+        Assert.Equal((1.5f, 0.75f), (model.scale, model.ui_scale));
     }
 
     [Theory]
