@@ -179,17 +179,17 @@ namespace Proto
 								throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
 							case 16:
 								if(key.WireType != Wire.Varint)
-									break;
+									goto default;
 										instance.CanGetScoreReward = ProtocolParser.ReadBool(stream);
 								continue;
 							case 17:
 								if(key.WireType != Wire.Varint)
-									break;
+									goto default;
 										instance.RankRewardStatus = (ARENAREWARDSTATUS) ProtocolParser.ReadUInt64(stream);
 								continue;
 							case 18:
 								if(key.WireType != Wire.LengthDelimited)
-									break;
+									goto default;
 										instance.Reports.Add(ArenaReport.DeserializeLengthDelimited(stream));
 								continue;
 							default:
@@ -274,17 +274,17 @@ namespace Proto
 								throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
 							case 16:
 								if(key.WireType != Wire.Varint)
-									break;
+									goto default;
 										instance.CanGetScoreReward = ProtocolParser.ReadBool(stream);
 								continue;
 							case 17:
 								if(key.WireType != Wire.Varint)
-									break;
+									goto default;
 										instance.RankRewardStatus = (ARENAREWARDSTATUS) ProtocolParser.ReadUInt64(stream);
 								continue;
 							case 18:
 								if(key.WireType != Wire.LengthDelimited)
-									break;
+									goto default;
 										instance.Reports.Add(ArenaReport.DeserializeLengthDelimited(stream));
 								continue;
 							default:
@@ -370,17 +370,17 @@ namespace Proto
 								throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
 							case 16:
 								if(key.WireType != Wire.Varint)
-									break;
+									goto default;
 										instance.CanGetScoreReward = ProtocolParser.ReadBool(stream);
 								continue;
 							case 17:
 								if(key.WireType != Wire.Varint)
-									break;
+									goto default;
 										instance.RankRewardStatus = (ARENAREWARDSTATUS) ProtocolParser.ReadUInt64(stream);
 								continue;
 							case 18:
 								if(key.WireType != Wire.LengthDelimited)
-									break;
+									goto default;
 										instance.Reports.Add(ArenaReport.DeserializeLengthDelimited(stream));
 								continue;
 							default:
