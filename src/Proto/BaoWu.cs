@@ -163,17 +163,17 @@ namespace Proto
             case 16:
             	if (key.WireType == global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited) { 
                 	instance.Tmp.Add(global::Proto.MapKey32Valuef32.DeserializeLengthDelimited(stream));
-                }
+                } else goto default;
             	break;
             case 17:
             	if (key.WireType == global::SilentOrbit.ProtocolBuffers.Wire.Varint) { 
                 	instance.Fuwenkeyin = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
-                }
+                } else goto default;
             	break;
             case 18:
             	if (key.WireType == global::SilentOrbit.ProtocolBuffers.Wire.Varint) { 
                 	instance.FuwenkeyinExp = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt64(stream);
-                }
+                } else goto default;
             	break;
             default:
             	// Unknown fields are skipped using their wire type, so messages from a newer
@@ -289,17 +289,17 @@ namespace Proto
             case 16:
             	if (key.WireType == global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited) { 
                 	instance.Tmp.Add(global::Proto.MapKey32Valuef32.DeserializeLengthDelimited(stream));
-                }
+                } else goto default;
             	break;
             case 17:
             	if (key.WireType == global::SilentOrbit.ProtocolBuffers.Wire.Varint) { 
                 	instance.Fuwenkeyin = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
-                }
+                } else goto default;
             	break;
             case 18:
             	if (key.WireType == global::SilentOrbit.ProtocolBuffers.Wire.Varint) { 
                 	instance.FuwenkeyinExp = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt64(stream);
-                }
+                } else goto default;
             	break;
             default:
             	global::SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
@@ -406,17 +406,17 @@ namespace Proto
             case 16:
             	if (key.WireType == global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited) { 
                 	instance.Tmp.Add(global::Proto.MapKey32Valuef32.DeserializeLengthDelimited(stream));
-                }
+                } else goto default;
             	break;
             case 17:
             	if (key.WireType == global::SilentOrbit.ProtocolBuffers.Wire.Varint) { 
                 	instance.Fuwenkeyin = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
-                }
+                } else goto default;
             	break;
             case 18:
             	if (key.WireType == global::SilentOrbit.ProtocolBuffers.Wire.Varint) { 
                 	instance.FuwenkeyinExp = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt64(stream);
-                }
+                } else goto default;
             	break;
             default:
             	global::SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
