@@ -116,11 +116,10 @@ namespace Proto
 							// OpId is field 16, whose key is 0x80 0x01 on the wire and so never
 							// matches a single-byte case above.
 							case 16:
-								// A field 16 with another wire type falls through to the outer
-								// break without skipping its payload, so the loop resumes at the
-								// next byte.
+								// A field 16 with another wire type goes to the default, which
+								// skips its payload by wire type.
 								if(key.WireType != SilentOrbit.ProtocolBuffers.Wire.Varint)
-									break;
+									goto default;
 								instance.OpId = SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
 								continue;
 							default:
@@ -211,7 +210,7 @@ namespace Proto
 								throw new SilentOrbit.ProtocolBuffers.ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
 							case 16:
 								if(key.WireType != SilentOrbit.ProtocolBuffers.Wire.Varint)
-									break;
+									goto default;
 								instance.OpId = SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
 								continue;
 							default:
@@ -294,7 +293,7 @@ namespace Proto
 								throw new SilentOrbit.ProtocolBuffers.ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
 							case 16:
 								if(key.WireType != SilentOrbit.ProtocolBuffers.Wire.Varint)
-									break;
+									goto default;
 								instance.OpId = SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
 								continue;
 							default:
