@@ -166,19 +166,18 @@ namespace Proto {
                                     throw new pb::ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
                                 case 16:
                                     // Field 16 is only taken when it arrives as a varint. With any
-                                    // other wire type it falls out of the switch without reading
-                                    // its value, and the loop then reads the next byte as a key.
+                                    // other wire type it goes to the default, which skips it.
                                     if(key.WireType == pb::Wire.Varint) {
             							instance.AtkDist = pb::ProtocolParser.ReadUInt32(stream);
                                         continue;
             						}
-                                    break;
+                                    goto default;
                                 case 17:
                                     if(key.WireType == pb::Wire.Varint) {
             							instance.DefDist = pb::ProtocolParser.ReadUInt32(stream);
                                         continue;
             						}
-                                    break;
+                                    goto default;
                             }
                             break;
                     }
@@ -260,13 +259,13 @@ namespace Proto {
             							instance.AtkDist = pb::ProtocolParser.ReadUInt32(stream);
                                         continue;
             						}
-                                    break;
+                                    goto default;
                                 case 17:
                                     if(key.WireType == pb::Wire.Varint) {
             							instance.DefDist = pb::ProtocolParser.ReadUInt32(stream);
                                         continue;
             						}
-                                    break;
+                                    goto default;
                             }
                             break;
                     }
@@ -349,13 +348,13 @@ namespace Proto {
             							instance.AtkDist = pb::ProtocolParser.ReadUInt32(stream);
                                         continue;
             						}
-                                    break;
+                                    goto default;
                                 case 17:
                                     if(key.WireType == pb::Wire.Varint) {
             							instance.DefDist = pb::ProtocolParser.ReadUInt32(stream);
                                         continue;
             						}
-                                    break;
+                                    goto default;
                             }
                             break;
                     }
