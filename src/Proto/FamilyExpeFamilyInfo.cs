@@ -262,21 +262,21 @@ namespace Proto
                             instance.FamilyLv = ProtocolParser.ReadUInt32(stream);
                             continue;
                         }
-                        break;
+                        goto default;
 					case 17:
 						if(keyObj.WireType == Wire.Varint)
 						{
 							instance.Strength = ProtocolParser.ReadUInt32(stream);
 							continue;
 						}
-						break;
+						goto default;
 					case 18:
 						if(keyObj.WireType == Wire.Varint)
 						{
 							instance.WinTimes = ProtocolParser.ReadUInt32(stream);
 							continue;
 						}
-						break;
+						goto default;
 					case 19:
 						if(keyObj.WireType == Wire.LengthDelimited)
 						{
@@ -285,7 +285,7 @@ namespace Proto
 						    instance.Bps.Add(ITFamilyExpeBattlePlayers.DeserializeLengthDelimited(stream));
 							continue;
 						}
-						break;
+						goto default;
 					case 20:
 						if(keyObj.WireType == Wire.LengthDelimited)
 						{
@@ -298,14 +298,14 @@ namespace Proto
 						        PlayerBaseInfo.DeserializeLengthDelimited(stream, instance.Leader);
 							continue;
 						}
-						break;
+						goto default;
 					case 21:
 						if(keyObj.WireType == Wire.LengthDelimited)
 						{
 							instance.DistName = ProtocolParser.ReadString(stream);
 							continue;
 						}
-						break;
+						goto default;
 					default:
 						// Unknown fields are skipped according to their wire type, so newer server
 						// fields do not break older clients.
@@ -404,28 +404,28 @@ namespace Proto
 							instance.FamilyLv = ProtocolParser.ReadUInt32(stream);
 							continue;
 						}
-						break;
+						goto default;
 					case 17:
 						if(keyObj.WireType == Wire.Varint)
 						{
 							instance.Strength = ProtocolParser.ReadUInt32(stream);
 							continue;
 						}
-						break;
+						goto default;
 					case 18:
 						if(keyObj.WireType == Wire.Varint)
 						{
 							instance.WinTimes = ProtocolParser.ReadUInt32(stream);
 							continue;
 						}
-						break;
+						goto default;
 					case 19:
 						if(keyObj.WireType == Wire.LengthDelimited)
 						{
 							instance.Bps.Add(ITFamilyExpeBattlePlayers.DeserializeLengthDelimited(stream));
 							continue;
 						}
-						break;
+						goto default;
 					case 20:
 						if(keyObj.WireType == Wire.LengthDelimited)
 						{
@@ -435,14 +435,14 @@ namespace Proto
 								PlayerBaseInfo.DeserializeLengthDelimited(stream, instance.Leader);
 							continue;
 						}
-						break;
+						goto default;
 					case 21:
 						if(keyObj.WireType == Wire.LengthDelimited)
 						{
 							instance.DistName = ProtocolParser.ReadString(stream);
 							continue;
 						}
-						break;
+						goto default;
 					default:
 						ProtocolParser.SkipKey(stream, keyObj);
 						break;
@@ -533,28 +533,28 @@ namespace Proto
 							instance.FamilyLv = ProtocolParser.ReadUInt32(stream);
 							continue;
 						}
-						break;
+						goto default;
 					case 17:
 						if(keyObj.WireType == Wire.Varint)
 						{
 							instance.Strength = ProtocolParser.ReadUInt32(stream);
 							continue;
 						}
-						break;
+						goto default;
 					case 18:
 						if(keyObj.WireType == Wire.Varint)
 						{
 							instance.WinTimes = ProtocolParser.ReadUInt32(stream);
 							continue;
 						}
-						break;
+						goto default;
 					case 19:
 						if(keyObj.WireType == Wire.LengthDelimited)
 						{
 							instance.Bps.Add(ITFamilyExpeBattlePlayers.DeserializeLengthDelimited(stream));
 							continue;
 						}
-						break;
+						goto default;
 					case 20:
 						if(keyObj.WireType == Wire.LengthDelimited)
 						{
@@ -564,14 +564,14 @@ namespace Proto
 								PlayerBaseInfo.DeserializeLengthDelimited(stream, instance.Leader);
 							continue;
 						}
-						break;
+						goto default;
 					case 21:
 						if(keyObj.WireType == Wire.LengthDelimited)
 						{
 							instance.DistName = ProtocolParser.ReadString(stream);
 							continue;
 						}
-						break;
+						goto default;
 					default:
 						ProtocolParser.SkipKey(stream, keyObj);
 						break;
