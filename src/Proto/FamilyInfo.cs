@@ -137,21 +137,21 @@ namespace Proto
                   instance.LeaderId = ProtocolParser.ReadUInt64(stream);
                   continue;
                 }
-                break;
+                goto default;
               case 17:
                 if(key.WireType == Wire.Varint)
                 {
                   instance.Ability = ProtocolParser.ReadUInt32(stream);
                   continue;
                 }
-                break;
+                goto default;
               case 18:
                 if(key.WireType == Wire.Varint)
                 {
                   instance.LevelUp = ProtocolParser.ReadBool(stream);
                   continue;
                 }
-                break;
+                goto default;
               // Unknown fields are skipped according to their wire type, so a newer sender's extra
               // fields do not break decoding.
               default:
@@ -236,21 +236,21 @@ namespace Proto
                   instance.LeaderId = ProtocolParser.ReadUInt64(stream);
                   continue;
                 }
-                break;
+                goto default;
               case 17:
                 if(key.WireType == Wire.Varint)
                 {
                   instance.Ability = ProtocolParser.ReadUInt32(stream);
                   continue;
                 }
-                break;
+                goto default;
               case 18:
                 if(key.WireType == Wire.Varint)
                 {
                   instance.LevelUp = ProtocolParser.ReadBool(stream);
                   continue;
                 }
-                break;
+                goto default;
               default:
                 ProtocolParser.SkipKey(stream, key);
                 break;
@@ -329,21 +329,21 @@ namespace Proto
                   instance.LeaderId = ProtocolParser.ReadUInt64(stream);
                   continue;
                 }
-                break;
+                goto default;
               case 17:
                 if(key.WireType == Wire.Varint)
                 {
                   instance.Ability = ProtocolParser.ReadUInt32(stream);
                   continue;
                 }
-                break;
+                goto default;
               case 18:
                 if(key.WireType == Wire.Varint)
                 {
                   instance.LevelUp = ProtocolParser.ReadBool(stream);
                   continue;
                 }
-                break;
+                goto default;
               default:
                 ProtocolParser.SkipKey(stream, key);
                 break;
