@@ -161,105 +161,105 @@ namespace Proto {
         case 0:
           throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
         case 16:
-          if (delimited) instance.Cbr = ReadMessage(stream, instance.Cbr, ClothesBagRes.DeserializeLengthDelimited, ClothesBagRes.DeserializeLengthDelimited);
+          if (delimited) instance.Cbr = ReadMessage(stream, instance.Cbr, ClothesBagRes.DeserializeLengthDelimited, ClothesBagRes.DeserializeLengthDelimited); else goto default;
           return;
         case 17:
-          if (delimited) instance.Csbr = ReadMessage(stream, instance.Csbr, ClothesSkillBagRes.DeserializeLengthDelimited, ClothesSkillBagRes.DeserializeLengthDelimited);
+          if (delimited) instance.Csbr = ReadMessage(stream, instance.Csbr, ClothesSkillBagRes.DeserializeLengthDelimited, ClothesSkillBagRes.DeserializeLengthDelimited); else goto default;
           return;
         case 18:
-          if (delimited) instance.Lir = ReadMessage(stream, instance.Lir, LotteryInfoRes.DeserializeLengthDelimited, LotteryInfoRes.DeserializeLengthDelimited);
+          if (delimited) instance.Lir = ReadMessage(stream, instance.Lir, LotteryInfoRes.DeserializeLengthDelimited, LotteryInfoRes.DeserializeLengthDelimited); else goto default;
           return;
         case 19:
-          if (delimited) instance.Vgfcr = ReadMessage(stream, instance.Vgfcr, VipGetFirstChargeRes.DeserializeLengthDelimited, VipGetFirstChargeRes.DeserializeLengthDelimited);
+          if (delimited) instance.Vgfcr = ReadMessage(stream, instance.Vgfcr, VipGetFirstChargeRes.DeserializeLengthDelimited, VipGetFirstChargeRes.DeserializeLengthDelimited); else goto default;
           return;
         case 20:
-          if (delimited) instance.SInfos = ReadMessage(stream, instance.SInfos, GetStageInfosRes.DeserializeLengthDelimited, GetStageInfosRes.DeserializeLengthDelimited);
+          if (delimited) instance.SInfos = ReadMessage(stream, instance.SInfos, GetStageInfosRes.DeserializeLengthDelimited, GetStageInfosRes.DeserializeLengthDelimited); else goto default;
           return;
         case 21:
-          if (delimited) instance.Csi = ReadMessage(stream, instance.Csi, CanSignInRes.DeserializeLengthDelimited, CanSignInRes.DeserializeLengthDelimited);
+          if (delimited) instance.Csi = ReadMessage(stream, instance.Csi, CanSignInRes.DeserializeLengthDelimited, CanSignInRes.DeserializeLengthDelimited); else goto default;
           return;
         case 22:
-          if (delimited) instance.Vmc = ReadMessage(stream, instance.Vmc, VipMonthCardRes.DeserializeLengthDelimited, VipMonthCardRes.DeserializeLengthDelimited);
+          if (delimited) instance.Vmc = ReadMessage(stream, instance.Vmc, VipMonthCardRes.DeserializeLengthDelimited, VipMonthCardRes.DeserializeLengthDelimited); else goto default;
           return;
         case 23:
           // Read as an unsigned varint, matching WriteVarint on the serialize side.
-          if (varint) instance.BabelHistopStar = ProtocolParser.ReadUInt32(stream);
+          if (varint) instance.BabelHistopStar = ProtocolParser.ReadUInt32(stream); else goto default;
           return;
         case 24:
-          if (varint) instance.SevenDayCloseStamp = ProtocolParser.ReadUInt32(stream);
+          if (varint) instance.SevenDayCloseStamp = ProtocolParser.ReadUInt32(stream); else goto default;
           return;
         case 25:
-          if (delimited) instance.Server = ReadMessage(stream, instance.Server, ServerInfo.DeserializeLengthDelimited, ServerInfo.DeserializeLengthDelimited);
+          if (delimited) instance.Server = ReadMessage(stream, instance.Server, ServerInfo.DeserializeLengthDelimited, ServerInfo.DeserializeLengthDelimited); else goto default;
           return;
         case 26:
-          if (delimited) instance.Supersaleinfo = ReadMessage(stream, instance.Supersaleinfo, SuperSaleInfoData.DeserializeLengthDelimited, SuperSaleInfoData.DeserializeLengthDelimited);
+          if (delimited) instance.Supersaleinfo = ReadMessage(stream, instance.Supersaleinfo, SuperSaleInfoData.DeserializeLengthDelimited, SuperSaleInfoData.DeserializeLengthDelimited); else goto default;
           return;
         case 27:
-          if (delimited) instance.Openfundinfo = ReadMessage(stream, instance.Openfundinfo, OpenFundInfoData.DeserializeLengthDelimited, OpenFundInfoData.DeserializeLengthDelimited);
+          if (delimited) instance.Openfundinfo = ReadMessage(stream, instance.Openfundinfo, OpenFundInfoData.DeserializeLengthDelimited, OpenFundInfoData.DeserializeLengthDelimited); else goto default;
           return;
         case 28:
-          if (delimited) instance.Privilevelinfo = ReadMessage(stream, instance.Privilevelinfo, PriviLevelInfoData.DeserializeLengthDelimited, PriviLevelInfoData.DeserializeLengthDelimited);
+          if (delimited) instance.Privilevelinfo = ReadMessage(stream, instance.Privilevelinfo, PriviLevelInfoData.DeserializeLengthDelimited, PriviLevelInfoData.DeserializeLengthDelimited); else goto default;
           return;
         case 29:
-          if (delimited) instance.Git360levelinfo = ReadMessage(stream, instance.Git360levelinfo, Gift360LevelInfoData.DeserializeLengthDelimited, Gift360LevelInfoData.DeserializeLengthDelimited);
+          if (delimited) instance.Git360levelinfo = ReadMessage(stream, instance.Git360levelinfo, Gift360LevelInfoData.DeserializeLengthDelimited, Gift360LevelInfoData.DeserializeLengthDelimited); else goto default;
           return;
         case 30:
-          if (delimited) instance.Sougouinfo = ReadMessage(stream, instance.Sougouinfo, SougouRewardInfoData.DeserializeLengthDelimited, SougouRewardInfoData.DeserializeLengthDelimited);
+          if (delimited) instance.Sougouinfo = ReadMessage(stream, instance.Sougouinfo, SougouRewardInfoData.DeserializeLengthDelimited, SougouRewardInfoData.DeserializeLengthDelimited); else goto default;
           return;
         case 31:
-          if (delimited) instance.Duowaninfo = ReadMessage(stream, instance.Duowaninfo, DuowanNewerCardInfoData.DeserializeLengthDelimited, DuowanNewerCardInfoData.DeserializeLengthDelimited);
+          if (delimited) instance.Duowaninfo = ReadMessage(stream, instance.Duowaninfo, DuowanNewerCardInfoData.DeserializeLengthDelimited, DuowanNewerCardInfoData.DeserializeLengthDelimited); else goto default;
           return;
         case 32:
-          if (delimited) instance.VipGift = ReadMessage(stream, instance.VipGift, GetVipInfoRes.DeserializeLengthDelimited, GetVipInfoRes.DeserializeLengthDelimited);
+          if (delimited) instance.VipGift = ReadMessage(stream, instance.VipGift, GetVipInfoRes.DeserializeLengthDelimited, GetVipInfoRes.DeserializeLengthDelimited); else goto default;
           return;
         case 33:
-          if (delimited) instance.FunctionAction = ReadMessage(stream, instance.FunctionAction, FunctionActionNotify.DeserializeLengthDelimited, FunctionActionNotify.DeserializeLengthDelimited);
+          if (delimited) instance.FunctionAction = ReadMessage(stream, instance.FunctionAction, FunctionActionNotify.DeserializeLengthDelimited, FunctionActionNotify.DeserializeLengthDelimited); else goto default;
           return;
         case 34:
-          if (delimited) instance.CardInfo = ReadMessage(stream, instance.CardInfo, CardInfoNotify.DeserializeLengthDelimited, CardInfoNotify.DeserializeLengthDelimited);
+          if (delimited) instance.CardInfo = ReadMessage(stream, instance.CardInfo, CardInfoNotify.DeserializeLengthDelimited, CardInfoNotify.DeserializeLengthDelimited); else goto default;
           return;
         case 35:
-          if (delimited) instance.Mobilebindinfo = ReadMessage(stream, instance.Mobilebindinfo, MobileBindInfData.DeserializeLengthDelimited, MobileBindInfData.DeserializeLengthDelimited);
+          if (delimited) instance.Mobilebindinfo = ReadMessage(stream, instance.Mobilebindinfo, MobileBindInfData.DeserializeLengthDelimited, MobileBindInfData.DeserializeLengthDelimited); else goto default;
           return;
         case 36:
-          if (delimited) instance.Weixininfo = ReadMessage(stream, instance.Weixininfo, WeixinCheckInfData.DeserializeLengthDelimited, WeixinCheckInfData.DeserializeLengthDelimited);
+          if (delimited) instance.Weixininfo = ReadMessage(stream, instance.Weixininfo, WeixinCheckInfData.DeserializeLengthDelimited, WeixinCheckInfData.DeserializeLengthDelimited); else goto default;
           return;
         case 37:
-          if (delimited) instance.Weiduan = ReadMessage(stream, instance.Weiduan, WeiDuanRewardInfo.DeserializeLengthDelimited, WeiDuanRewardInfo.DeserializeLengthDelimited);
+          if (delimited) instance.Weiduan = ReadMessage(stream, instance.Weiduan, WeiDuanRewardInfo.DeserializeLengthDelimited, WeiDuanRewardInfo.DeserializeLengthDelimited); else goto default;
           return;
         case 38:
-          if (varint) instance.FourteenDayCloseStamp = ProtocolParser.ReadUInt32(stream);
+          if (varint) instance.FourteenDayCloseStamp = ProtocolParser.ReadUInt32(stream); else goto default;
           return;
         case 39:
-          if (delimited) instance.AcdInfo = ReadMessage(stream, instance.AcdInfo, ActivityDropStaticNotify.DeserializeLengthDelimited, ActivityDropStaticNotify.DeserializeLengthDelimited);
+          if (delimited) instance.AcdInfo = ReadMessage(stream, instance.AcdInfo, ActivityDropStaticNotify.DeserializeLengthDelimited, ActivityDropStaticNotify.DeserializeLengthDelimited); else goto default;
           return;
         case 40:
-          if (delimited) instance.Openchageinfo = ReadMessage(stream, instance.Openchageinfo, OpenChallengeInfo.DeserializeLengthDelimited, OpenChallengeInfo.DeserializeLengthDelimited);
+          if (delimited) instance.Openchageinfo = ReadMessage(stream, instance.Openchageinfo, OpenChallengeInfo.DeserializeLengthDelimited, OpenChallengeInfo.DeserializeLengthDelimited); else goto default;
           return;
         case 41:
-          if (delimited) instance.ValentineSpring = ReadMessage(stream, instance.ValentineSpring, ValentineSpringOpen.DeserializeLengthDelimited, ValentineSpringOpen.DeserializeLengthDelimited);
+          if (delimited) instance.ValentineSpring = ReadMessage(stream, instance.ValentineSpring, ValentineSpringOpen.DeserializeLengthDelimited, ValentineSpringOpen.DeserializeLengthDelimited); else goto default;
           return;
         case 42:
-          if (delimited) instance.Jueroadinfo = ReadMessage(stream, instance.Jueroadinfo, JueRoadInfoData.DeserializeLengthDelimited, JueRoadInfoData.DeserializeLengthDelimited);
+          if (delimited) instance.Jueroadinfo = ReadMessage(stream, instance.Jueroadinfo, JueRoadInfoData.DeserializeLengthDelimited, JueRoadInfoData.DeserializeLengthDelimited); else goto default;
           return;
         case 43:
-          if (delimited) instance.Xunleijinzuan = ReadMessage(stream, instance.Xunleijinzuan, XunleiJinzuanInfoNotify.DeserializeLengthDelimited, XunleiJinzuanInfoNotify.DeserializeLengthDelimited);
+          if (delimited) instance.Xunleijinzuan = ReadMessage(stream, instance.Xunleijinzuan, XunleiJinzuanInfoNotify.DeserializeLengthDelimited, XunleiJinzuanInfoNotify.DeserializeLengthDelimited); else goto default;
           return;
         case 44:
-          if (delimited) instance.Lucktreeinfo = ReadMessage(stream, instance.Lucktreeinfo, LuckTreeInfoRes.DeserializeLengthDelimited, LuckTreeInfoRes.DeserializeLengthDelimited);
+          if (delimited) instance.Lucktreeinfo = ReadMessage(stream, instance.Lucktreeinfo, LuckTreeInfoRes.DeserializeLengthDelimited, LuckTreeInfoRes.DeserializeLengthDelimited); else goto default;
           return;
         case 45:
-          if (delimited) instance.MineSweepInfo = ReadMessage(stream, instance.MineSweepInfo, MineSweepAllInfoRes.DeserializeLengthDelimited, MineSweepAllInfoRes.DeserializeLengthDelimited);
+          if (delimited) instance.MineSweepInfo = ReadMessage(stream, instance.MineSweepInfo, MineSweepAllInfoRes.DeserializeLengthDelimited, MineSweepAllInfoRes.DeserializeLengthDelimited); else goto default;
           return;
         case 46:
-          if (delimited) instance.Fashion = ReadMessage(stream, instance.Fashion, FashionListRes.DeserializeLengthDelimited, FashionListRes.DeserializeLengthDelimited);
+          if (delimited) instance.Fashion = ReadMessage(stream, instance.Fashion, FashionListRes.DeserializeLengthDelimited, FashionListRes.DeserializeLengthDelimited); else goto default;
           return;
         // Field 1000 has key 8002 with wire type 2. As a varint this takes two bytes.
         case 1000:
-          if (delimited) instance.CanGetSignInExtra = ReadMessage(stream, instance.CanGetSignInExtra, CanGetSignInExtraRes.DeserializeLengthDelimited, CanGetSignInExtraRes.DeserializeLengthDelimited);
+          if (delimited) instance.CanGetSignInExtra = ReadMessage(stream, instance.CanGetSignInExtra, CanGetSignInExtraRes.DeserializeLengthDelimited, CanGetSignInExtraRes.DeserializeLengthDelimited); else goto default;
           return;
         case 1001:
-          if (delimited) instance.Buydoubleinfo = ReadMessage(stream, instance.Buydoubleinfo, BuyDoublePanelRes.DeserializeLengthDelimited, BuyDoublePanelRes.DeserializeLengthDelimited);
+          if (delimited) instance.Buydoubleinfo = ReadMessage(stream, instance.Buydoubleinfo, BuyDoublePanelRes.DeserializeLengthDelimited, BuyDoublePanelRes.DeserializeLengthDelimited); else goto default;
           return;
         // Unknown fields are skipped according to their wire type, so fields added later do not
         // stop older readers.
