@@ -156,35 +156,35 @@ namespace Proto
                                     instance.MonstersForNextLayers.Add(Proto.Monster.DeserializeLengthDelimited(stream));
                                     continue;
                                 }
-                                break;
+                                goto default;
                             case 17:
                                 if (key.WireType == Wire.Varint)
                             {
                                     instance.Helptime = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
                                     continue;
                                 }
-                                break;
+                                goto default;
                             case 18:
                                 if (key.WireType == Wire.Varint)
                             {
                                     instance.CanReachLayer = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
                                     continue;
                                 }
-                                break;
+                                goto default;
                             case 19:
                                 if (key.WireType == Wire.Varint)
                             {
                                     instance.HistTopStar = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
                                     continue;
                                 }
-                                break;
+                                goto default;
                             case 20:
                                 if (key.WireType == Wire.Varint)
                             {
                                     instance.LuckValue = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
                                     continue;
                                 }
-                                break;
+                                goto default;
                             // Unknown fields are skipped, so newer server fields do not break
                             // older clients.
                             default:
@@ -293,35 +293,35 @@ namespace Proto
                             instance.MonstersForNextLayers.Add(Proto.Monster.DeserializeLengthDelimited(stream));
                             continue;
                         }
-                        break;
+                        goto default;
                     case 17:
                         if (key.WireType == Wire.Varint)
                             {
                             instance.Helptime = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
                             continue;
                         }
-                        break;
+                        goto default;
                     case 18:
                         if (key.WireType == Wire.Varint)
                             {
                             instance.CanReachLayer = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
                             continue;
                         }
-                        break;
+                        goto default;
                     case 19:
                         if (key.WireType == Wire.Varint)
                             {
                             instance.HistTopStar = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
                             continue;
                         }
-                        break;
+                        goto default;
                     case 20:
                         if (key.WireType == Wire.Varint)
                             {
                             instance.LuckValue = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
                             continue;
                         }
-                        break;
+                        goto default;
                     default:
                         global::SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                         break;
@@ -419,35 +419,35 @@ namespace Proto
                             instance.MonstersForNextLayers.Add(Proto.Monster.DeserializeLengthDelimited(stream));
                             continue;
                         }
-                        break;
+                        goto default;
                     case 17:
                         if (key.WireType == Wire.Varint)
                             {
                             instance.Helptime = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
                             continue;
                         }
-                        break;
+                        goto default;
                     case 18:
                         if (key.WireType == Wire.Varint)
                             {
                             instance.CanReachLayer = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
                             continue;
                         }
-                        break;
+                        goto default;
                     case 19:
                         if (key.WireType == Wire.Varint)
                             {
                             instance.HistTopStar = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
                             continue;
                         }
-                        break;
+                        goto default;
                     case 20:
                         if (key.WireType == Wire.Varint)
                             {
                             instance.LuckValue = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
                             continue;
                         }
-                        break;
+                        goto default;
                     default:
                         global::SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                         break;
