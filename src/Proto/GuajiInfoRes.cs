@@ -127,31 +127,30 @@ namespace Proto
 
 				
 				case 16:
-					// If a known field number arrives with an unexpected wire type, break only
-					// leaves the switch. The value is neither read nor skipped, so the next loop
-					// pass reads its bytes as a key.
+					// If a known field number arrives with an unexpected wire type, it goes to the
+					// default, which skips its value by wire type.
 					if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.Varint)
-						break;
+						goto default;
 					instance.StealCount =  global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
 					continue;
 				case 17:
 					if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.Varint)
-						break;
+						goto default;
 					instance.NextPvpCountTm =  global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
 					continue;
 				case 18:
 					if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.Varint)
-						break;
+						goto default;
 					instance.TodayRank =  global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
 					continue;
 				case 19:
 					if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.Varint)
-						break;
+						goto default;
 					instance.YestodayRank =  global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
 					continue;
 				case 20:
 					if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.Varint)
-						break;
+						goto default;
 					instance.YestodayRwdIsGet =  global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadBool(stream);
 					continue;
 				// Unknown field numbers are skipped according to their wire type, so the reply
@@ -237,27 +236,27 @@ namespace Proto
 				
 				case 16:
 					if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.Varint)
-						break;
+						goto default;
 					instance.StealCount =  global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
 					continue;
 				case 17:
 					if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.Varint)
-						break;
+						goto default;
 					instance.NextPvpCountTm =  global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
 					continue;
 				case 18:
 					if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.Varint)
-						break;
+						goto default;
 					instance.TodayRank =  global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
 					continue;
 				case 19:
 					if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.Varint)
-						break;
+						goto default;
 					instance.YestodayRank =  global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
 					continue;
 				case 20:
 					if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.Varint)
-						break;
+						goto default;
 					instance.YestodayRwdIsGet =  global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadBool(stream);
 					continue;
 				default:
@@ -346,27 +345,27 @@ namespace Proto
 				
 				case 16:
 					if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.Varint)
-						break;
+						goto default;
 					instance.StealCount =  global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
 					continue;
 				case 17:
 					if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.Varint)
-						break;
+						goto default;
 					instance.NextPvpCountTm =  global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
 					continue;
 				case 18:
 					if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.Varint)
-						break;
+						goto default;
 					instance.TodayRank =  global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
 					continue;
 				case 19:
 					if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.Varint)
-						break;
+						goto default;
 					instance.YestodayRank =  global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
 					continue;
 				case 20:
 					if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.Varint)
-						break;
+						goto default;
 					instance.YestodayRwdIsGet =  global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadBool(stream);
 					continue;
 				default:
