@@ -136,32 +136,31 @@ namespace Proto {
           // its place in the stream.
           case 0:
             throw new pb::ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
-          // If a known field arrives with an unexpected wire type, the break falls through to the
-          // end of the switch without skipping its payload. The loop then reads the next byte as a
-          // new key.
+          // If a known field arrives with an unexpected wire type, it goes to the default and its
+          // payload is skipped by wire type.
           case 16: // field 16
             if (key.WireType != pb::Wire.Varint)
-              break;
+              goto default;
             instance.BaowuFumLs = pb::ProtocolParser.ReadUInt32(stream);
             continue;
           case 17: // field 17
             if (key.WireType != pb::Wire.Varint)
-              break;
+              goto default;
             instance.TupoItem.Add(pb::ProtocolParser.ReadUInt32(stream));
             continue;
           case 18: // field 18
             if (key.WireType != pb::Wire.Varint)
-              break;
+              goto default;
             instance.Talent.Add(pb::ProtocolParser.ReadUInt32(stream));
             continue;
           case 19: // field 19
             if (key.WireType != pb::Wire.Varint)
-              break;
+              goto default;
             instance.Skin = pb::ProtocolParser.ReadUInt32(stream);
             continue;
           case 20: // field 20
             if (key.WireType != pb::Wire.LengthDelimited)
-              break;
+              goto default;
             instance.FashionSkill.Add(MapKey32Value32.DeserializeLengthDelimited(stream));
             continue;
           default:
@@ -269,27 +268,27 @@ namespace Proto {
             throw new pb::ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
           case 16: // field 16
             if (key.WireType != pb::Wire.Varint)
-              break;
+              goto default;
             instance.BaowuFumLs = pb::ProtocolParser.ReadUInt32(stream);
             continue;
           case 17: // field 17
             if (key.WireType != pb::Wire.Varint)
-              break;
+              goto default;
             instance.TupoItem.Add(pb::ProtocolParser.ReadUInt32(stream));
             continue;
           case 18: // field 18
             if (key.WireType != pb::Wire.Varint)
-              break;
+              goto default;
             instance.Talent.Add(pb::ProtocolParser.ReadUInt32(stream));
             continue;
           case 19: // field 19
             if (key.WireType != pb::Wire.Varint)
-              break;
+              goto default;
             instance.Skin = pb::ProtocolParser.ReadUInt32(stream);
             continue;
           case 20: // field 20
             if (key.WireType != pb::Wire.LengthDelimited)
-              break;
+              goto default;
             instance.FashionSkill.Add(MapKey32Value32.DeserializeLengthDelimited(stream));
             continue;
           default:
@@ -387,27 +386,27 @@ namespace Proto {
             throw new pb::ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
           case 16: // field 16
             if (key.WireType != pb::Wire.Varint)
-              break;
+              goto default;
             instance.BaowuFumLs = pb::ProtocolParser.ReadUInt32(stream);
             continue;
           case 17: // field 17
             if (key.WireType != pb::Wire.Varint)
-              break;
+              goto default;
             instance.TupoItem.Add(pb::ProtocolParser.ReadUInt32(stream));
             continue;
           case 18: // field 18
             if (key.WireType != pb::Wire.Varint)
-              break;
+              goto default;
             instance.Talent.Add(pb::ProtocolParser.ReadUInt32(stream));
             continue;
           case 19: // field 19
             if (key.WireType != pb::Wire.Varint)
-              break;
+              goto default;
             instance.Skin = pb::ProtocolParser.ReadUInt32(stream);
             continue;
           case 20: // field 20
             if (key.WireType != pb::Wire.LengthDelimited)
-              break;
+              goto default;
             instance.FashionSkill.Add(MapKey32Value32.DeserializeLengthDelimited(stream));
             continue;
           default:
