@@ -130,11 +130,11 @@ namespace Proto {
                             case 0:
                                 throw new global::SilentOrbit.ProtocolBuffers.ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
                             // Field 16 is read only when it arrives as a varint. With any other
-                            // wire type, the break leaves that value's bytes unread, and they are
-                            // then parsed as the next key.
+                            // wire type, it goes to the default and its bytes are skipped.
                             case 16:
                                 if (key.WireType == global::SilentOrbit.ProtocolBuffers.Wire.Varint)
                                     instance.FamilyStatus = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
+                                else goto default;
                                 break;
                             // A repeated Attacker entry is merged into the existing object,
                             // following protobuf's rule for embedded messages.
@@ -146,6 +146,7 @@ namespace Proto {
                                     else
                                         global::Proto.BgFightInfo.DeserializeLengthDelimited(stream, instance.Attacker);
                                 }
+                                else goto default;
                                 break;
                             // Target follows the same create-or-merge rule as Attacker.
                             case 18:
@@ -156,12 +157,14 @@ namespace Proto {
                                     else
                                         global::Proto.BgFightInfo.DeserializeLengthDelimited(stream, instance.Target);
                                 }
+                                else goto default;
                                 break;
                             // Field 19 is a varint bool. Serialize writes it as the two key bytes
                             // 152, 1.
                             case 19:
                                 if (key.WireType == global::SilentOrbit.ProtocolBuffers.Wire.Varint)
                                     instance.SimpleBtl = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadBool(stream);
+                                else goto default;
                                 break;
                             // Unknown field numbers are skipped by wire type so newer senders stay
                             // readable.
@@ -248,6 +251,7 @@ namespace Proto {
                             case 16:
                                 if (key.WireType == global::SilentOrbit.ProtocolBuffers.Wire.Varint)
                                     instance.FamilyStatus = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
+                                else goto default;
                                 break;
                             case 17:
                                 if (key.WireType == global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
@@ -257,6 +261,7 @@ namespace Proto {
                                     else
                                         global::Proto.BgFightInfo.DeserializeLengthDelimited(stream, instance.Attacker);
                                 }
+                                else goto default;
                                 break;
                             case 18:
                                 if (key.WireType == global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
@@ -266,10 +271,12 @@ namespace Proto {
                                     else
                                         global::Proto.BgFightInfo.DeserializeLengthDelimited(stream, instance.Target);
                                 }
+                                else goto default;
                                 break;
                             case 19:
                                 if (key.WireType == global::SilentOrbit.ProtocolBuffers.Wire.Varint)
                                     instance.SimpleBtl = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadBool(stream);
+                                else goto default;
                                 break;
                             default:
                                 global::SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
@@ -355,6 +362,7 @@ namespace Proto {
                             case 16:
                                 if (key.WireType == global::SilentOrbit.ProtocolBuffers.Wire.Varint)
                                     instance.FamilyStatus = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
+                                else goto default;
                                 break;
                             case 17:
                                 if (key.WireType == global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
@@ -364,6 +372,7 @@ namespace Proto {
                                     else
                                         global::Proto.BgFightInfo.DeserializeLengthDelimited(stream, instance.Attacker);
                                 }
+                                else goto default;
                                 break;
                             case 18:
                                 if (key.WireType == global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
@@ -373,10 +382,12 @@ namespace Proto {
                                     else
                                         global::Proto.BgFightInfo.DeserializeLengthDelimited(stream, instance.Target);
                                 }
+                                else goto default;
                                 break;
                             case 19:
                                 if (key.WireType == global::SilentOrbit.ProtocolBuffers.Wire.Varint)
                                     instance.SimpleBtl = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadBool(stream);
+                                else goto default;
                                 break;
                             default:
                                 global::SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
