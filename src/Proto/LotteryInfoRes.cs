@@ -127,13 +127,13 @@ namespace Proto
                     case 0:
                         throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
                     case 16:
-                        // A wire type other than varint breaks out to the loop, continuing to the
-                        // next byte without skipping the payload.
-                        if (key.WireType != Wire.Varint) break;
+                        // A wire type other than varint goes to the default, which skips the
+                        // payload by its wire type.
+                        if (key.WireType != Wire.Varint) goto default;
                         instance.Quality = ProtocolParser.ReadUInt32(stream);
                         continue;
                     case 17:
-                        if (key.WireType != Wire.Varint) break;
+                        if (key.WireType != Wire.Varint) goto default;
                         instance.Hasfirst = ProtocolParser.ReadBool(stream);
                         continue;
                     default:
@@ -172,11 +172,11 @@ namespace Proto
                             case 0:
                                 throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
                             case 16:
-                                if (key.WireType != Wire.Varint) break;
+                                if (key.WireType != Wire.Varint) goto default;
                                 instance.Quality = ProtocolParser.ReadUInt32(stream);
                                 continue;
                             case 17:
-                                if (key.WireType != Wire.Varint) break;
+                                if (key.WireType != Wire.Varint) goto default;
                                 instance.Hasfirst = ProtocolParser.ReadBool(stream);
                                 continue;
                             default:
@@ -265,11 +265,11 @@ namespace Proto
                             case 0:
                                 throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
                             case 16:
-                                if (key.WireType != Wire.Varint) break;
+                                if (key.WireType != Wire.Varint) goto default;
                                 instance.Quality = ProtocolParser.ReadUInt32(stream);
                                 continue;
                             case 17:
-                                if (key.WireType != Wire.Varint) break;
+                                if (key.WireType != Wire.Varint) goto default;
                                 instance.Hasfirst = ProtocolParser.ReadBool(stream);
                                 continue;
                             default:
