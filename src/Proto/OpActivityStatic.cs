@@ -279,32 +279,32 @@ namespace Proto
 					// unlike the fixed bytes of the first switch.
 					case 16:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Msrr.Add(StaticMineSweepRankRewardModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 17:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Msri.Add(StaticMineSweepRewardItemModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 18:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Mso.Add(StaticMineSweepOpenModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 19:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Msp.Add(StaticMineSweepPriceModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 20:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Fund.Add(StaticFundModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 21:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Mss.Add(StaticLuckTreeShopModel.DeserializeLengthDelimited(stream));
 						continue;
 					// Tower is a single message rather than a list. A repeated occurrence merges
@@ -312,7 +312,7 @@ namespace Proto
 					// instead of replacing it.
 					case 30:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						if(instance.Tower == null)
 							instance.Tower = StaticTowerModel.DeserializeLengthDelimited(stream);
 						else
@@ -320,49 +320,49 @@ namespace Proto
 						continue;
 					case 31:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Ops.Add(StaticOpActivity.DeserializeLengthDelimited(stream));
 						continue;
 					// Field numbers jump from 31 to 100. The numbers, not their order, define the
 					// wire format, so they must stay in step with Serialize and with the server.
 					case 100:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Bdt.Add(StaticBuyDoubleTimeModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 101:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Bds.Add(StaticBuyDoubleShopModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 102:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Crt.Add(StaticCharmRankTimeModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 103:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Crs.Add(StaticCharmRankShopModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 104:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Cra.Add(StaticCharmRankAwardModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 105:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Gt.Add(StaticGoddesTimeModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 106:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Ga.Add(StaticGoddesAwardModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 107:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Gd.Add(StaticGoddesDropModel.DeserializeLengthDelimited(stream));
 						continue;
 					// Unknown fields are skipped so that data from a newer schema still loads. The
@@ -518,37 +518,37 @@ namespace Proto
 						throw new pb::ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
 					case 16:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Msrr.Add(StaticMineSweepRankRewardModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 17:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Msri.Add(StaticMineSweepRewardItemModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 18:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Mso.Add(StaticMineSweepOpenModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 19:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Msp.Add(StaticMineSweepPriceModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 20:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Fund.Add(StaticFundModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 21:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Mss.Add(StaticLuckTreeShopModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 30:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						if(instance.Tower == null)
 							instance.Tower = StaticTowerModel.DeserializeLengthDelimited(stream);
 						else
@@ -556,47 +556,47 @@ namespace Proto
 						continue;
 					case 31:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Ops.Add(StaticOpActivity.DeserializeLengthDelimited(stream));
 						continue;
 					case 100:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Bdt.Add(StaticBuyDoubleTimeModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 101:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Bds.Add(StaticBuyDoubleShopModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 102:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Crt.Add(StaticCharmRankTimeModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 103:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Crs.Add(StaticCharmRankShopModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 104:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Cra.Add(StaticCharmRankAwardModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 105:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Gt.Add(StaticGoddesTimeModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 106:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Ga.Add(StaticGoddesAwardModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 107:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Gd.Add(StaticGoddesDropModel.DeserializeLengthDelimited(stream));
 						continue;
 					default:
@@ -744,37 +744,37 @@ namespace Proto
 						throw new pb::ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
 					case 16:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Msrr.Add(StaticMineSweepRankRewardModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 17:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Msri.Add(StaticMineSweepRewardItemModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 18:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Mso.Add(StaticMineSweepOpenModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 19:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Msp.Add(StaticMineSweepPriceModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 20:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Fund.Add(StaticFundModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 21:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Mss.Add(StaticLuckTreeShopModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 30:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						if(instance.Tower == null)
 							instance.Tower = StaticTowerModel.DeserializeLengthDelimited(stream);
 						else
@@ -782,47 +782,47 @@ namespace Proto
 						continue;
 					case 31:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Ops.Add(StaticOpActivity.DeserializeLengthDelimited(stream));
 						continue;
 					case 100:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Bdt.Add(StaticBuyDoubleTimeModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 101:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Bds.Add(StaticBuyDoubleShopModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 102:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Crt.Add(StaticCharmRankTimeModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 103:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Crs.Add(StaticCharmRankShopModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 104:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Cra.Add(StaticCharmRankAwardModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 105:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Gt.Add(StaticGoddesTimeModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 106:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Ga.Add(StaticGoddesAwardModel.DeserializeLengthDelimited(stream));
 						continue;
 					case 107:
 						if(k.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-							break;
+							goto default;
 						instance.Gd.Add(StaticGoddesDropModel.DeserializeLengthDelimited(stream));
 						continue;
 					default:
