@@ -403,10 +403,10 @@ namespace Proto {
         case 0:
           throw new pb::ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
         case 16:
-          // If field 16 arrives with any wire type other than length-delimited, it is dropped
-          // without being skipped. Any payload bytes that follow are then read as the next key.
+          // If field 16 arrives with any wire type other than length-delimited, it goes to the
+          // default and its payload is skipped by wire type.
           if (key.WireType != pb::Wire.LengthDelimited) {
-            break;
+            goto default;
           }
           if (instance.QqInfo == null) {
             instance.QqInfo = PlayerQQInfo.DeserializeLengthDelimited(stream);
