@@ -213,22 +213,27 @@ namespace Proto
               case 16:
                 if(key1.WireType == Wire.Varint)
                             instance.CanGetstaminaIds.Add(ProtocolParser.ReadUInt64(stream));
+                else goto default;
                 break;
               case 17:
                 if(key1.WireType == Wire.Varint)
                             instance.Hascongcount = ProtocolParser.ReadUInt32(stream);
+                else goto default;
                 break;
               case 18:
                 if(key1.WireType == Wire.Varint)
                             instance.Hasbeencongedcount = ProtocolParser.ReadUInt32(stream);
+                else goto default;
                 break;
               case 19:
                 if(key1.WireType == Wire.Varint)
                             instance.Canconginfos.Add(ProtocolParser.ReadUInt64(stream));
+                else goto default;
                 break;
               case 20:
                 if(key1.WireType == Wire.LengthDelimited)
                             instance.Contacts.Add(RecentContact.DeserializeLengthDelimited(stream));
+                else goto default;
                 break;
               default:
                 // Unknown fields are skipped according to their wire type. This keeps messages
@@ -396,22 +401,27 @@ namespace Proto
               case 16:
                 if(key1.WireType == Wire.Varint)
                             instance.CanGetstaminaIds.Add(ProtocolParser.ReadUInt64(stream));
+                else goto default;
                 break;
               case 17:
                 if(key1.WireType == Wire.Varint)
                             instance.Hascongcount = ProtocolParser.ReadUInt32(stream);
+                else goto default;
                 break;
               case 18:
                 if(key1.WireType == Wire.Varint)
                             instance.Hasbeencongedcount = ProtocolParser.ReadUInt32(stream);
+                else goto default;
                 break;
               case 19:
                 if(key1.WireType == Wire.Varint)
                             instance.Canconginfos.Add(ProtocolParser.ReadUInt64(stream));
+                else goto default;
                 break;
               case 20:
                 if(key1.WireType == Wire.LengthDelimited)
                             instance.Contacts.Add(RecentContact.DeserializeLengthDelimited(stream));
+                else goto default;
                 break;
               default:
                 SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, key1);
@@ -575,22 +585,27 @@ namespace Proto
               case 16:
                 if(key1.WireType == Wire.Varint)
                             instance.CanGetstaminaIds.Add(ProtocolParser.ReadUInt64(stream));
+                else goto default;
                 break;
               case 17:
                 if(key1.WireType == Wire.Varint)
                             instance.Hascongcount = ProtocolParser.ReadUInt32(stream);
+                else goto default;
                 break;
               case 18:
                 if(key1.WireType == Wire.Varint)
                             instance.Hasbeencongedcount = ProtocolParser.ReadUInt32(stream);
+                else goto default;
                 break;
               case 19:
                 if(key1.WireType == Wire.Varint)
                             instance.Canconginfos.Add(ProtocolParser.ReadUInt64(stream));
+                else goto default;
                 break;
               case 20:
                 if(key1.WireType == Wire.LengthDelimited)
                             instance.Contacts.Add(RecentContact.DeserializeLengthDelimited(stream));
+                else goto default;
                 break;
               default:
                 SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, key1);
