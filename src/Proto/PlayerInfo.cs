@@ -208,7 +208,7 @@ namespace Proto {
                   instance.Support.Add(MapKey32Value32.DeserializeLengthDelimited(stream));
                   continue;
                 }
-                break;
+                goto default;
             }
             continue;
         }
@@ -295,7 +295,7 @@ namespace Proto {
                   instance.Support.Add(MapKey32Value32.DeserializeLengthDelimited(stream));
                   continue;
                 }
-                break;
+                goto default;
             }
             continue;
         }
@@ -382,7 +382,7 @@ namespace Proto {
                   instance.Support.Add(MapKey32Value32.DeserializeLengthDelimited(stream));
                   continue;
                 }
-                break;
+                goto default;
             }
             continue;
         }
