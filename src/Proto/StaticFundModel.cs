@@ -175,22 +175,21 @@ namespace Proto
 				{
 					case 0:
 						throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
-					// A known field number with an unexpected wire type falls out of the switch
-					// without being read or skipped. The loop then reads its payload as if it were
-					// a new key.
+					// A known field number with an unexpected wire type goes to the default and
+					// its payload is skipped by wire type.
 					case 16:
 					if(key.WireType != Wire.Varint)
-						break;
+						goto default;
 					instance.RewardStartTmForClient = ProtocolParser.ReadUInt32(stream);
 					continue;
 					case 17:
 					if(key.WireType != Wire.Varint)
-						break;
+						goto default;
 					instance.RewardEndTmForClient = ProtocolParser.ReadUInt32(stream);
 					continue;
 					case 18:
 					if(key.WireType != Wire.Varint)
-						break;
+						goto default;
 					instance.PriceDesc = ProtocolParser.ReadUInt32(stream);
 					continue;
 					// Unknown fields are skipped so that messages carrying newer fields still
@@ -282,17 +281,17 @@ namespace Proto
 						throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
 					case 16:
 					if(key.WireType != Wire.Varint)
-						break;
+						goto default;
 					instance.RewardStartTmForClient = ProtocolParser.ReadUInt32(stream);
 					continue;
 					case 17:
 					if(key.WireType != Wire.Varint)
-						break;
+						goto default;
 					instance.RewardEndTmForClient = ProtocolParser.ReadUInt32(stream);
 					continue;
 					case 18:
 					if(key.WireType != Wire.Varint)
-						break;
+						goto default;
 					instance.PriceDesc = ProtocolParser.ReadUInt32(stream);
 					continue;
 					default:
