@@ -142,39 +142,38 @@ namespace Proto {
                 throw new global::SilentOrbit.ProtocolBuffers.ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
 
               case 16: {
-                // A known field number with an unexpected wire type falls out of the inner switch
-                // and then continues the loop without skipping its payload, so the next read
-                // starts inside that payload.
+                // A known field number with an unexpected wire type goes to the default, which
+                // skips its payload by wire type.
                 if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-                  break;
+                  goto default;
                 instance.FamilyTech.Add(FMTechItem.DeserializeLengthDelimited(stream));
                 continue;
               }
 
               case 17: {
                 if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-                  break;
+                  goto default;
                 instance.FashionList.Add(global::Proto.FashionList.DeserializeLengthDelimited(stream));
                 continue;
               }
 
               case 18: {
                 if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-                  break;
+                  goto default;
                 instance.HeroSkinList.Add(Item.DeserializeLengthDelimited(stream));
                 continue;
               }
 
               case 19: {
                 if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-                  break;
+                  goto default;
                 instance.FamilyName = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadString(stream);
                 continue;
               }
 
               case 20: {
                 if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-                  break;
+                  goto default;
                 // As with Role, a second Pet field merges into the existing instance.
                 if (instance.Pet == null)
                   instance.Pet = PetInfo.DeserializeLengthDelimited(stream);
@@ -302,35 +301,35 @@ namespace Proto {
 
               case 16: {
                 if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-                  break;
+                  goto default;
                 instance.FamilyTech.Add(FMTechItem.DeserializeLengthDelimited(stream));
                 continue;
               }
 
               case 17: {
                 if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-                  break;
+                  goto default;
                 instance.FashionList.Add(global::Proto.FashionList.DeserializeLengthDelimited(stream));
                 continue;
               }
 
               case 18: {
                 if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-                  break;
+                  goto default;
                 instance.HeroSkinList.Add(Item.DeserializeLengthDelimited(stream));
                 continue;
               }
 
               case 19: {
                 if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-                  break;
+                  goto default;
                 instance.FamilyName = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadString(stream);
                 continue;
               }
 
               case 20: {
                 if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-                  break;
+                  goto default;
                 if (instance.Pet == null)
                   instance.Pet = PetInfo.DeserializeLengthDelimited(stream);
                 else
@@ -451,35 +450,35 @@ namespace Proto {
 
               case 16: {
                 if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-                  break;
+                  goto default;
                 instance.FamilyTech.Add(FMTechItem.DeserializeLengthDelimited(stream));
                 continue;
               }
 
               case 17: {
                 if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-                  break;
+                  goto default;
                 instance.FashionList.Add(global::Proto.FashionList.DeserializeLengthDelimited(stream));
                 continue;
               }
 
               case 18: {
                 if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-                  break;
+                  goto default;
                 instance.HeroSkinList.Add(Item.DeserializeLengthDelimited(stream));
                 continue;
               }
 
               case 19: {
                 if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-                  break;
+                  goto default;
                 instance.FamilyName = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadString(stream);
                 continue;
               }
 
               case 20: {
                 if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
-                  break;
+                  goto default;
                 if (instance.Pet == null)
                   instance.Pet = PetInfo.DeserializeLengthDelimited(stream);
                 else
