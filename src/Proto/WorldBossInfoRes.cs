@@ -252,20 +252,19 @@ namespace Proto
 					        // Field 16 as a varint is the two bytes 128, 1; the Serialize method
 					        // writes exactly that.
 					        case 16: {
-						        // A known field number with an unexpected wire type breaks to the
-						        // outer continue without reading the value, so the value bytes are
-						        // then parsed as a key.
-						        if (key.WireType != Wire.Varint) break;
+						        // A known field number with an unexpected wire type goes to the
+						        // default, which skips its value by wire type.
+						        if (key.WireType != Wire.Varint) goto default;
 						        instance.Nextstarttime = ProtocolParser.ReadUInt32(stream);
 						        continue;
 					        }
 					        case 17: {
-						        if (key.WireType != Wire.Varint) break;
+						        if (key.WireType != Wire.Varint) goto default;
 						        instance.Ranknum = ProtocolParser.ReadUInt32(stream);
 						        continue;
 					        }
 					        case 18: {
-						        if (key.WireType != Wire.Varint) break;
+						        if (key.WireType != Wire.Varint) goto default;
 						        instance.Cangetreward = ProtocolParser.ReadBool(stream);
 						        continue;
 					        }
@@ -371,17 +370,17 @@ namespace Proto
 					        case 0:
 						        throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
 					        case 16: {
-						        if (key.WireType != Wire.Varint) break;
+						        if (key.WireType != Wire.Varint) goto default;
 						        instance.Nextstarttime = ProtocolParser.ReadUInt32(stream);
 						        continue;
 					        }
 					        case 17: {
-						        if (key.WireType != Wire.Varint) break;
+						        if (key.WireType != Wire.Varint) goto default;
 						        instance.Ranknum = ProtocolParser.ReadUInt32(stream);
 						        continue;
 					        }
 					        case 18: {
-						        if (key.WireType != Wire.Varint) break;
+						        if (key.WireType != Wire.Varint) goto default;
 						        instance.Cangetreward = ProtocolParser.ReadBool(stream);
 						        continue;
 					        }
@@ -486,17 +485,17 @@ namespace Proto
 					        case 0:
 						        throw new ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
 					        case 16: {
-						        if (key.WireType != Wire.Varint) break;
+						        if (key.WireType != Wire.Varint) goto default;
 						        instance.Nextstarttime = ProtocolParser.ReadUInt32(stream);
 						        continue;
 					        }
 					        case 17: {
-						        if (key.WireType != Wire.Varint) break;
+						        if (key.WireType != Wire.Varint) goto default;
 						        instance.Ranknum = ProtocolParser.ReadUInt32(stream);
 						        continue;
 					        }
 					        case 18: {
-						        if (key.WireType != Wire.Varint) break;
+						        if (key.WireType != Wire.Varint) goto default;
 						        instance.Cangetreward = ProtocolParser.ReadBool(stream);
 						        continue;
 					        }
