@@ -90,6 +90,24 @@ public class ProtoTests
     }
 
     [Fact]
+    public void HighFieldWithTheWrongWireTypeIsSkippedLikeAnUnknownField()
+    {
+        // A varint field of 16 or more sent length-delimited (2 bytes AA BB), then a normal field.
+        // Case breaks to goto default:
+        var req = CreatePlayerReq.Deserialize(Hex("82 01 02 AA BB 0A 01 41"));
+        Assert.Equal((0u, "A"), (req.OpId, req.Name));
+        // Read only inside the if, then break:
+        var baowu = BaoWu.DeserializeLengthDelimited(new MemoryStream(Hex("08 8A 01 02 AA BB 90 01 07")));
+        Assert.Equal((0u, 7UL), (baowu.Fuwenkeyin, baowu.FuwenkeyinExp));
+        // Read only if the type fits, then return from a shared field reader:
+        var online = GetPlayerOnlineDataRes.Deserialize(Hex("BA 01 02 AA BB C0 01 05"));
+        Assert.Equal((0u, 5u), (online.BabelHistopStar, online.SevenDayCloseStamp));
+        // Break to a SkipKey after the switch:
+        var player = BattlePlayer.DeserializeLength(new MemoryStream(Hex("82 01 02 AA BB 88 01 07")), 8);
+        Assert.Equal((0, 7), (player.SkillId3, player.SkillId4));
+    }
+
+    [Fact]
     public void LengthDelimitedReadTakesItsLimitAfterTheLengthPrefix()
     {
         var req = FamilyExpeFightEndReq.DeserializeLengthDelimited(new MemoryStream(Hex("04 08 01 10 05")));
