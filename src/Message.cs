@@ -1,7 +1,7 @@
 using System;
 
 /// <summary>
-/// Default ISubject implementation.
+/// Default IMessage implementation.
 /// </summary>
 public class Message : IMessage
 {
