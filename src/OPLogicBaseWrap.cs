@@ -34,7 +34,7 @@ public class OPLogicBaseWrap {
         try {
             int count = LuaDLL.lua_gettop(L);
             // Overloads are chosen by argument count and type. No arguments uses the default
-            // constructor, one string uses the url constructor, and anything else raises a Lua
+            // constructor, one string uses the name constructor, and anything else raises a Lua
             // error.
             if (count == 0) {
                 OPLogicBase obj = new OPLogicBase();
@@ -44,8 +44,8 @@ public class OPLogicBaseWrap {
             // CheckTypes only tests the types without raising, so the next line's CheckString
             // cannot fail.
             if (count == 1 && TypeChecker.CheckTypes(L, 1, typeof(string))) {
-                string url = ToLua.CheckString(L, 1);
-                OPLogicBase obj = new OPLogicBase(url);
+                string name = ToLua.CheckString(L, 1);
+                OPLogicBase obj = new OPLogicBase(name);
                 ToLua.PushObject(L, obj);
                 return 1;
             }
