@@ -101,10 +101,10 @@ public class DKLuaUtilWrap
 			// CheckArgsCount demands an exact count, so passing fewer or extra arguments raises an
 			// error before any work is done.
 			LuaInterface.ToLua.CheckArgsCount(L, 3);
-			string text = LuaInterface.ToLua.CheckString(L, 1);
-			LuaInterface.LuaFunction p = LuaInterface.ToLua.CheckLuaFunction(L, 2);
-			LuaInterface.LuaTable t = LuaInterface.ToLua.CheckLuaTable(L, 3);
-			OPLogicBase opLogicBase = DKLuaUtil.OnCreateOPLogic(text, p, t);
+			string uiName = LuaInterface.ToLua.CheckString(L, 1);
+			LuaInterface.LuaFunction luaFunc = LuaInterface.ToLua.CheckLuaFunction(L, 2);
+			LuaInterface.LuaTable luaTable = LuaInterface.ToLua.CheckLuaTable(L, 3);
+			OPLogicBase opLogicBase = DKLuaUtil.OnCreateOPLogic(uiName, luaFunc, luaTable);
 			// PushObject hands the logic object to Lua as userdata, so scripts can call into it
 			// later.
 			LuaInterface.ToLua.PushObject(L, opLogicBase);
@@ -126,11 +126,11 @@ public class DKLuaUtilWrap
 			// The argument order is two names, then the callback, then the table passed back with
 			// it. Swapping them fails the type checks.
 			LuaInterface.ToLua.CheckArgsCount(L, 4);
-			string text = LuaInterface.ToLua.CheckString(L, 1);
-			string text2 = LuaInterface.ToLua.CheckString(L, 2);
-			LuaInterface.LuaFunction p = LuaInterface.ToLua.CheckLuaFunction(L, 3);
-			LuaInterface.LuaTable t = LuaInterface.ToLua.CheckLuaTable(L, 4);
-			OPLogicBase opLogicBase = DKLuaUtil.OnLoadModel(text, text2, p, t);
+			string url = LuaInterface.ToLua.CheckString(L, 1);
+			string modelName = LuaInterface.ToLua.CheckString(L, 2);
+			LuaInterface.LuaFunction luaFunc = LuaInterface.ToLua.CheckLuaFunction(L, 3);
+			LuaInterface.LuaTable luaTable = LuaInterface.ToLua.CheckLuaTable(L, 4);
+			OPLogicBase opLogicBase = DKLuaUtil.OnLoadModel(url, modelName, luaFunc, luaTable);
 			LuaInterface.ToLua.PushObject(L, opLogicBase);
 			result = 1;
 		}
@@ -232,8 +232,8 @@ public class DKLuaUtilWrap
 			// CheckObject raises an error if argument 1 is not an OPLogicBase, so a plain table
 			// cannot stand in for one.
 			OPLogicBase pOPLogic = (OPLogicBase)LuaInterface.ToLua.CheckObject(L, 1, typeof(OPLogicBase));
-			string pModelName = LuaInterface.ToLua.CheckString(L, 2);
-			OPLogicBase opLogicBase = DKLuaUtil.OnCreateItemOPLogic(pOPLogic, pModelName);
+			string itemName = LuaInterface.ToLua.CheckString(L, 2);
+			OPLogicBase opLogicBase = DKLuaUtil.OnCreateItemOPLogic(pOPLogic, itemName);
 			LuaInterface.ToLua.PushObject(L, opLogicBase);
 			result = 1;
 		}
@@ -252,15 +252,15 @@ public class DKLuaUtilWrap
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 5);
 			OPLogicBase opLogicBase = (OPLogicBase)LuaInterface.ToLua.CheckObject(L, 1, typeof(OPLogicBase));
-			string pModelName = LuaInterface.ToLua.CheckString(L, 2);
+			string itemName = LuaInterface.ToLua.CheckString(L, 2);
 			// Lua numbers arrive as doubles and are narrowed to float for local coordinates, so
 			// very precise values lose digits.
-			float pLocalX = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 3);
-			float pLocalY = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 4);
-			// The cast to int truncates toward zero. A z-order of 2.9 becomes 2, and -1.5 becomes
+			float xOffset = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 3);
+			float yOffset = (float)LuaInterface.LuaDLL.luaL_checknumber(L, 4);
+			// The cast to int truncates toward zero. An index of 2.9 becomes 2, and -1.5 becomes
 			// -1.
-			int pZOrder = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 5);
-			OPLogicBase opLogicBase2 = DKLuaUtil.OnCreateItemOPLogicByClone(opLogicBase, pModelName, pLocalX, pLocalY, pZOrder);
+			int index = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 5);
+			OPLogicBase opLogicBase2 = DKLuaUtil.OnCreateItemOPLogicByClone(opLogicBase, itemName, xOffset, yOffset, index);
 			LuaInterface.ToLua.PushObject(L, opLogicBase2);
 			result = 1;
 		}
@@ -278,10 +278,10 @@ public class DKLuaUtilWrap
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 3);
-			string pLabelText = LuaInterface.ToLua.CheckString(L, 1);
-			string pAEName = LuaInterface.ToLua.CheckString(L, 2);
+			string resPath = LuaInterface.ToLua.CheckString(L, 1);
+			string resTypeName = LuaInterface.ToLua.CheckString(L, 2);
 			LuaInterface.LuaFunction pCallback = LuaInterface.ToLua.CheckLuaFunction(L, 3);
-			DKLuaUtil.AELoad(pLabelText, pAEName, pCallback);
+			DKLuaUtil.AELoad(resPath, resTypeName, pCallback);
 			result = 0;
 		}
 		catch (Exception e)
@@ -548,15 +548,15 @@ public class DKLuaUtilWrap
 			// Five arguments are required in total.
 			LuaInterface.ToLua.CheckArgsCount(L, 5);
 			string pText = LuaInterface.ToLua.CheckString(L, 1);
-			UnityEngine.GameObject pParent = (UnityEngine.GameObject)LuaInterface.ToLua.CheckUnityObject(L, 2, typeof(UnityEngine.GameObject));
+			UnityEngine.GameObject iLabel = (UnityEngine.GameObject)LuaInterface.ToLua.CheckUnityObject(L, 2, typeof(UnityEngine.GameObject));
 			int pWidth = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 3);
 			// This receives the out value filled in by CreateRichUILabel. It becomes the second
 			// result returned to Lua.
-			int value2;
-			UnityEngine.GameObject pListner = (UnityEngine.GameObject)LuaInterface.ToLua.CheckUnityObject(L, 5, typeof(UnityEngine.GameObject));
-			UnityEngine.GameObject value = DKLuaUtil.CreateRichUILabel(pText, pParent, pWidth, out value2, pListner);
+			int finalLabelWidth;
+			UnityEngine.GameObject emojiIcon = (UnityEngine.GameObject)LuaInterface.ToLua.CheckUnityObject(L, 5, typeof(UnityEngine.GameObject));
+			UnityEngine.GameObject value = DKLuaUtil.CreateRichUILabel(pText, iLabel, pWidth, out finalLabelWidth, emojiIcon);
 			LuaInterface.ToLua.Push(L, value);
-			LuaInterface.LuaDLL.lua_pushinteger(L, value2);
+			LuaInterface.LuaDLL.lua_pushinteger(L, finalLabelWidth);
 			// Two results are returned: the label GameObject first, then the integer from the out
 			// parameter.
 			result = 2;
@@ -575,7 +575,7 @@ public class DKLuaUtilWrap
 		try
 		{
 			LuaInterface.ToLua.CheckArgsCount(L, 1);
-			// The command id is truncated to an int in the same way as the z-order above.
+			// The command id is truncated to an int in the same way as the index above.
 			int cmdId = (int)LuaInterface.LuaDLL.luaL_checknumber(L, 1);
 			DKLuaUtil.CallInit(cmdId);
 			result = 0;
