@@ -651,43 +651,43 @@ namespace LuaFramework {
 
             SevenZip.Compression.LZMA.Decoder decoder = new SevenZip.Compression.LZMA.Decoder();
             //决码部分
-            byte[] properties2 = new byte[5];
-            newInStream.Read(properties2, 0, 5);
+            byte[] lzmaProperties = new byte[5];
+            newInStream.Read(lzmaProperties, 0, 5);
 
-            byte[] buffer2 = new byte[8];
-            newInStream.Read(buffer2, 0, 8);
-            FormatEndian(buffer2, true);
-            long fileLength2 = BitConverter.ToInt64(buffer2, 0);
+            byte[] outSizeBytes = new byte[8];
+            newInStream.Read(outSizeBytes, 0, 8);
+            FormatEndian(outSizeBytes, true);
+            long outSize = BitConverter.ToInt64(outSizeBytes, 0);
 
             decoder.SetDecoderProperties(sourceByte);
-            decoder.Code(newInStream, newOutStream, newInStream.Length, fileLength2, null);
+            decoder.Code(newInStream, newOutStream, newInStream.Length, outSize, null);
 
             //还原数据
             newOutStream.Position = 0;
 
             //数据长度
-            byte[] buffer3 = new byte[4];
-            newOutStream.Read(buffer3, 0, 4);
-            FormatEndian(buffer3, false);
-            int len1 = BitConverter.ToInt32(buffer3, 0);
+            byte[] dataLengthBytes = new byte[4];
+            newOutStream.Read(dataLengthBytes, 0, 4);
+            FormatEndian(dataLengthBytes, false);
+            int dataLength = BitConverter.ToInt32(dataLengthBytes, 0);
 
             //表属性长度
-            byte[] buffer4 = new byte[4];
-            newOutStream.Read(buffer4, 0, 4);
-            FormatEndian(buffer4, false);
-            int len2 = BitConverter.ToInt32(buffer4, 0);
+            byte[] tablePropertiesLengthBytes = new byte[4];
+            newOutStream.Read(tablePropertiesLengthBytes, 0, 4);
+            FormatEndian(tablePropertiesLengthBytes, false);
+            int tablePropertiesLength = BitConverter.ToInt32(tablePropertiesLengthBytes, 0);
 
             //数据字节流
-            byte[] arr1 = new byte[len1];
-            newOutStream.Read(arr1, 0, len1);
+            byte[] data = new byte[dataLength];
+            newOutStream.Read(data, 0, dataLength);
 
             //表的属性
-            byte[] arr2 = new byte[len2];
-            newOutStream.Read(arr2, 0, len2);
+            byte[] tableProperties = new byte[tablePropertiesLength];
+            newOutStream.Read(tableProperties, 0, tablePropertiesLength);
 
             newOutStream.Close();
             newInStream.Close();
-            return new LuaByteBuffer(arr2);
+            return new LuaByteBuffer(tableProperties);
         }
 
         private static void FormatEndian(byte[] bytes, bool isLittle)
