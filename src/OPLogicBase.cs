@@ -91,7 +91,7 @@ public class OPLogicBase
 
 	public static GameObject GetPanelRoot(string name)
 	{
-		GameObject uiRoot = GameObject.Find("UI Root") as GameObject;
+		GameObject uiRoot = GameObject.Find("UI Root");
 		if (uiRoot != null)
 		{
 			GameObject go = GetGameObject(uiRoot, name);

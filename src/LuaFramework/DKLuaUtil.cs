@@ -57,9 +57,9 @@ namespace LuaFramework {
             //生成这个Object
             if (opLogicBase.m_gameObj == null)
             {
-                GameObject go = GameObject.Instantiate(prefabObj) as GameObject;
+                GameObject go = GameObject.Instantiate(prefabObj);
                 go.name = uiName;
-                GameObject uiRoot = GameObject.FindGameObjectWithTag("UICamera") as GameObject;
+                GameObject uiRoot = GameObject.FindGameObjectWithTag("UICamera");
                 if (uiRoot != null)
                 {
                     go.transform.parent = uiRoot.transform;
@@ -108,11 +108,11 @@ namespace LuaFramework {
             //创建
             if (OPLogic.m_gameObj == null)
             {
-                GameObject go = GameObject.Instantiate(original as GameObject) as GameObject;
+                GameObject go = GameObject.Instantiate(original as GameObject);
                 go.name = args[0] as string;
 
 
-                GameObject uiRoot = GameObject.Find("UI Root") as GameObject;
+                GameObject uiRoot = GameObject.Find("UI Root");
                 if (uiRoot != null)
                 {
                     Transform parent = uiRoot.transform.FindChild("Camera").transform;
@@ -131,7 +131,7 @@ namespace LuaFramework {
 
         public static Transform GetUIRoot()
         {
-            GameObject uiRoot = GameObject.Find("UI Root") as GameObject;
+            GameObject uiRoot = GameObject.Find("UI Root");
             if (uiRoot != null)
             {
                 return uiRoot.transform.FindChild("Camera").transform;
@@ -172,7 +172,7 @@ namespace LuaFramework {
                     opLogic = new OPLogicBase(itemName);
 
                     //克隆对象
-                    opLogic.m_gameObj = UnityEngine.Object.Instantiate(obj) as GameObject;
+                    opLogic.m_gameObj = UnityEngine.Object.Instantiate(obj);
                     opLogic.m_gameObj.name = obj.name + index.ToString();
                     opLogic.m_gameObj.transform.parent = obj.transform.parent;
                     opLogic.m_gameObj.transform.localScale = obj.transform.localScale;
@@ -701,7 +701,7 @@ namespace LuaFramework {
         //打开调试面板
         public static void showDebug()
         {
-            GameObject uiRoot = GameObject.Find("UI Root") as GameObject;
+            GameObject uiRoot = GameObject.Find("UI Root");
             Transform debug = uiRoot.transform.Find("debug");
             if (debug != null)
             {
