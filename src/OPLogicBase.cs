@@ -154,9 +154,7 @@ public class OPLogicBase
 
 	public string GetPlayerAddr(uint location)
 	{
-		string str_location = string.Empty;
-
-		return str_location;
+		return string.Empty;
 	}
 
 
