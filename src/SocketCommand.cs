@@ -18,7 +18,6 @@ public class SocketCommand : ControllerCommand
 
     public static void send<T>(Proto.CMD msgNo, byte[] data,GameMsgFunc<T> cplHandle = null,GameMsgFunc<Proto.ProtocolStatusRes> errorHandle = null)
     {
-        int intCmd = (int)msgNo;
         // The once handler is stored before sending so that a reply arriving right away can find
         // it.
         curMessageData.AddOnceHandler<T>(msgNo, cplHandle, errorHandle);
