@@ -222,10 +222,10 @@ public class StcManager : Singleton<StcManager> {
     private static MemoryStream deCompressStream(Stream sourceStream)
     {
         MemoryStream newStream = new MemoryStream();
-        ZOutputStream gZipStream = new ZOutputStream(newStream);
+        ZOutputStream zlibStream = new ZOutputStream(newStream);
         try
         {
-            CopyStream(sourceStream, gZipStream);
+            CopyStream(sourceStream, zlibStream);
         }
         finally
         {
