@@ -1,6 +1,6 @@
 using UnityEngine;
 using System;
-using LITJson;
+using LitJson;
 
 /// <summary>
 /// One row of the static_stage table. Each field is filled from the column at the same position as

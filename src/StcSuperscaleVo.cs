@@ -1,6 +1,6 @@
 using UnityEngine;
 using System;
-using LITJson;
+using LitJson;
 
 /// <summary>
 /// One row of static_superscale. The field order matches the column order read in Parse.

@@ -1,6 +1,6 @@
 using UnityEngine;
 using System;
-using LITJson;
+using LitJson;
 
 /// <summary>
 /// One row of static_support_develop. The columns map by position to the fields below.

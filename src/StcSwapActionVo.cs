@@ -1,6 +1,6 @@
 using UnityEngine;
 using System;
-using LITJson;
+using LitJson;
 
 /// <summary>
 /// One row of static_swap_action. condition and cost stay unparsed strings.

@@ -1,6 +1,6 @@
 using UnityEngine;
 using System;
-using LITJson;
+using LitJson;
 
 /// <summary>
 /// One row of static_sys_notice. show and condition are kept as raw strings.

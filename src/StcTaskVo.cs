@@ -1,6 +1,6 @@
 using UnityEngine;
 using System;
-using LITJson;
+using LitJson;
 
 /// <summary>
 /// One row of static_task. Link and list columns such as next_task_ids, reward_drop_ids and the

@@ -1,6 +1,6 @@
 using UnityEngine;
 using System;
-using LITJson;
+using LitJson;
 
 /// <summary>
 /// One row of static_vip. Columns vip_0 to vip_15 sit at indices 4 to 19, so index = level + 4.
