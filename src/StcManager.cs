@@ -1,216 +1,257 @@
-using System;
-using System.Collections.Generic;
+using UnityEngine;
 using System.IO;
-using LuaInterface;
+using System.Collections.Generic;
+using System;
+using ICSharpCode.SharpZipLib.GZip;
+using zlib;
+using System.Security.Cryptography;
+using LuaFramework;
 
 /// <summary>
-/// Registered under the explicit Lua name "Singleton_StcManager" because the generic type has no
-/// plain name usable from script.
+/// 静态数据管理器
 /// </summary>
-public class Singleton_StcManagerWrap {
-    public static void Register(LuaState L) {
-        L.BeginClass(typeof(Singleton<StcManager>), typeof(object), "Singleton_StcManager");
-        L.RegFunction("New", new LuaCSFunction(_CreateSingleton_StcManager));
-        L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
-        // No setter is registered, so Lua can read Instance but not assign it.
-        L.RegVar("Instance", new LuaCSFunction(get_Instance), null);
-        L.EndClass();
+public class StcManager : Singleton<StcManager> {
+	/// <summary>
+	/// 静态数据集合
+	/// </summary>
+	private Dictionary<string, Dictionary<object, StcVoBase>> _stcData;
+
+    private static Dictionary<string, Dictionary<object, string>> _stcDataLua;
+	
+	public StcManager() {
+		_stcData = new Dictionary<string, Dictionary<object, StcVoBase>>();
+
+        _stcDataLua = new Dictionary<string, Dictionary<object, string>>();
+	}
+
+    private static char[] sp1 = { '\n' };
+    private static char[] sp2 = { '^' };
+
+    public void Clear()
+    {
+        _stcData.Clear();
+        _stcDataLua.Clear();
     }
 
-    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-    private static int _CreateSingleton_StcManager(IntPtr L) {
-        try {
-            int count = LuaDLL.lua_gettop(L);
-            if (count == 0) {
-                // New builds a separate object, distinct from whatever Instance returns.
-                Singleton<StcManager> obj = new Singleton<StcManager>();
-                ToLua.PushObject(L, obj);
-                return 1;
+    public void ClearStc(string stcName)
+    {
+        _stcData.Remove(stcName);
+        _stcDataLua.Remove(stcName);
+    }
+
+    public void LoadStc()
+    {
+        TextAsset tt = 
+#if DORTEVIO
+            Resources.Load("static_gzip") as TextAsset;
+#else
+            Resources.Load("static") as TextAsset;
+#endif
+
+        byte[] newByt = deCompressBytes(tt.bytes);
+        
+        int count = 0;
+
+        try
+        {
+            ByteBuffer buffer = new ByteBuffer(newByt);
+            try
+            {
+                {
+                    int length = buffer.GetReadLength();
+
+                    while (true)
+                    {
+                        //stc name
+                        int nameLen = buffer.ReadIntByByte();
+                        //stc data
+                        int dataLen = buffer.ReadIntByByte();
+
+                        #region 校验
+                        length = length - 4 - 4 - nameLen - dataLen;
+                        if (length < 0)
+                        {
+                            Debug.LogError("[StaticData] load Err: out of range!!!! ");
+                            break;
+                        }
+                        #endregion
+
+                        string stcName = buffer.ReadStringByLength(nameLen);
+                        string stcData = buffer.ReadStringByLength(dataLen);
+
+                        List<string[]> arr = parseData(stcData);
+
+                        addItemArr(stcName.Replace(".stc", string.Empty), arr);
+
+                        count++;
+                    }
+                }
             }
-            return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: Singleton<StcManager>.New");
-        } catch (Exception e) {
-            return LuaDLL.toluaL_exception(L, e, null);
-        }
-    }
-
-    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-    private static int get_Instance(IntPtr L) {
-        try {
-            // Any exception thrown while reading Instance becomes a Lua error.
-            ToLua.PushObject(L, Singleton<StcManager>.Instance);
-            return 1;
-        } catch (Exception e) {
-            return LuaDLL.toluaL_exception(L, e, null);
-        }
-    }
-}
-
-/// <summary>
-/// Binds StcManager with Singleton&lt;StcManager&gt; as its base, so lookups not found here fall
-/// through to the base binding, which is how Instance is reached.
-/// </summary>
-public class StcManagerWrap {
-    public static void Register(LuaState L) {
-        L.BeginClass(typeof(StcManager), typeof(Singleton<StcManager>), null);
-        L.RegFunction("Clear", new LuaCSFunction(Clear));
-        L.RegFunction("ClearStc", new LuaCSFunction(ClearStc));
-        L.RegFunction("LoadStc", new LuaCSFunction(LoadStc));
-        L.RegFunction("addItemArr", new LuaCSFunction(addItemArr));
-        L.RegFunction("LuaGetVo", new LuaCSFunction(LuaGetVo));
-        L.RegFunction("LuaGetTable", new LuaCSFunction(LuaGetTable));
-        L.RegFunction("GetTable", new LuaCSFunction(GetTable));
-        L.RegFunction("GetVo", new LuaCSFunction(GetVo));
-        L.RegFunction("CopyStream", new LuaCSFunction(CopyStream));
-        L.RegFunction("New", new LuaCSFunction(_CreateStcManager));
-        L.RegFunction("__tostring", new LuaCSFunction(ToLua.op_ToString));
-        L.EndClass();
-    }
-
-    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-    private static int _CreateStcManager(IntPtr L) {
-        try {
-            int count = LuaDLL.lua_gettop(L);
-            if (count == 0) {
-                // This object is not tied to the one Instance returns.
-                StcManager obj = new StcManager();
-                ToLua.PushObject(L, obj);
-                return 1;
+            catch (EndOfStreamException)
+            {
+                Debug.Log("[StaticData] All loaded! " + count + " tables.");
             }
-            return LuaDLL.luaL_throw(L, "invalid arguments to ctor method: StcManager.New");
-        } catch (Exception e) {
-            return LuaDLL.toluaL_exception(L, e, null);
+            finally
+            {
+                buffer.Close();
+            }
+        }
+        catch (Exception e)
+        {
+            Debug.LogError("[StaticData]Error when loading the " + count + " table. " + e.ToString());
         }
     }
 
-    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-    private static int Clear(IntPtr L) {
-        try {
-            ToLua.CheckArgsCount(L, 1);
-            StcManager obj = (StcManager)ToLua.CheckObject(L, 1, typeof(StcManager));
-            obj.Clear();
-            return 0;
-        } catch (Exception e) {
-            return LuaDLL.toluaL_exception(L, e, null);
+    /// <summary>
+    /// 加载数据
+    /// </summary>
+    /// <param name="arr"></param>
+    public void addItemArr(string stcName, List<string[]> arr)
+    {
+        string className = "Stc" + StringUtil.UnderLineToCamelCase(stcName.Replace("static_", string.Empty), true) + "Vo";
+        Type voType = Type.GetType(className);
+        StcVoBase vo = Activator.CreateInstance(voType) as StcVoBase;
+        string primaryKey = voType.GetField("PRIMARY_KEY").GetValue(vo) as string;
+        Debug.Log(DateTime.Now.Second);
+        for (int i = 0; i < arr.Count; i++)
+        {
+            string[] strs = arr[i];
+            if(strs == null || string.IsNullOrEmpty(strs[0]))
+                continue;
+            addItem(stcName, voType, primaryKey, strs);
         }
+        Debug.Log(DateTime.Now.Second);
+        
     }
 
-    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-    private static int ClearStc(IntPtr L) {
-        try {
-            ToLua.CheckArgsCount(L, 2);
-            StcManager obj = (StcManager)ToLua.CheckObject(L, 1, typeof(StcManager));
-            string tableName = ToLua.CheckString(L, 2);
-            obj.ClearStc(tableName);
-            return 0;
-        } catch (Exception e) {
-            return LuaDLL.toluaL_exception(L, e, null);
-        }
+    /// <summary>
+    /// 加载数据
+    /// </summary>
+    /// <param name="data"></param>
+    private void addItem(string stcName, Type voType, string primaryKeyName, string[] data) {
+		Dictionary<object, StcVoBase> table = GetTable(stcName);
+
+        Dictionary<object, string> tb = LuaGetTable(stcName);
+
+		StcVoBase vo = Activator.CreateInstance(voType) as StcVoBase;
+		if(vo != null) {			
+
+            vo.Parse(data);
+
+			object primaryKey = voType.GetField(primaryKeyName).GetValue(vo);
+
+			table.Add(primaryKey, vo);
+
+            tb.Add(data[0], String.Join(",", data));
+		}
     }
 
-    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-    private static int LoadStc(IntPtr L) {
-        try {
-            ToLua.CheckArgsCount(L, 1);
-            StcManager obj = (StcManager)ToLua.CheckObject(L, 1, typeof(StcManager));
-            // LoadStc takes only self; it reads no arguments from Lua.
-            obj.LoadStc();
-            return 0;
-        } catch (Exception e) {
-            return LuaDLL.toluaL_exception(L, e, null);
+    public static string LuaGetVo(string stcName, int primaryKey)
+    {
+        Dictionary<object, string> tb = LuaGetTable(stcName);
+        if (tb != null && tb.Count > 0)
+        {
+            return tb[primaryKey.ToString()];
         }
+
+        return null;
     }
 
-    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-    private static int addItemArr(IntPtr L) {
-        try {
-            ToLua.CheckArgsCount(L, 3);
-            StcManager obj = (StcManager)ToLua.CheckObject(L, 1, typeof(StcManager));
-            string className = ToLua.CheckString(L, 2);
-            // Argument 3 must already be a C# List<string[]> object; a plain Lua table is not
-            // converted and is rejected.
-            List<string[]> list = (List<string[]>)ToLua.CheckObject(L, 3, typeof(List<string[]>));
-            obj.addItemArr(className, list);
-            return 0;
-        } catch (Exception e) {
-            return LuaDLL.toluaL_exception(L, e, null);
+    public static Dictionary<object, string> LuaGetTable(string stcName)
+    {
+        if (!_stcDataLua.ContainsKey(stcName))
+        {
+            _stcDataLua[stcName] = new Dictionary<object, string>();
         }
+        return _stcDataLua[stcName];
     }
 
-    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-    private static int LuaGetVo(IntPtr L) {
-        try {
-            ToLua.CheckArgsCount(L, 2);
-            // LuaGetVo and LuaGetTable are static: slot 1 is the table name, with no self, so call
-            // them with dot syntax.
-            string tableName = ToLua.CheckString(L, 1);
-            // The key is truncated to int, so 3.7 looks up 3.
-            int key = (int)LuaDLL.luaL_checknumber(L, 2);
-            string result = StcManager.LuaGetVo(tableName, key);
-            LuaDLL.lua_pushstring(L, result);
-            return 1;
-        } catch (Exception e) {
-            return LuaDLL.toluaL_exception(L, e, null);
+	/// <summary>
+	/// 根据静态数据名字取得静态数据所有VO
+	/// </summary>
+	/// <param name="stcName"></param>
+	/// <returns></returns>
+	public Dictionary<object, StcVoBase> GetTable(string stcName) {
+		if(!_stcData.ContainsKey(stcName)) {
+			_stcData[stcName] = new Dictionary<object, StcVoBase>();
+		}
+		return _stcData[stcName];
+	}
+
+	/// <summary>
+	/// 取得静态数据
+	/// </summary>
+	/// <param name="stcName">静态数据名字</param>
+	/// <param name="primaryKey">静态数据主键</param>
+	/// <returns></returns>
+	public StcVoBase GetVo(string stcName, object primaryKey) {
+
+		Dictionary<object, StcVoBase> table = GetTable(stcName);
+
+		if(table != null && table.Count > 0)  {
+
+			return table[primaryKey];
+		}
+
+		return null;
+	}
+
+	/// <summary>
+	/// 解压数据
+	/// </summary>
+	/// <param name="sourceByte">压缩后的数据</param>
+	/// <returns></returns>
+    private static byte[] deCompressBytes(byte[] sourceByte)
+    {
+        MemoryStream sourceStream = new MemoryStream(sourceByte);
+        MemoryStream newStream = deCompressStream(sourceStream);
+        Byte[] newByt = new Byte[newStream.Length];
+        try
+        {
+            newStream.Position = 0;
+            newStream.Read(newByt, 0, newByt.Length);
         }
+        finally
+        {
+            sourceStream.Close();
+            newStream.Close();
+        }
+        return newByt;
+    }
+ 
+    private static MemoryStream deCompressStream(Stream sourceStream)
+    {
+        MemoryStream newStream = new MemoryStream();
+        ZOutputStream zlibStream = new ZOutputStream(newStream);
+        try
+        {
+            CopyStream(sourceStream, zlibStream);
+        }
+        finally
+        {
+        }
+        return newStream;
     }
 
-    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-    private static int LuaGetTable(IntPtr L) {
-        try {
-            ToLua.CheckArgsCount(L, 1);
-            string tableName = ToLua.CheckString(L, 1);
-            Dictionary<object, string> result = StcManager.LuaGetTable(tableName);
-            // The Dictionary is pushed as C# userdata, not copied into a Lua table, so script
-            // indexes it through its C# binding.
-            ToLua.PushObject(L, result);
-            return 1;
-        } catch (Exception e) {
-            return LuaDLL.toluaL_exception(L, e, null);
+    public static void CopyStream(System.IO.Stream input, System.IO.Stream output)
+    {
+        byte[] buffer = new byte[256];
+        int len;
+        while ((len = input.Read(buffer, 0, 256)) > 0)
+        {
+            output.Write(buffer, 0, len);
         }
+        output.Flush();
     }
 
-    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-    private static int GetTable(IntPtr L) {
-        try {
-            ToLua.CheckArgsCount(L, 2);
-            StcManager obj = (StcManager)ToLua.CheckObject(L, 1, typeof(StcManager));
-            string tableName = ToLua.CheckString(L, 2);
-            Dictionary<object, StcVoBase> result = obj.GetTable(tableName);
-            ToLua.PushObject(L, result);
-            return 1;
-        } catch (Exception e) {
-            return LuaDLL.toluaL_exception(L, e, null);
+    private List<string[]> parseData(string stcData)
+    {
+        List<string[]> arr = new List<string[]>();
+        string[] rows = stcData.Split(sp1);
+        foreach (var item in rows)
+        {
+            arr.Add(item.Split(sp2));
         }
-    }
-
-    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-    private static int GetVo(IntPtr L) {
-        try {
-            ToLua.CheckArgsCount(L, 3);
-            StcManager obj = (StcManager)ToLua.CheckObject(L, 1, typeof(StcManager));
-            string tableName = ToLua.CheckString(L, 2);
-            // The key is taken as whatever Lua value is given, so a numeric key reaches GetVo as a
-            // boxed double. LuaGetVo differs: it always passes an int.
-            object key = ToLua.ToVarObject(L, 3);
-            StcVoBase result = obj.GetVo(tableName, key);
-            ToLua.PushObject(L, result);
-            return 1;
-        } catch (Exception e) {
-            return LuaDLL.toluaL_exception(L, e, null);
-        }
-    }
-
-    [MonoPInvokeCallbackAttribute(typeof(LuaCSFunction))]
-    private static int CopyStream(IntPtr L) {
-        try {
-            ToLua.CheckArgsCount(L, 2);
-            Stream input = (Stream)ToLua.CheckObject(L, 1, typeof(Stream));
-            Stream output = (Stream)ToLua.CheckObject(L, 2, typeof(Stream));
-            // Argument 1 is the source and argument 2 the destination; neither stream is closed
-            // here.
-            StcManager.CopyStream(input, output);
-            return 0;
-        } catch (Exception e) {
-            return LuaDLL.toluaL_exception(L, e, null);
-        }
+        return arr;
     }
 }
