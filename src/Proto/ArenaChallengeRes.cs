@@ -187,7 +187,7 @@ namespace Proto
     {
       // A scratch buffer is borrowed from the library's pool and pushed back at the end; an
       // exception thrown before the push, such as the ReportId check, leaves it unreturned.
-      global::System.IO.MemoryStream buffer = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.IsWin);
       if (instance.Drops != null)
@@ -197,9 +197,9 @@ namespace Proto
           stream.WriteByte(18);
           // Each nested message is serialized into the cleared buffer first because its length
           // must be known before its bytes can be written.
-          buffer.SetLength(0);
-          Reward.Serialize(buffer, drop);
-          WriteBuffered(stream, buffer);
+          msField.SetLength(0);
+          Reward.Serialize(msField, drop);
+          WriteBuffered(stream, msField);
         }
       }
       stream.WriteByte(24);
@@ -226,18 +226,18 @@ namespace Proto
       if (instance.Attacker != null)
       {
         stream.WriteByte(82);
-        buffer.SetLength(0);
-        BgFightInfo.Serialize(buffer, instance.Attacker);
-        WriteBuffered(stream, buffer);
+        msField.SetLength(0);
+        BgFightInfo.Serialize(msField, instance.Attacker);
+        WriteBuffered(stream, msField);
       }
       if (instance.Target != null)
       {
         stream.WriteByte(90);
-        buffer.SetLength(0);
-        BgFightInfo.Serialize(buffer, instance.Target);
-        WriteBuffered(stream, buffer);
+        msField.SetLength(0);
+        BgFightInfo.Serialize(msField, instance.Target);
+        WriteBuffered(stream, msField);
       }
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(ArenaChallengeRes instance)

@@ -404,7 +404,7 @@ namespace Proto
 		{
             // This borrows a scratch stream from a shared pool for sizing sub-messages. It must be
             // pushed back at the end, and nested Serialize calls borrow their own.
-            var data = ProtocolParser.Stack.Pop();
+            var msField = ProtocolParser.Stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, (uint)(instance.Rank));
 			stream.WriteByte(16);
@@ -427,11 +427,11 @@ namespace Proto
 					// The scratch buffer is reused for each element, so it is truncated before
 					// every write. GetBuffer may be longer than Length, which is why only _length
 					// bytes are copied.
-					data.SetLength(0);
-					ArenaPlayer.Serialize(data, element);
-					var _length = (uint)data.Length;
+					msField.SetLength(0);
+					ArenaPlayer.Serialize(msField, element);
+					var _length = (uint)msField.Length;
 					ProtocolParser.WriteUInt32(stream, _length);
-					stream.Write(data.GetBuffer(), 0, (int)_length);
+					stream.Write(msField.GetBuffer(), 0, (int)_length);
 				}
 			}
 			stream.WriteByte(64);
@@ -465,14 +465,14 @@ namespace Proto
 				{
 					stream.WriteByte(146);
 					stream.WriteByte(1);
-					data.SetLength(0);
-					ArenaReport.Serialize(data, element);
-					var _length = (uint)data.Length;
+					msField.SetLength(0);
+					ArenaReport.Serialize(msField, element);
+					var _length = (uint)msField.Length;
 					ProtocolParser.WriteUInt32(stream, _length);
-					stream.Write(data.GetBuffer(), 0, (int)_length);
+					stream.Write(msField.GetBuffer(), 0, (int)_length);
 				}
 			}
-			ProtocolParser.Stack.Push(data);
+			ProtocolParser.Stack.Push(msField);
 		}
 
 

@@ -141,19 +141,19 @@ namespace Proto
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, ArenaMultiChallengeRes instance)
     {
-      global::System.IO.MemoryStream buffer = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       if (instance.Results != null)
       {
         foreach (ArenaMultiChallengeResult result in instance.Results)
         {
           stream.WriteByte(10);
-          buffer.SetLength(0);
-          ArenaMultiChallengeResult.Serialize(buffer, result);
-          uint length = (uint)buffer.Length;
+          msField.SetLength(0);
+          ArenaMultiChallengeResult.Serialize(msField, result);
+          uint length = (uint)msField.Length;
           global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length);
           // Only the first Length bytes of the backing array are valid, so the write is bounded by
           // the measured length.
-          stream.Write(buffer.GetBuffer(), 0, (int)length);
+          stream.Write(msField.GetBuffer(), 0, (int)length);
         }
       }
       // The scalar fields are always written after the list; a null or empty Results list simply
@@ -166,7 +166,7 @@ namespace Proto
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.IsCdRed);
       stream.WriteByte(40);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong)instance.ResidualTimes);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(ArenaMultiChallengeRes instance)

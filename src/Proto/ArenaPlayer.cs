@@ -207,17 +207,17 @@ namespace Proto
 		{
             // This is a pooled scratch stream used to measure PlayerInfo before its length prefix.
             // It is returned to the pool at the end of the method.
-            var data = ProtocolParser.Stack.Pop();
+            var msField = ProtocolParser.Stack.Pop();
 			if(instance.PlayerInfo != null)
 			{
 				stream.WriteByte(10);
-				data.SetLength(0);
-				PlayerBaseInfo.Serialize(data, instance.PlayerInfo);
-				var _length = (uint)data.Length;
+				msField.SetLength(0);
+				PlayerBaseInfo.Serialize(msField, instance.PlayerInfo);
+				var _length = (uint)msField.Length;
 				ProtocolParser.WriteUInt32(stream, _length);
 				// Only the first _length bytes are copied, because GetBuffer can be larger than
 				// the written data.
-				stream.Write(data.GetBuffer(), 0, (int)_length);
+				stream.Write(msField.GetBuffer(), 0, (int)_length);
 			}
 			stream.WriteByte(16);
 			ProtocolParser.WriteUInt32(stream, (uint)(instance.Rank));
@@ -226,7 +226,7 @@ namespace Proto
 				stream.WriteByte(26);
 				ProtocolParser.WriteBytes(stream, System.Text.Encoding.UTF8.GetBytes(instance.Manifesto));
 			}
-			ProtocolParser.Stack.Push(data);
+			ProtocolParser.Stack.Push(msField);
 		}
 
 

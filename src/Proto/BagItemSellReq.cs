@@ -181,7 +181,7 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(Stream stream, Proto.BagItemSellReq instance)
 		{
-			var msInfoLength=ProtocolParser.Stack.Pop();
+			var msField=ProtocolParser.Stack.Pop();
 			if(instance.Info != null)
 			{
 				foreach(var element in instance.Info)
@@ -189,16 +189,16 @@ namespace Proto
 					stream.WriteByte(0xa);
 					// The pooled buffer is reused per entry; clearing it stops bytes from the
 					// previous entry leaking into this one.
-					msInfoLength.SetLength(0);
-					Proto.BagItemSellReq.SellInfo.Serialize(msInfoLength, element);
-					uint msInfoLengthLength = (uint)msInfoLength.Length;
+					msField.SetLength(0);
+					Proto.BagItemSellReq.SellInfo.Serialize(msField, element);
+					uint msInfoLengthLength = (uint)msField.Length;
 					ProtocolParser.WriteUInt32(stream, msInfoLengthLength);
 					// GetBuffer returns the whole backing array, so only the first Length bytes
 					// are copied.
-					stream.Write(msInfoLength.GetBuffer(), 0, (int)msInfoLengthLength);
+					stream.Write(msField.GetBuffer(), 0, (int)msInfoLengthLength);
 				}
 			}
-			ProtocolParser.Stack.Push(msInfoLength);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(Proto.BagItemSellReq instance)
@@ -390,13 +390,13 @@ namespace Proto
 			/// </summary>
 			public static void Serialize(Stream stream, Proto.BagItemSellReq.SellInfo instance)
 			{
-				var msMyBitFlags=ProtocolParser.Stack.Pop();
+				var msField=ProtocolParser.Stack.Pop();
 				
 				stream.WriteByte(8);
 				ProtocolParser.WriteUInt64(stream, instance.ItemId);
 				stream.WriteByte(16);
 				ProtocolParser.WriteUInt32(stream, instance.Count);
-				ProtocolParser.Stack.Push(msMyBitFlags);
+				ProtocolParser.Stack.Push(msField);
 			}
 			
 			public static byte[] SerializeToBytes(Proto.BagItemSellReq.SellInfo instance)

@@ -178,7 +178,7 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(Stream stream, Proto.BagItemUseReq instance)
 		{
-			var msInfoLength=ProtocolParser.Stack.Pop();
+			var msField=ProtocolParser.Stack.Pop();
 			if(instance.Info != null)
 			{
 				foreach(var element in instance.Info)
@@ -186,16 +186,16 @@ namespace Proto
 					stream.WriteByte(0xa);
 					// The buffer is reused per entry; clearing it keeps bytes from the previous
 					// entry out of this one.
-					msInfoLength.SetLength(0);
-					Proto.BagItemUseReq.UseInfo.Serialize(msInfoLength, element);
-					uint msInfoLengthLength = (uint)msInfoLength.Length;
+					msField.SetLength(0);
+					Proto.BagItemUseReq.UseInfo.Serialize(msField, element);
+					uint msInfoLengthLength = (uint)msField.Length;
 					ProtocolParser.WriteUInt32(stream, msInfoLengthLength);
 					// GetBuffer exposes the whole backing array, so only the first Length bytes
 					// are copied.
-					stream.Write(msInfoLength.GetBuffer(), 0, (int)msInfoLengthLength);
+					stream.Write(msField.GetBuffer(), 0, (int)msInfoLengthLength);
 				}
 			}
-			ProtocolParser.Stack.Push(msInfoLength);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(Proto.BagItemUseReq instance)
@@ -402,7 +402,7 @@ namespace Proto
 			/// </summary>
 			public static void Serialize(Stream stream, Proto.BagItemUseReq.UseInfo instance)
 			{
-				var msMyBitFlags=ProtocolParser.Stack.Pop();
+				var msField=ProtocolParser.Stack.Pop();
 				
 				stream.WriteByte(8);
 				ProtocolParser.WriteUInt64(stream, instance.ItemId);
@@ -410,7 +410,7 @@ namespace Proto
 				ProtocolParser.WriteUInt32(stream, instance.Count);
 				stream.WriteByte(24);
 				ProtocolParser.WriteUInt32(stream, instance.Choice);
-				ProtocolParser.Stack.Push(msMyBitFlags);
+				ProtocolParser.Stack.Push(msField);
 			}
 			
 			public static byte[] SerializeToBytes(Proto.BagItemUseReq.UseInfo instance)

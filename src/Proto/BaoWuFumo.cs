@@ -166,13 +166,13 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(Stream stream, BaoWuFumo instance)
 		{
-			var sw = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.Id);
 			
 			stream.WriteByte(16);
 			ProtocolParser.WriteUInt32(stream, instance.Place);
-			ProtocolParser.Stack.Push(sw);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 				

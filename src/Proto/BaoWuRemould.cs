@@ -304,17 +304,17 @@ namespace Proto
             // The nested message goes through a pooled scratch stream so its length can be
             // measured before the length prefix is written. The stream is returned to the pool
             // afterwards.
-            global::System.IO.MemoryStream buffer = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte(10);
             // A pooled stream may still hold bytes from an earlier use, so it is emptied first.
-            buffer.SetLength(0L);
-            Proto.BaoWu.Serialize(buffer, instance.Info);
-            uint size = (uint)buffer.Length;
+            msField.SetLength(0L);
+            Proto.BaoWu.Serialize(msField, instance.Info);
+            uint size = (uint)msField.Length;
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, size);
             // GetBuffer returns the whole backing array, which can be longer than the data. Only
             // size bytes are copied.
-            stream.Write(buffer.GetBuffer(), 0, (int)size);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+            stream.Write(msField.GetBuffer(), 0, (int)size);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(BaoWuRemouldRes instance)

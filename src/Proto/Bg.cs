@@ -201,12 +201,12 @@ namespace Proto
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, BgRegNotify instance)
         {
-            global::System.IO.MemoryStream stack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte((byte)8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.RegStamp);
             stream.WriteByte((byte)16);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong) instance.Status);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stack);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         /// <summary>
@@ -410,10 +410,10 @@ namespace Proto
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, BgLeaveNotify instance)
         {
-            global::System.IO.MemoryStream stack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte((byte)8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.PlayerId);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stack);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(BgLeaveNotify instance)
@@ -600,10 +600,10 @@ namespace Proto
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, BgBtlLeaveNotify instance)
         {
-            global::System.IO.MemoryStream stack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte((byte)8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.PlayerId);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stack);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(BgBtlLeaveNotify instance)
@@ -786,10 +786,10 @@ namespace Proto
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, BgEnterReq instance)
         {
-            global::System.IO.MemoryStream stack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte((byte)8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.Accept);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stack);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(BgEnterReq instance)
@@ -968,10 +968,10 @@ namespace Proto
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, BgCheckRes instance)
         {
-            global::System.IO.MemoryStream stack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte((byte)8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.InBg);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stack);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(BgCheckRes instance)

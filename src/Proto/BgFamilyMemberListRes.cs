@@ -156,23 +156,23 @@ namespace Proto {
 		
     public static void Serialize(global::System.IO.Stream stream, global::Proto.BgFamilyMemberListRes instance) {
       // Pooled scratch stream. It is returned to the pool only if serialization completes.
-      global::System.IO.MemoryStream data = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       if (instance.PlayerInfos != null)
       {
         foreach (global::Proto.BgPlayerInfo i in instance.PlayerInfos)
         {
           stream.WriteByte(10);
           // Cleared before each entry, so its length is that entry's size alone.
-          data.SetLength(0);
-      global::Proto.BgPlayerInfo.Serialize(data, i);
+          msField.SetLength(0);
+      global::Proto.BgPlayerInfo.Serialize(msField, i);
       // For example, a 3-byte entry is written as 0A 03 followed by those 3 bytes.
-      uint length = (uint) data.Length;
+      uint length = (uint) msField.Length;
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length);
      // Only the used part of the internal buffer is written, not its full capacity.
-     stream.Write(data.GetBuffer(), 0, (int)length);
+     stream.Write(msField.GetBuffer(), 0, (int)length);
         } 
       }
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(data);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 	
 	

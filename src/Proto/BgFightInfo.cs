@@ -165,31 +165,31 @@ namespace Proto {
     /// PlayerId is always written; a null list is treated like an empty one and writes nothing.
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, BgFightInfo instance) {
-      global::System.IO.MemoryStream buffer = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.PlayerId);
       if (instance.InitPlayer != null) {
         foreach (BattlePlayer player in instance.InitPlayer) {
           stream.WriteByte(18);
           // The scratch buffer is reset for every player so each length covers that player only.
-          buffer.SetLength(0);
-          BattlePlayer.Serialize(buffer, player);
-          uint playerLength = (uint)buffer.Length;
+          msField.SetLength(0);
+          BattlePlayer.Serialize(msField, player);
+          uint playerLength = (uint)msField.Length;
           global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, playerLength);
-          stream.Write(buffer.GetBuffer(), 0, (int)playerLength);
+          stream.Write(msField.GetBuffer(), 0, (int)playerLength);
         }
       }
       if (instance.ResultPlayer != null) {
         foreach (BattlePlayer player in instance.ResultPlayer) {
           stream.WriteByte(26);
-          buffer.SetLength(0);
-          BattlePlayer.Serialize(buffer, player);
-          uint playerLength = (uint)buffer.Length;
+          msField.SetLength(0);
+          BattlePlayer.Serialize(msField, player);
+          uint playerLength = (uint)msField.Length;
           global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, playerLength);
-          stream.Write(buffer.GetBuffer(), 0, (int)playerLength);
+          stream.Write(msField.GetBuffer(), 0, (int)playerLength);
         }
       }
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(BgFightInfo instance) {

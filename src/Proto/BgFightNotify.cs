@@ -184,7 +184,7 @@ namespace Proto {
     public static void Serialize(global::System.IO.Stream stream, BgFightNotify instance) {
       // Borrows a shared scratch stream from the parser's pool; it is pushed back only at the end,
       // so an exception thrown for a null field leaves it out of the pool.
-      global::System.IO.MemoryStream buffer = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       if (instance.Attacker == null) {
         throw new global::System.ArgumentNullException("Attacker", "Required by proto specification.");
       }
@@ -192,26 +192,26 @@ namespace Proto {
       // Each nested message is encoded into the scratch buffer first, because its length must be
       // written before its bytes. For example, a 5-byte Attacker is written as 10, 5, then the
       // five bytes.
-      buffer.SetLength(0);
-      BgFightInfo.Serialize(buffer, instance.Attacker);
-      uint attackerLength = (uint)buffer.Length;
+      msField.SetLength(0);
+      BgFightInfo.Serialize(msField, instance.Attacker);
+      uint attackerLength = (uint)msField.Length;
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, attackerLength);
       // GetBuffer returns the whole backing array, which may be larger than the data, so only
       // attackerLength bytes are copied.
-      stream.Write(buffer.GetBuffer(), 0, (int)attackerLength);
+      stream.Write(msField.GetBuffer(), 0, (int)attackerLength);
       if (instance.Target == null) {
         throw new global::System.ArgumentNullException("Target", "Required by proto specification.");
       }
       stream.WriteByte(18);
-      buffer.SetLength(0);
-      BgFightInfo.Serialize(buffer, instance.Target);
-      uint targetLength = (uint)buffer.Length;
+      msField.SetLength(0);
+      BgFightInfo.Serialize(msField, instance.Target);
+      uint targetLength = (uint)msField.Length;
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, targetLength);
-      stream.Write(buffer.GetBuffer(), 0, (int)targetLength);
+      stream.Write(msField.GetBuffer(), 0, (int)targetLength);
       // WinnerId is always written, even when it is zero.
       stream.WriteByte(24);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.WinnerId);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(BgFightNotify instance) {

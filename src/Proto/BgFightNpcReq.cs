@@ -123,12 +123,12 @@ namespace Proto {
     public static void Serialize(global::System.IO.Stream stream, BgFightNpcReq instance) {
       // The scratch buffer is taken and returned without use, since this message has no nested
       // fields.
-      global::System.IO.MemoryStream buffer = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // Id is always sent, even when it is 0; a field-1 varint takes 1 to 5 bytes after the key
       // byte.
       stream.WriteByte(8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Id);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(BgFightNpcReq instance) {

@@ -184,36 +184,36 @@ namespace Proto {
     public static void Serialize(global::System.IO.Stream stream, BgFightNpcRes instance) {
       // The pooled buffer is returned only on success, so a throw for a missing Attacker or Target
       // leaves it out of the pool.
-      global::System.IO.MemoryStream buffer = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       if (instance.Attacker == null) {
         throw new global::System.ArgumentNullException("Attacker", "Required by proto specification.");
       }
       stream.WriteByte(10);
       // Each side is encoded separately so its length can be written first: key, varint length,
       // then the bytes.
-      buffer.SetLength(0);
-      BgFightInfo.Serialize(buffer, instance.Attacker);
-      uint attackerLength = (uint)buffer.Length;
+      msField.SetLength(0);
+      BgFightInfo.Serialize(msField, instance.Attacker);
+      uint attackerLength = (uint)msField.Length;
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, attackerLength);
-      stream.Write(buffer.GetBuffer(), 0, (int)attackerLength);
+      stream.Write(msField.GetBuffer(), 0, (int)attackerLength);
       if (instance.Target == null) {
         throw new global::System.ArgumentNullException("Target", "Required by proto specification.");
       }
       stream.WriteByte(18);
-      buffer.SetLength(0);
-      BgFightInfo.Serialize(buffer, instance.Target);
-      uint targetLength = (uint)buffer.Length;
+      msField.SetLength(0);
+      BgFightInfo.Serialize(msField, instance.Target);
+      uint targetLength = (uint)msField.Length;
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, targetLength);
       // Only the used part of the backing array is copied, since GetBuffer may return spare
       // capacity.
-      stream.Write(buffer.GetBuffer(), 0, (int)targetLength);
+      stream.Write(msField.GetBuffer(), 0, (int)targetLength);
       // IsWin and NpcAbility are always written, so false and 0 still appear on the wire, one key
       // byte and one varint each.
       stream.WriteByte(24);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.IsWin);
       stream.WriteByte(32);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.NpcAbility);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(BgFightNpcRes instance) {

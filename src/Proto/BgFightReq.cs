@@ -146,11 +146,11 @@ namespace Proto {
     
 		
     public static void Serialize(global::System.IO.Stream stream, global::Proto.BgFightReq instance) {
-      global::System.IO.MemoryStream data = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // Id is written unconditionally, including 0, so the key byte 8 is always present.
       stream.WriteByte(8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.Id);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(data);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 	
 	

@@ -154,7 +154,7 @@ namespace Proto {
     public static void Serialize(global::System.IO.Stream stream, global::Proto.BgFriendsListRes instance) {
       // A scratch stream is taken from the parser's shared pool and must be returned on every
       // path. An exception during Serialize skips the Push below.
-      global::System.IO.MemoryStream data = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // A null list and an empty list both serialize to zero bytes, and both read back as an empty
       // list.
       if (instance.PlayerInfos != null)
@@ -164,19 +164,19 @@ namespace Proto {
           stream.WriteByte(10);
           // The pooled scratch stream is cleared for each entry, so one entry's bytes never leak
           // into the next.
-          data.SetLength(0);
-      global::Proto.BgPlayerInfo.Serialize(data, i);
+          msField.SetLength(0);
+      global::Proto.BgPlayerInfo.Serialize(msField, i);
       // The entry's size must be known before the length prefix is written. That is why each entry
       // goes to the scratch stream first.
-      uint length = (uint) data.Length;
+      uint length = (uint) msField.Length;
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length);
      // GetBuffer can be longer than the written data, so only the first length bytes are copied.
-     stream.Write(data.GetBuffer(), 0, (int)length);
+     stream.Write(msField.GetBuffer(), 0, (int)length);
         } 
       }
       // Returning the scratch stream lets later serializations reuse it instead of allocating a
       // new one.
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(data);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 	
 	

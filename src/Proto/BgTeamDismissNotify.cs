@@ -158,12 +158,12 @@ namespace Proto {
     
 		
     public static void Serialize(global::System.IO.Stream stream, global::Proto.BgTeamDismissNotify instance) {
-      global::System.IO.MemoryStream data = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // TeamId is always written, even when it is 0. So the output is never empty: at least the
       // key byte 8 and one varint byte.
       stream.WriteByte(8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.TeamId);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(data);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 	
 	

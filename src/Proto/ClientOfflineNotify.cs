@@ -161,10 +161,10 @@ namespace Proto
 		{
 			// The pooled buffer is taken and returned even though this message has no nested field
 			// to stage in it.
-			var buffer = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			stream.WriteByte(8);
 			SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.Id);
-			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(ClientOfflineNotify instance)

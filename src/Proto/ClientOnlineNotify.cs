@@ -134,24 +134,24 @@ namespace Proto {
     }
 
     public static void Serialize(Stream stream, ClientOnlineNotify instance) {
-      MemoryStream buffer = ProtocolParser.Stack.Pop();
+      MemoryStream msField = ProtocolParser.Stack.Pop();
       // Info is required; serializing without it throws, and the pooled buffer popped above is
       // then not returned to the stack.
       if (instance.Info == null) {
         throw new System.ArgumentNullException("Info", "Required by proto specification.");
       }
       stream.WriteByte((byte)10);
-      buffer.SetLength(0L);
-      PlayerBaseInfo.Serialize(buffer, instance.Info);
-      uint infoLength = (uint)buffer.Length;
+      msField.SetLength(0L);
+      PlayerBaseInfo.Serialize(msField, instance.Info);
+      uint infoLength = (uint)msField.Length;
       ProtocolParser.WriteUInt32(stream, infoLength);
       // Writes only the measured bytes, since the backing array from GetBuffer can be longer than
       // the content.
-      stream.Write(buffer.GetBuffer(), 0, (int)infoLength);
+      stream.Write(msField.GetBuffer(), 0, (int)infoLength);
       stream.WriteByte((byte)16);
       // TopAbility is always written, including zero.
       ProtocolParser.WriteUInt64(stream, instance.TopAbility);
-      ProtocolParser.Stack.Push(buffer);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(ClientOnlineNotify instance) {

@@ -180,7 +180,7 @@ namespace Proto
     {
       // The borrowed stream is not used for a single varint field, but it is still popped and must
       // be pushed back to keep the shared stack balanced.
-      var instanceMs = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // field 1: SceneId
       {
         // Tag byte 8 for field 1 as a varint. SceneId is always written, even when 0, so 0 still
@@ -189,7 +189,7 @@ namespace Proto
         
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.SceneId);
       }
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(instanceMs);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(CrossSceneEnterReq instance)
@@ -364,14 +364,14 @@ namespace Proto
     
     public static void Serialize(global::System.IO.Stream stream, CrossSceneLeaveReq instance)
     {
-      var instanceMs = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // field 1: SceneId
       {
         stream.WriteByte(8);
         
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.SceneId);
       }
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(instanceMs);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(CrossSceneLeaveReq instance)
@@ -541,14 +541,14 @@ namespace Proto
     
     public static void Serialize(global::System.IO.Stream stream, CrossSceneWatchCloseReq instance)
     {
-      var instanceMs = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // field 1: SceneId
       {
         stream.WriteByte(8);
         
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.SceneId);
       }
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(instanceMs);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(CrossSceneWatchCloseReq instance)
@@ -730,7 +730,7 @@ namespace Proto
       // A MemoryStream is borrowed from the shared parser stack and must be pushed back at the
       // end. If ScenePlayerInfo.Serialize throws, the push below is skipped and the stream is not
       // returned.
-      var instanceMs = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // A null list writes nothing, the same bytes as an empty list, so a reader always gets back
       // an empty list rather than null.
       if(instance.Player != null)
@@ -744,17 +744,17 @@ namespace Proto
           // without this each entry would carry the bytes of all earlier players. SetLength keeps
           // the buffer, so GetBuffer below may be longer than the data and only the first size
           // bytes are written.
-          instanceMs.SetLength(0);
-          ScenePlayerInfo.Serialize(instanceMs, item);
+          msField.SetLength(0);
+          ScenePlayerInfo.Serialize(msField, item);
           // The nested message is written to scratch first because its byte length must precede it
           // on the wire and is only known after serializing. Example: a 5-byte player entry is
           // written as 10, 5, then those 5 bytes.
-          uint size = (uint)instanceMs.Length;
+          uint size = (uint)msField.Length;
           SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, size);
-          stream.Write(instanceMs.GetBuffer(), 0, (int)size);
+          stream.Write(msField.GetBuffer(), 0, (int)size);
         }
       }
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(instanceMs);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(CrossSceneWatchRes instance)
@@ -949,7 +949,7 @@ namespace Proto
     {
       // The borrowed stream must be pushed back before returning; the null check below throws
       // before that push, so a missing Player leaves the stream out of the stack.
-      var instanceMs = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // Player is required, so a null Player throws here and nothing is written to the output
       // stream.
       if(instance.Player == null)
@@ -959,15 +959,15 @@ namespace Proto
         stream.WriteByte(10);
         // Clears data left in the scratch stream by an earlier use before the player is written
         // into it.
-        instanceMs.SetLength(0);
-        ScenePlayerInfo.Serialize(instanceMs, instance.Player);
-        uint size = (uint)instanceMs.Length;
+        msField.SetLength(0);
+        ScenePlayerInfo.Serialize(msField, instance.Player);
+        uint size = (uint)msField.Length;
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, size);
         // GetBuffer returns the whole backing array, which can be larger than the data, so only
         // size bytes are copied.
-        stream.Write(instanceMs.GetBuffer(), 0, (int)size);
+        stream.Write(msField.GetBuffer(), 0, (int)size);
       }
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(instanceMs);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(CrossSceneEnterNotify instance)

@@ -167,11 +167,11 @@ namespace Proto
 		
 		public static void Serialize(Stream stream, DuowanNewerCardInfoData instance)
 		{
-			MemoryStream stack = ProtocolParser.Stack.Pop();
+			MemoryStream msField = ProtocolParser.Stack.Pop();
 			//RequiredField Newercard
 			stream.WriteByte((byte)8);
 			ProtocolParser.WriteBool(stream, instance.Newercard);
-			ProtocolParser.Stack.Push(stack);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(DuowanNewerCardInfoData instance)

@@ -190,7 +190,7 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(Stream stream, EquipAddStarReq instance)
 		{
-			var msByteStack = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt64(stream,instance.HeroId);
@@ -206,7 +206,7 @@ namespace Proto
 			
 			stream.WriteByte(40);
 			ProtocolParser.WriteUInt32(stream,instance.MaterialNo);
-			ProtocolParser.Stack.Push(msByteStack);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(EquipAddStarReq instance)

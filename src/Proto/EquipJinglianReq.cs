@@ -185,7 +185,7 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(Stream stream, EquipJinglianReq instance)
 		{
-			var msByteStack = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt64(stream,instance.HeroId);
@@ -198,7 +198,7 @@ namespace Proto
 			
 			stream.WriteByte(32);
 			ProtocolParser.WriteUInt32(stream,instance.Count);
-			ProtocolParser.Stack.Push(msByteStack);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(EquipJinglianReq instance)

@@ -183,7 +183,7 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(Stream stream, EquipJinglianRes instance)
 		{
-			var msByteStack = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt64(stream,instance.HeroId);
@@ -196,7 +196,7 @@ namespace Proto
 			
 			stream.WriteByte(32);
 			ProtocolParser.WriteUInt32(stream,instance.Exp);
-			ProtocolParser.Stack.Push(msByteStack);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(EquipJinglianRes instance)

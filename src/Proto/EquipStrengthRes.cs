@@ -199,7 +199,7 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(Stream stream, EquipStrengthRes instance)
 		{
-			var msByteStack = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt64(stream,instance.HeroId);
@@ -215,7 +215,7 @@ namespace Proto
 			
 			stream.WriteByte(40);
 			ProtocolParser.WriteUInt32(stream,instance.CritCount);
-			ProtocolParser.Stack.Push(msByteStack);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(EquipStrengthRes instance)

@@ -193,7 +193,7 @@ namespace Proto {
         }
         public static void Serialize(System.IO.Stream stream, EventLog instance)
         {
-            var data = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			// Kind and Stamp are always written, even when zero.
 			stream.WriteByte(8);
 			SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (instance.Kind));
@@ -204,11 +204,11 @@ namespace Proto {
 					stream.WriteByte(18);
 					// The scratch stream is reset for each Para so each length prefix covers only
 					// that element.
-					data.SetLength(0);
-					Proto.Para.Serialize(data, elem);
-					uint pSize = (uint)data.Length;
+					msField.SetLength(0);
+					Proto.Para.Serialize(msField, elem);
+					uint pSize = (uint)msField.Length;
 					SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, pSize);
-					stream.Write(data.GetBuffer(), 0, (int)pSize);
+					stream.Write(msField.GetBuffer(), 0, (int)pSize);
 				}
 			}
 			stream.WriteByte(24);
@@ -223,7 +223,7 @@ namespace Proto {
                 }
             }
 			// The pooled stream goes back only if nothing above throws.
-			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(data);
+			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         /// <summary>

@@ -181,7 +181,7 @@ namespace Proto
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, FamilyExpeEnemyInfo instance)
         {
-            global::System.IO.MemoryStream buffer = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             // BaseInfo is required. This check runs before anything is written to the stream, so a
             // missing BaseInfo leaves the output untouched.
             if (instance.BaseInfo == null)
@@ -192,13 +192,13 @@ namespace Proto
             // The pooled buffer may still hold bytes from an earlier use, so it is emptied first.
             // The nested message is written into it so its byte count is known before the length
             // prefix goes out.
-            buffer.SetLength(0L);
-            Proto.PlayerBaseInfo.Serialize(buffer, instance.BaseInfo);
-            uint length = (uint)buffer.Length;
+            msField.SetLength(0L);
+            Proto.PlayerBaseInfo.Serialize(msField, instance.BaseInfo);
+            uint length = (uint)msField.Length;
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length);
             // GetBuffer returns the whole backing array, which can be larger than the content.
             // Only the first length bytes are copied.
-            stream.Write(buffer.GetBuffer(), 0, (int)length);
+            stream.Write(msField.GetBuffer(), 0, (int)length);
             stream.WriteByte((byte)16);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.HpPercent);
             stream.WriteByte((byte)24);
@@ -214,7 +214,7 @@ namespace Proto
                 stream.WriteByte((byte)50);
                 global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.FirstKillerName));
             }
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(FamilyExpeEnemyInfo instance)
@@ -375,10 +375,10 @@ namespace Proto
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, FamilyExpeStartReq instance)
         {
-            global::System.IO.MemoryStream buffer = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte((byte)8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.FamilyId);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(FamilyExpeStartReq instance)
@@ -523,7 +523,7 @@ namespace Proto
 
         public static void Serialize(global::System.IO.Stream stream, FamilyExpeStartNotify instance)
         {
-            global::System.IO.MemoryStream buffer = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             // When Task is null, nothing is written, so the serialized message is 0 bytes long.
             // Reading it back leaves Task null.
             if (instance.Task != null)
@@ -531,15 +531,15 @@ namespace Proto
                 stream.WriteByte((byte)10);
                 // Empties the pooled buffer before writing the nested Task, so leftover bytes
                 // cannot leak into the length or the payload.
-                buffer.SetLength(0L);
-                FamilyExpeTaskNotify.Serialize(buffer, instance.Task);
-                uint length = (uint)buffer.Length;
+                msField.SetLength(0L);
+                FamilyExpeTaskNotify.Serialize(msField, instance.Task);
+                uint length = (uint)msField.Length;
                 global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length);
                 // Copies only the bytes of the nested message, not the whole backing array of the
                 // buffer.
-                stream.Write(buffer.GetBuffer(), 0, (int)length);
+                stream.Write(msField.GetBuffer(), 0, (int)length);
             }
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(FamilyExpeStartNotify instance)
@@ -683,10 +683,10 @@ namespace Proto
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, FamilyExpeChallengeInfoReq instance)
         {
-            global::System.IO.MemoryStream buffer = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte((byte)8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.Refresh);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(FamilyExpeChallengeInfoReq instance)

@@ -156,10 +156,10 @@ namespace Proto
 			/// </summary>
 			public static void Serialize(Stream stream, FamilyExpeEndNotify instance)
 		{
-			var stack = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			stream.WriteByte(8);
 			SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.State);
-			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stack);
+			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		public static byte[] SerializeToBytes(FamilyExpeEndNotify instance)
 		{

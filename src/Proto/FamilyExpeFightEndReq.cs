@@ -185,7 +185,7 @@ namespace Proto
 			/// </summary>
 			public static void Serialize(Stream stream, FamilyExpeFightEndReq instance)
 		{
-			var stack = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			stream.WriteByte(8);
 					SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.IsEscaped);
 			stream.WriteByte(16);
@@ -195,16 +195,16 @@ namespace Proto
 				foreach(var i in instance.Stp)
 				{
 					stream.WriteByte(26);
-					stack.SetLength(0);
+					msField.SetLength(0);
 					// Each point is sized in the pooled buffer before its length prefix goes to
 					// the stream; SetLength(0) clears the previous entry.
-					SkillTimePoint.Serialize(stack, i);
-					uint sizeI = (uint)stack.Length;
+					SkillTimePoint.Serialize(msField, i);
+					uint sizeI = (uint)msField.Length;
 					SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, sizeI);
-					stream.Write(stack.GetBuffer(), 0, (int)sizeI);
+					stream.Write(msField.GetBuffer(), 0, (int)sizeI);
 				}
 			}
-			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stack);
+			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		public static byte[] SerializeToBytes(FamilyExpeFightEndReq instance)
 		{

@@ -173,14 +173,14 @@ namespace Proto
 			/// </summary>
 			public static void Serialize(Stream stream, FamilyExpeFightEndRes instance)
 		{
-			var stack = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			stream.WriteByte(8);
 			SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.BtlResult);
 			stream.WriteByte(16);
 			SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Con);
 			stream.WriteByte(24);
 			SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Coin);
-			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stack);
+			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		public static byte[] SerializeToBytes(FamilyExpeFightEndRes instance)
 		{

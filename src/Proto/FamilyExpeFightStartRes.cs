@@ -185,7 +185,7 @@ namespace Proto
 			/// </summary>
 			public static void Serialize(Stream stream, FamilyExpeFightStartRes instance)
 		{
-			var stack = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			if(instance.Random != null)
 			{
 				foreach(var i in instance.Random)
@@ -199,15 +199,15 @@ namespace Proto
 				foreach(var i in instance.Bps)
 				{
 					stream.WriteByte(18);
-					stack.SetLength(0);
-					BattlePlayer.Serialize(stack, i);
-					uint sizeI = (uint)stack.Length;
+					msField.SetLength(0);
+					BattlePlayer.Serialize(msField, i);
+					uint sizeI = (uint)msField.Length;
 					SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, sizeI);
 					// GetBuffer may be longer than the data, so only sizeI bytes are copied.
-					stream.Write(stack.GetBuffer(), 0, (int)sizeI);
+					stream.Write(msField.GetBuffer(), 0, (int)sizeI);
 				}
 			}
-			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stack);
+			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		public static byte[] SerializeToBytes(FamilyExpeFightStartRes instance)
 		{

@@ -190,7 +190,7 @@ namespace Proto
     {
       // Borrows a scratch buffer from the shared parser stack and hands it back at the end. This
       // message does not use it.
-      var msField_stack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(0x8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Nodeid);
       stream.WriteByte(0x10);
@@ -202,7 +202,7 @@ namespace Proto
         stream.WriteByte(0x1a);
         global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Name));
       }
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_stack);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(FamilyStageFightStartNotify instance)
@@ -447,7 +447,7 @@ namespace Proto
       // The writer is created over the same stream, so its doubles land between the tag bytes
       // written directly, keeping the order tag then value.
       var binaryWriter = new System.IO.BinaryWriter(stream);
-      var msField_stack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(0x8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Nodeid);
       stream.WriteByte(0x10);
@@ -464,7 +464,7 @@ namespace Proto
       // The flag is always written, false included, which takes two bytes.
       stream.WriteByte(0x20);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.Ischapterfinish);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_stack);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(FamilyStageFightEndNotify instance)
@@ -656,10 +656,10 @@ namespace Proto
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, FamilyStageNodeRankReq instance)
     {
-      var msField_stack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(0x8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Nodeid);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_stack);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(FamilyStageNodeRankReq instance)
@@ -846,7 +846,7 @@ namespace Proto
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, FamilyStageNodeRankRes instance)
     {
-      var msField_stack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       if (instance.Rank != null)
       {
         foreach (var i in instance.Rank)
@@ -854,18 +854,18 @@ namespace Proto
           stream.WriteByte(0xa);
           // Clears the previous entry's bytes. Without this, later entries would carry the earlier
           // ones' data and sizes.
-          msField_stack.SetLength(0);
-          FamilyStageRank.Serialize(msField_stack, i);
-          uint i_serializedSize = (uint)msField_stack.Length;
+          msField.SetLength(0);
+          FamilyStageRank.Serialize(msField, i);
+          uint i_serializedSize = (uint)msField.Length;
           global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, i_serializedSize);
           // GetBuffer exposes the whole internal array, which can be longer than the content, so
           // only the measured size is copied out.
-          stream.Write(msField_stack.GetBuffer(), 0, (int)i_serializedSize);
+          stream.Write(msField.GetBuffer(), 0, (int)i_serializedSize);
         }
       }
       
       // Returns the scratch stream to the shared stack for the next serializer.
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_stack);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(FamilyStageNodeRankRes instance)

@@ -160,13 +160,13 @@ namespace Proto
     {
           // Takes a scratch buffer from the shared pool and returns it afterwards. The pop and
           // push must stay paired so the pool does not drain or grow.
-          var binaryWriterStack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+          var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
           
             stream.WriteByte(8);
             // As a varint: 300 becomes the bytes AC 02, so the full message is 08 AC 02.
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.ChapterId);
           
-          global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(binaryWriterStack);
+          global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
       public static byte[] SerializeToBytes(global::Proto.FamilyStageChapterSelectReq instance)
@@ -330,12 +330,12 @@ namespace Proto
     {
           // The pooled buffer is not used for this varint-only message, but it is still popped and
           // pushed back as a pair.
-          var binaryWriterStack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+          var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
           
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.Mingrichapterid);
           
-          global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(binaryWriterStack);
+          global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
       public static byte[] SerializeToBytes(global::Proto.FamilyStageChapterSelectRes instance)

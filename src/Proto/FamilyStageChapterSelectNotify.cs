@@ -138,12 +138,12 @@ namespace Proto
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, global::Proto.FamilyStageChapterSelectNotify instance)
     {
-          var binaryWriterStack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+          var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
           
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.Mingrichapterid);
           
-          global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(binaryWriterStack);
+          global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
       public static byte[] SerializeToBytes(global::Proto.FamilyStageChapterSelectNotify instance)

@@ -135,12 +135,12 @@ namespace Proto
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, global::Proto.FamilyStageGetRewardReq instance)
     {
-          var binaryWriterStack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+          var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
           
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.Position);
           
-          global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(binaryWriterStack);
+          global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
       public static byte[] SerializeToBytes(global::Proto.FamilyStageGetRewardReq instance)
@@ -308,25 +308,25 @@ namespace Proto
     {
           // The pooled buffer holds the nested message so that its length is known before the
           // prefix is written.
-          var binaryWriterStack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+          var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
           if(instance.Reward == null)
               throw new global::System.ArgumentNullException("Reward", "Required by proto specification.");
           
             stream.WriteByte(10);
             // Clears whatever the buffer held from an earlier use. Without this, old bytes would
             // be counted into the length.
-            binaryWriterStack.SetLength(0);
-            global::Proto.GetReward.Serialize(binaryWriterStack, instance.Reward);
+            msField.SetLength(0);
+            global::Proto.GetReward.Serialize(msField, instance.Reward);
             // Example: a nested body of 5 bytes produces 0A 05 followed by the 5 bytes.
-            uint insLength = (uint)binaryWriterStack.Length;
+            uint insLength = (uint)msField.Length;
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, insLength);
             // GetBuffer returns the internal array, which may be larger than the data, so only
             // insLength bytes are copied.
-            stream.Write(binaryWriterStack.GetBuffer(), 0, (int)insLength);
+            stream.Write(msField.GetBuffer(), 0, (int)insLength);
           
           // The buffer goes back to the pool only on success. If GetReward.Serialize throws, it is
           // not returned.
-          global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(binaryWriterStack);
+          global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
       public static byte[] SerializeToBytes(global::Proto.FamilyStageGetRewardRes instance)

@@ -185,12 +185,12 @@ namespace Proto
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, FourteenDayAvailInfo instance)
         {
-            var msField_Reset = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte((byte)8);
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (instance.Day));
             stream.WriteByte((byte)16);
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (instance.Num));
-            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_Reset);
+            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(FourteenDayAvailInfo instance)

@@ -161,7 +161,7 @@ public class TrendInfo
 		// A scratch stream is borrowed from the shared pool so each Para can be measured before
 		// its length prefix is written. It has to be pushed back at the end, or the pool loses an
 		// entry.
-		MemoryStream buffer = ProtocolParser.Stack.Pop();
+		MemoryStream msField = ProtocolParser.Stack.Pop();
 		// Every scalar field is written even when it holds its default value (0 or false). A
 		// reader therefore always sees all of these keys.
 		stream.WriteByte(8);
@@ -183,18 +183,18 @@ public class TrendInfo
 				stream.WriteByte(50);
 				// The scratch buffer is reused for every item, so it is truncated first. Otherwise
 				// the previous item's bytes would be counted into this one's length.
-				buffer.SetLength(0);
-				Para.Serialize(buffer, item);
-				uint length = (uint)buffer.Length;
+				msField.SetLength(0);
+				Para.Serialize(msField, item);
+				uint length = (uint)msField.Length;
 				ProtocolParser.WriteUInt32(stream, length);
 				// GetBuffer returns the whole backing array, which may be larger than the data.
 				// Only the first length bytes belong to this item.
-				stream.Write(buffer.GetBuffer(), 0, (int)length);
+				stream.Write(msField.GetBuffer(), 0, (int)length);
 			}
 		}
 		stream.WriteByte(56);
 		ProtocolParser.WriteBool(stream, instance.Iscongratulate);
-		ProtocolParser.Stack.Push(buffer);
+		ProtocolParser.Stack.Push(msField);
 	}
 
 	public static byte[] SerializeToBytes(TrendInfo instance)
@@ -381,7 +381,7 @@ public class FriendTrendsRes
 	{
 		// The scratch buffer is popped here, but TrendInfo.Serialize inside the loop pops its own.
 		// Each level returns exactly the one it took, so nesting keeps the pool balanced.
-		MemoryStream buffer = ProtocolParser.Stack.Pop();
+		MemoryStream msField = ProtocolParser.Stack.Pop();
 		if (instance.Congedids != null)
 		{
 			foreach (ulong id in instance.Congedids)
@@ -395,18 +395,18 @@ public class FriendTrendsRes
 			foreach (TrendInfo info in instance.Infos)
 			{
 				stream.WriteByte(18);
-				buffer.SetLength(0);
-				TrendInfo.Serialize(buffer, info);
-				uint length = (uint)buffer.Length;
+				msField.SetLength(0);
+				TrendInfo.Serialize(msField, info);
+				uint length = (uint)msField.Length;
 				ProtocolParser.WriteUInt32(stream, length);
-				stream.Write(buffer.GetBuffer(), 0, (int)length);
+				stream.Write(msField.GetBuffer(), 0, (int)length);
 			}
 		}
 		// Times is always written last, after the repeated fields. Readers accept the fields in
 		// any order.
 		stream.WriteByte(24);
 		ProtocolParser.WriteUInt32(stream, instance.Times);
-		ProtocolParser.Stack.Push(buffer);
+		ProtocolParser.Stack.Push(msField);
 	}
 
 	public static byte[] SerializeToBytes(FriendTrendsRes instance)
@@ -551,12 +551,12 @@ public class FriendCongratulateReq
 	{
 		// The pooled buffer is taken and returned even though no nested message is written. This
 		// keeps every Serialize the same shape.
-		MemoryStream buffer = ProtocolParser.Stack.Pop();
+		MemoryStream msField = ProtocolParser.Stack.Pop();
 		stream.WriteByte(8);
 		ProtocolParser.WriteUInt64(stream, instance.Id);
 		stream.WriteByte(16);
 		ProtocolParser.WriteUInt64(stream, instance.Playerid);
-		ProtocolParser.Stack.Push(buffer);
+		ProtocolParser.Stack.Push(msField);
 	}
 
 	public static byte[] SerializeToBytes(FriendCongratulateReq instance)
@@ -691,11 +691,11 @@ public class FriendCongratulateRes
 
 	public static void Serialize(Stream stream, FriendCongratulateRes instance)
 	{
-		MemoryStream buffer = ProtocolParser.Stack.Pop();
+		MemoryStream msField = ProtocolParser.Stack.Pop();
 		// Iscongok is always written, so a reader sees false explicitly rather than by absence.
 		stream.WriteByte(8);
 		ProtocolParser.WriteBool(stream, instance.Iscongok);
-		ProtocolParser.Stack.Push(buffer);
+		ProtocolParser.Stack.Push(msField);
 	}
 
 	public static byte[] SerializeToBytes(FriendCongratulateRes instance)

@@ -168,7 +168,7 @@ namespace Proto
         // A scratch MemoryStream is borrowed from the shared parser stack and handed back before
         // returning. This type has no nested message, so the stream is never written here. It must
         // still be pushed back, or the stack would shrink by one on each call.
-        global::System.IO.MemoryStream msWorkAroundCodegenBug0 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+        global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 // Every field is always written, even when it is false or zero. So the output for this type is at
 // least 6 bytes, for example 08 00 10 00 18 00 when all fields are default.
 stream.WriteByte(8);
@@ -177,7 +177,7 @@ stream.WriteByte(16);
           global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.Cangetreward);
 stream.WriteByte(24);
           global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Expiresin);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msWorkAroundCodegenBug0);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         
     }
 	
@@ -350,13 +350,13 @@ stream.WriteByte(24);
 
     public static void Serialize(global::System.IO.Stream stream, WeixinCheckInfData instance)
     {
-        global::System.IO.MemoryStream msWorkAroundCodegenBug0 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+        global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 // Both flags are always written, so the smallest output is 4 bytes: 08 00 10 00.
 stream.WriteByte(8);
           global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.Alreadyget);
 stream.WriteByte(16);
           global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.Cangetreward);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msWorkAroundCodegenBug0);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         
     }
 	
@@ -527,7 +527,7 @@ stream.WriteByte(16);
 
     public static void Serialize(global::System.IO.Stream stream, FunctionActionInfo instance)
     {
-        global::System.IO.MemoryStream msWorkAroundCodegenBug0 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+        global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 // All three fields are always written, zeros included.
 stream.WriteByte(8);
           global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Funcid);
@@ -535,7 +535,7 @@ stream.WriteByte(16);
           global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Starttime);
 stream.WriteByte(24);
           global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Status);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msWorkAroundCodegenBug0);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         
     }
 	
@@ -711,7 +711,7 @@ stream.WriteByte(24);
         // The scratch stream from the shared stack holds each nested element while its length is
         // measured. It is pushed back at the end. If Serialize throws partway through, the stream
         // is not returned.
-        global::System.IO.MemoryStream msWorkAroundCodegenBug0 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+        global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 // A null list writes nothing, and so does an empty list. Both read back as an empty list, not as
 // null.
 if(instance.ActionInfos != null)
@@ -719,19 +719,19 @@ if(instance.ActionInfos != null)
 foreach(FunctionActionInfo element in instance.ActionInfos)
 {
 stream.WriteByte(10);
-              msWorkAroundCodegenBug0.SetLength(0);
-          FunctionActionInfo.Serialize(msWorkAroundCodegenBug0, element);
+              msField.SetLength(0);
+          FunctionActionInfo.Serialize(msField, element);
           // Example: an element with Funcid 5, Starttime 100, Status 2 comes to 6 bytes, namely 08
           // 05 10 64 18 02. So the length varint is the single byte 06.
-          uint msLength = (uint)msWorkAroundCodegenBug0.Length;
+          uint msLength = (uint)msField.Length;
           global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, msLength);
           // GetBuffer returns the whole backing array, which can be longer than the data, so only
           // msLength bytes are copied. ToArray would give the same bytes but would allocate a copy
           // for every element.
-          stream.Write(msWorkAroundCodegenBug0.GetBuffer(), 0, (int)msLength);
+          stream.Write(msField.GetBuffer(), 0, (int)msLength);
 }
 }
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msWorkAroundCodegenBug0);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         
     }
 	

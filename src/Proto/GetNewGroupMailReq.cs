@@ -133,8 +133,8 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(Stream stream, GetNewGroupMailReq instance)
 		{
-			var sw = ProtocolParser.Stack.Pop();
-			ProtocolParser.Stack.Push(sw);
+			var msField = ProtocolParser.Stack.Pop();
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 				

@@ -144,17 +144,17 @@ namespace Proto {
 
 
     public static void Serialize(global::System.IO.Stream stream, GetOpActivityStaticRes instance) {
-      var binaryWriter = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       if(instance.Oas != null)
       {
         stream.WriteByte(0xa);
-        binaryWriter.SetLength(0);
-        OpActivityStatic.Serialize(binaryWriter, instance.Oas);
-        uint varint_instance_oas = (uint)binaryWriter.Length;
+        msField.SetLength(0);
+        OpActivityStatic.Serialize(msField, instance.Oas);
+        uint varint_instance_oas = (uint)msField.Length;
         global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, varint_instance_oas);
-        stream.Write(binaryWriter.GetBuffer(), 0, (int)varint_instance_oas);
+        stream.Write(msField.GetBuffer(), 0, (int)varint_instance_oas);
       }
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(binaryWriter);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(GetOpActivityStaticRes instance) {

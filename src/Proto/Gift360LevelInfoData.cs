@@ -167,7 +167,7 @@ namespace Proto
 		
 		public static void Serialize(Stream stream, Gift360LevelInfoData instance)
 		{
-			MemoryStream stack = ProtocolParser.Stack.Pop();
+			MemoryStream msField = ProtocolParser.Stack.Pop();
 			// Null and empty lists both write zero bytes.
 			if(instance.Levels != null)
 			{
@@ -177,7 +177,7 @@ namespace Proto
 					ProtocolParser.WriteUInt32(stream, i);
 				}
 			}
-			ProtocolParser.Stack.Push(stack);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(Gift360LevelInfoData instance)

@@ -180,21 +180,21 @@ namespace Proto {
             // A pooled scratch stream is used to measure the nested message, since its length must
             // be written before its bytes. It has to be pushed back at the end. If LvExp.Serialize
             // throws, it is not returned.
-            var data = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			stream.WriteByte(8);
 			SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (instance.Star));
             if(instance.Player != null)
             {
 				stream.WriteByte(18);
-    			data.SetLength(0);
-				Proto.LvExp.Serialize(data, instance.Player);
-				uint pSize = (uint)data.Length;
+    			msField.SetLength(0);
+				Proto.LvExp.Serialize(msField, instance.Player);
+				uint pSize = (uint)msField.Length;
 				SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, pSize);
 				// GetBuffer returns the whole backing array, which can be longer than the data, so
 				// only pSize bytes are copied.
-				stream.Write(data.GetBuffer(), 0, (int)pSize);
+				stream.Write(msField.GetBuffer(), 0, (int)pSize);
 			}
-			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(data);
+			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(GuajiBossFightEndRes instance)

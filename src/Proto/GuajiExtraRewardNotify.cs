@@ -171,7 +171,7 @@ namespace Proto {
         {
             // A scratch stream comes from the shared pool, and every path that returns must push
             // it back.
-            var data = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			// PlayerId is always written, so even 0 is sent on the wire.
 			stream.WriteByte(8);
 			SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (instance.PlayerId));
@@ -180,13 +180,13 @@ namespace Proto {
 				stream.WriteByte(18);
     			// The nested Reward is serialized into scratch first, because its length must go
     			// before its bytes.
-    			data.SetLength(0);
-				Proto.Reward.Serialize(data, instance.Rwd);
-				uint pSize = (uint)data.Length;
+    			msField.SetLength(0);
+				Proto.Reward.Serialize(msField, instance.Rwd);
+				uint pSize = (uint)msField.Length;
 				SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, pSize);
-				stream.Write(data.GetBuffer(), 0, (int)pSize);
+				stream.Write(msField.GetBuffer(), 0, (int)pSize);
 			}
-			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(data);
+			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(GuajiExtraRewardNotify instance)

@@ -154,7 +154,7 @@ namespace Proto {
         }
         public static void Serialize(System.IO.Stream stream, GuajiGetBagInfoRes instance)
         {
-            var data = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             // A null list writes nothing, exactly like an empty one. Both read back as an empty
             // list, not null.
             if(instance.Rwd != null)
@@ -164,16 +164,16 @@ namespace Proto {
 					stream.WriteByte(10);
 					// The scratch stream is cleared for each element so the sizes don't add up
 					// across rewards.
-					data.SetLength(0);
-					Proto.Reward.Serialize(data, elem);
-					uint pSize = (uint)data.Length;
+					msField.SetLength(0);
+					Proto.Reward.Serialize(msField, elem);
+					uint pSize = (uint)msField.Length;
 					SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, pSize);
 					// Copies only pSize bytes, because the pooled buffer's backing array may hold
 					// old bytes beyond Length.
-					stream.Write(data.GetBuffer(), 0, (int)pSize);
+					stream.Write(msField.GetBuffer(), 0, (int)pSize);
 				}
 			}
-			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(data);
+			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(GuajiGetBagInfoRes instance)

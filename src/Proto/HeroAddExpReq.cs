@@ -142,7 +142,7 @@ namespace Proto {
         public static void Serialize(Stream stream, HeroAddExpReq instance) {
             // Takes a buffer from the parser's shared pool and returns it at the end. Nothing here
             // uses it, but the Pop/Push pair has to stay balanced.
-            var stack = ProtocolParser.Stack.Pop();
+            var msField = ProtocolParser.Stack.Pop();
             
             stream.WriteByte(8);
             ProtocolParser.WriteUInt64(stream, instance.Hero);
@@ -153,7 +153,7 @@ namespace Proto {
             stream.WriteByte(24);
             ProtocolParser.WriteUInt32(stream, instance.Num);
             
-            ProtocolParser.Stack.Push(stack);
+            ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(HeroAddExpReq instance) {

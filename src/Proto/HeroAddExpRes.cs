@@ -141,7 +141,7 @@ namespace Proto {
         /// </summary>
         public static void Serialize(Stream stream, HeroAddExpRes instance) {
             // The pooled buffer must go back to the pool even though this method does not use it.
-            var stack = ProtocolParser.Stack.Pop();
+            var msField = ProtocolParser.Stack.Pop();
             
             stream.WriteByte(8);
             ProtocolParser.WriteUInt64(stream, instance.Hero);
@@ -152,7 +152,7 @@ namespace Proto {
             stream.WriteByte(24);
             ProtocolParser.WriteUInt64(stream, instance.Exp);
             
-            ProtocolParser.Stack.Push(stack);
+            ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(HeroAddExpRes instance) {

@@ -135,7 +135,7 @@ namespace Proto {
         public static void Serialize(Stream stream, HeroTuPoItemEquipReq instance) {
             // The pooled buffer is borrowed and returned in pairs, even though it is not used
             // here.
-            var stack = ProtocolParser.Stack.Pop();
+            var msField = ProtocolParser.Stack.Pop();
             
             stream.WriteByte(8);
             ProtocolParser.WriteUInt64(stream, instance.Hero);
@@ -143,7 +143,7 @@ namespace Proto {
             stream.WriteByte(16);
             ProtocolParser.WriteUInt64(stream, instance.Item);
             
-            ProtocolParser.Stack.Push(stack);
+            ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(HeroTuPoItemEquipReq instance) {

@@ -143,7 +143,7 @@ namespace Proto {
         /// </summary>
         public static void Serialize(Stream stream, HeroTuPoReq instance) {
             // The Pop/Push pair on the shared pool must stay balanced.
-            var stack = ProtocolParser.Stack.Pop();
+            var msField = ProtocolParser.Stack.Pop();
             
             stream.WriteByte(8);
             ProtocolParser.WriteUInt64(stream, instance.Hero);
@@ -158,7 +158,7 @@ namespace Proto {
             stream.WriteByte(24);
             ProtocolParser.WriteUInt32(stream, instance.Num);
             
-            ProtocolParser.Stack.Push(stack);
+            ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(HeroTuPoReq instance) {

@@ -262,7 +262,7 @@ namespace Proto
         {
             // A scratch stream is borrowed from the shared pool and returned at the end; this
             // message never uses it, but the pop and push must stay paired.
-            var msStack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             if(instance.ReportId != null)
             {
                     foreach(var element in instance.ReportId)
@@ -296,7 +296,7 @@ namespace Proto
                 
             stream.WriteByte(40);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Status);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msStack);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(ITBattleReportSaveReq instance)

@@ -181,12 +181,12 @@ namespace Proto
             /// </summary>
             public static void Serialize(System.IO.Stream stream, PlayerInfo instance)
             {
-                var msStack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+                var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
                 stream.WriteByte(8);
                 global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.Id);
                 stream.WriteByte(16);
                 global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Dist);
-                global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msStack);
+                global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
             }
 
             public static byte[] SerializeToBytes(PlayerInfo instance)
@@ -396,7 +396,7 @@ namespace Proto
         /// </summary>
         public static void Serialize(System.IO.Stream stream, ITBattleStartReq instance)
         {
-            var msStack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.Id);
             if(instance.Players != null)
@@ -406,15 +406,15 @@ namespace Proto
                         stream.WriteByte(18);
                         // The scratch stream is reused for every element, so it is cleared first;
                         // without this each entry would carry the previous ones' bytes.
-                        msStack.SetLength(0);
-                        global::Proto.ITBattleStartReq.PlayerInfo.Serialize(msStack, element);
+                        msField.SetLength(0);
+                        global::Proto.ITBattleStartReq.PlayerInfo.Serialize(msField, element);
                         // Length is taken from the scratch stream's used length, not its buffer
                         // size, since GetBuffer may return a larger backing array.
-                        var length = (uint)msStack.Length;
+                        var length = (uint)msField.Length;
                         global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length);
                         // Only the first length bytes of the backing array are valid, so the write
                         // is bounded by length.
-                        stream.Write(msStack.GetBuffer(), 0, (int)length);
+                        stream.Write(msField.GetBuffer(), 0, (int)length);
                     }
             }
                 
@@ -425,15 +425,15 @@ namespace Proto
                         // Nested serializers may pop their own scratch streams from the same pool
                         // while this one is held, so the pool must hand out distinct streams.
                         stream.WriteByte(26);
-                        msStack.SetLength(0);
-                        global::Proto.BattlePlayer.Serialize(msStack, element);
-                        var length = (uint)msStack.Length;
+                        msField.SetLength(0);
+                        global::Proto.BattlePlayer.Serialize(msField, element);
+                        var length = (uint)msField.Length;
                         global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length);
-                        stream.Write(msStack.GetBuffer(), 0, (int)length);
+                        stream.Write(msField.GetBuffer(), 0, (int)length);
                     }
             }
                 
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msStack);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(ITBattleStartReq instance)

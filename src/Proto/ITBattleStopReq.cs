@@ -157,10 +157,10 @@ namespace Proto
         {
             // The pooled stream is unused here but taken and returned so the pop and push stay
             // balanced.
-            var msStack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.Id);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msStack);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(ITBattleStopReq instance)

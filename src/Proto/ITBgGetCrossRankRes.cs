@@ -160,17 +160,17 @@ namespace Proto {
     public static void Serialize(Stream stream, ITBgGetCrossRankRes instance) {
       // One pooled scratch stream serves every nested message; it is cleared before each use and
       // returned at the end, so an exception here leaves it unreturned.
-      MemoryStream buffer = ProtocolParser.Stack.Pop();
+      MemoryStream msField = ProtocolParser.Stack.Pop();
       if (instance.Infos != null) {
         foreach (BgRankInfo info in instance.Infos) {
           stream.WriteByte((byte)10);
-          buffer.SetLength(0L);
-          BgRankInfo.Serialize(buffer, info);
-          uint infoLength = (uint)buffer.Length;
+          msField.SetLength(0L);
+          BgRankInfo.Serialize(msField, info);
+          uint infoLength = (uint)msField.Length;
           ProtocolParser.WriteUInt32(stream, infoLength);
           // GetBuffer exposes the backing array, which can be larger than the data, so only the
           // measured length is written.
-          stream.Write(buffer.GetBuffer(), 0, (int)infoLength);
+          stream.Write(msField.GetBuffer(), 0, (int)infoLength);
         }
       }
       // The flag is always written, even when false, unlike the nested fields which are omitted
@@ -179,13 +179,13 @@ namespace Proto {
       ProtocolParser.WriteBool(stream, instance.IsMonthReward);
       if (instance.LastMonthWinner != null) {
         stream.WriteByte((byte)26);
-        buffer.SetLength(0L);
-        PlayerBaseInfo.Serialize(buffer, instance.LastMonthWinner);
-        uint winnerLength = (uint)buffer.Length;
+        msField.SetLength(0L);
+        PlayerBaseInfo.Serialize(msField, instance.LastMonthWinner);
+        uint winnerLength = (uint)msField.Length;
         ProtocolParser.WriteUInt32(stream, winnerLength);
-        stream.Write(buffer.GetBuffer(), 0, (int)winnerLength);
+        stream.Write(msField.GetBuffer(), 0, (int)winnerLength);
       }
-      ProtocolParser.Stack.Push(buffer);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(ITBgGetCrossRankRes instance) {

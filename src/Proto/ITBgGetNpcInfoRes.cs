@@ -142,22 +142,22 @@ namespace Proto {
     public static void Serialize(Stream stream, ITBgGetNpcInfoRes instance) {
       // Pooled scratch stream for measuring each player before writing its length prefix; returned
       // after the loop, not on an exception.
-      MemoryStream buffer = ProtocolParser.Stack.Pop();
+      MemoryStream msField = ProtocolParser.Stack.Pop();
       stream.WriteByte((byte)8);
       ProtocolParser.WriteUInt64(stream, instance.StageId);
       if (instance.Bps != null) {
         foreach (BattlePlayer player in instance.Bps) {
           stream.WriteByte((byte)18);
           // Reset per player so each length covers only that player's bytes.
-          buffer.SetLength(0L);
-          BattlePlayer.Serialize(buffer, player);
-          uint playerLength = (uint)buffer.Length;
+          msField.SetLength(0L);
+          BattlePlayer.Serialize(msField, player);
+          uint playerLength = (uint)msField.Length;
           ProtocolParser.WriteUInt32(stream, playerLength);
           // Only the measured length is copied, since GetBuffer may return a larger backing array.
-          stream.Write(buffer.GetBuffer(), 0, (int)playerLength);
+          stream.Write(msField.GetBuffer(), 0, (int)playerLength);
         }
       }
-      ProtocolParser.Stack.Push(buffer);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(ITBgGetNpcInfoRes instance) {

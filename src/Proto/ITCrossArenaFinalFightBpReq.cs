@@ -77,7 +77,7 @@ public class ITCrossArenaFinalFightBpReq {
 	{
 		// The popped pooled buffer is not used by this message; it is pushed back at the end to
 		// keep the shared stack balanced.
-		var BW = ProtocolParser.Stack.Pop();
+		var msField = ProtocolParser.Stack.Pop();
 
 
         stream.WriteByte(8);
@@ -89,7 +89,7 @@ public class ITCrossArenaFinalFightBpReq {
 		ProtocolParser.WriteUInt64(stream, (ulong)instance.EnemyId);
 
 
-		ProtocolParser.Stack.Push(BW);
+		ProtocolParser.Stack.Push(msField);
 	}
 	/// <summary>
 	/// Helper: Serialize to a MemoryStream and return its byte[]

@@ -75,7 +75,7 @@ public class ITCrossArenaFinalFightBpRes {
 	/// </summary>
 	public static void Serialize(Stream stream, ITCrossArenaFinalFightBpRes instance)
 	{
-		var BW = ProtocolParser.Stack.Pop();
+		var msField = ProtocolParser.Stack.Pop();
 
 
         stream.WriteByte(8);
@@ -91,19 +91,19 @@ public class ITCrossArenaFinalFightBpRes {
 				stream.WriteByte(18);
 				// The pooled buffer is reused for each player; resetting its length first stops
 				// bytes from a previous, longer player from leaking into this one's size.
-				BW.SetLength(0);
-				Proto.BattlePlayer.Serialize(BW, player);
+				msField.SetLength(0);
+				Proto.BattlePlayer.Serialize(msField, player);
 				// The size must be taken after serializing into the buffer, since the length
 				// prefix has to precede the player bytes in the output.
-				uint size = (uint)BW.Length;
+				uint size = (uint)msField.Length;
 				ProtocolParser.WriteUInt32(stream, size);
 				// GetBuffer returns the whole backing array, which may be larger than the data;
 				// writing only size bytes keeps out stale capacity.
-				stream.Write(BW.GetBuffer(), 0, (int)size);
+				stream.Write(msField.GetBuffer(), 0, (int)size);
 			}
 		}
 
-		ProtocolParser.Stack.Push(BW);
+		ProtocolParser.Stack.Push(msField);
 	}
 	/// <summary>
 	/// Helper: Serialize to a MemoryStream and return its byte[]

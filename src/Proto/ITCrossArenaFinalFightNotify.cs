@@ -126,7 +126,7 @@ public class ITCrossArenaFinalFightNotify {
 	{
 		// The pooled buffer is popped and pushed back unused here; the pop and push must stay
 		// paired so the shared stack is not drained.
-		var BW = ProtocolParser.Stack.Pop();
+		var msField = ProtocolParser.Stack.Pop();
 
 
         // Key 8 is field 1, varint. Scalars are always written, even when zero or false, so a
@@ -193,7 +193,7 @@ public class ITCrossArenaFinalFightNotify {
 		ProtocolParser.WriteUInt32(stream, (uint)instance.AtkDist);
 
 
-		ProtocolParser.Stack.Push(BW);
+		ProtocolParser.Stack.Push(msField);
 	}
 	/// <summary>
 	/// Helper: Serialize to a MemoryStream and return its byte[]

@@ -157,20 +157,20 @@ namespace Proto
 		
 		public static void Serialize(global::System.IO.Stream stream, ITCrossArenaRobotNotify instance)
 		{
-			var buffer = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			// The pooled buffer is reused across items and pushed back once at the end, including
 			// when the list is null.
 			if (instance.Infos != null)
 				foreach (var infosItem in instance.Infos)
 				{
 					stream.WriteByte(10);
-					buffer.SetLength(0);
-					PlayerBaseInfo.Serialize(buffer, infosItem);
-					uint Infoskey = (uint)buffer.Length;
+					msField.SetLength(0);
+					PlayerBaseInfo.Serialize(msField, infosItem);
+					uint Infoskey = (uint)msField.Length;
 					SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, Infoskey);
-					stream.Write(buffer.GetBuffer(), 0, (int)Infoskey);
+					stream.Write(msField.GetBuffer(), 0, (int)Infoskey);
 				}
-			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(ITCrossArenaRobotNotify instance)

@@ -148,7 +148,7 @@ namespace Proto
 		{
 			// The pooled buffer is popped and pushed back unused here, so the pool stays balanced
 			// across all message types.
-			var mskey = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			
 			stream.WriteByte(0x8);
 			ProtocolParser.WriteUInt64(stream, (ulong)instance.PlayerId);
@@ -162,7 +162,7 @@ namespace Proto
 			stream.WriteByte(0x20);
 			ProtocolParser.WriteUInt32(stream, (uint)instance.Coin);
 
-			ProtocolParser.Stack.Push(mskey);
+			ProtocolParser.Stack.Push(msField);
 		}
 
 		public static byte[] SerializeToBytes(ITFamilyExpeFightEndRes instance)

@@ -257,7 +257,7 @@ namespace Proto {
             // A scratch MemoryStream is borrowed from the parser's shared pool. Nested messages
             // are serialized into it first because their length prefix has to be known before
             // their bytes can be written.
-            var binaryWriter = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong)instance.PlayerId);
             stream.WriteByte(16);
@@ -271,13 +271,13 @@ namespace Proto {
                     stream.WriteByte(34);
                     // The scratch buffer is reused for each player, so it is truncated first.
                     // Otherwise the previous player's bytes would be counted in this length.
-                    binaryWriter.SetLength(0);
-                    global::Proto.BattlePlayer.Serialize(binaryWriter, i);
-                    var buffer = (uint)binaryWriter.Length;
+                    msField.SetLength(0);
+                    global::Proto.BattlePlayer.Serialize(msField, i);
+                    var buffer = (uint)msField.Length;
                     global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, buffer);
                     // GetBuffer returns the whole underlying array, which can be larger than the
                     // content. Only the first Length bytes are copied.
-                    stream.Write(binaryWriter.GetBuffer(), 0, (int)buffer);
+                    stream.Write(msField.GetBuffer(), 0, (int)buffer);
                 }
             stream.WriteByte(40);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.KillCount);
@@ -289,7 +289,7 @@ namespace Proto {
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.SimpleBtl);
             // The scratch stream is returned to the pool. An exception from a nested Serialize
             // skips this step, and that writer is then not returned.
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(binaryWriter);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         
         /// <summary>

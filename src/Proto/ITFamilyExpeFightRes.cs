@@ -410,7 +410,7 @@ namespace Proto {
         {
             // Pooled scratch stream for measuring nested messages before writing their length
             // prefix.
-            var binaryWriter = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong)instance.PlayerId);
             stream.WriteByte(16);
@@ -463,24 +463,24 @@ namespace Proto {
                 stream.WriteByte(1);
                 // The shared scratch buffer is truncated before each nested message so its length
                 // covers only this object.
-                binaryWriter.SetLength(0);
-                global::Proto.BgFightInfo.Serialize(binaryWriter, instance.Attacker);
-                var buffer = (uint)binaryWriter.Length;
+                msField.SetLength(0);
+                global::Proto.BgFightInfo.Serialize(msField, instance.Attacker);
+                var buffer = (uint)msField.Length;
                 global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, buffer);
                 // Only the first Length bytes of the underlying array are valid. GetBuffer may
                 // return extra capacity.
-                stream.Write(binaryWriter.GetBuffer(), 0, (int)buffer);
+                stream.Write(msField.GetBuffer(), 0, (int)buffer);
             }
         
             if (instance.Target != null) {
                 // Field 18, wire type 2: (18 << 3) | 2 = 146, which encodes as 146, 1.
                 stream.WriteByte(146);
                 stream.WriteByte(1);
-                binaryWriter.SetLength(0);
-                global::Proto.BgFightInfo.Serialize(binaryWriter, instance.Target);
-                var buffer = (uint)binaryWriter.Length;
+                msField.SetLength(0);
+                global::Proto.BgFightInfo.Serialize(msField, instance.Target);
+                var buffer = (uint)msField.Length;
                 global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, buffer);
-                stream.Write(binaryWriter.GetBuffer(), 0, (int)buffer);
+                stream.Write(msField.GetBuffer(), 0, (int)buffer);
             }
         
             // Field 19, wire type 0: 19 << 3 = 152, which encodes as 152, 1.
@@ -489,7 +489,7 @@ namespace Proto {
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.SimpleBtl);
             // Returns the scratch stream to the pool. This step is skipped if a nested Serialize
             // throws.
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(binaryWriter);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         
         /// <summary>

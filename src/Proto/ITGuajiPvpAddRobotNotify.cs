@@ -173,7 +173,7 @@ namespace Proto
 		
 		public static void Serialize(global::System.IO.Stream stream, ITGuajiPvpAddRobotNotify instance)
 		{
-			var buffer = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			// A null list and an empty list both write no field-1 records. After parsing, either
 			// one comes back as an empty list.
 			if (instance.Infos != null)
@@ -182,17 +182,17 @@ namespace Proto
 					stream.WriteByte(10);
 					// The buffer is reset for each item so that every length prefix covers only
 					// that item's bytes.
-					buffer.SetLength(0);
-					PlayerBaseInfo.Serialize(buffer, infosItem);
-					uint Infoskey = (uint)buffer.Length;
+					msField.SetLength(0);
+					PlayerBaseInfo.Serialize(msField, infosItem);
+					uint Infoskey = (uint)msField.Length;
 					SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, Infoskey);
-					stream.Write(buffer.GetBuffer(), 0, (int)Infoskey);
+					stream.Write(msField.GetBuffer(), 0, (int)Infoskey);
 				}
 			// OpenStamp is always written, even when it is 0. For example, 0 is encoded as the two
 			// bytes 16, 0.
 			stream.WriteByte(16);
 			SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.OpenStamp);
-			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(ITGuajiPvpAddRobotNotify instance)

@@ -160,21 +160,21 @@ namespace Proto
 		
 		public static void Serialize(global::System.IO.Stream stream, ITSynPlayerBaseInfoNotify instance)
 		{
-			var buffer = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			// The check comes after the pop and throws before the push, so a null Info leaves the
 			// pooled buffer out of the stack.
 			if (instance.Info == null) throw new System.ArgumentNullException("Info", "Required by proto specification.");
 			stream.WriteByte(10);
 			// The buffer is cleared first because pooled buffers keep earlier contents. Without
 			// it, stale bytes would be counted into the length.
-			buffer.SetLength(0);
-			PlayerBaseInfo.Serialize(buffer, instance.Info);
-			uint Infokey = (uint)buffer.Length;
+			msField.SetLength(0);
+			PlayerBaseInfo.Serialize(msField, instance.Info);
+			uint Infokey = (uint)msField.Length;
 			SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, Infokey);
 			// GetBuffer returns the backing array, which may be larger than the data. Only Infokey
 			// bytes are written.
-			stream.Write(buffer.GetBuffer(), 0, (int)Infokey);
-			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+			stream.Write(msField.GetBuffer(), 0, (int)Infokey);
+			SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(ITSynPlayerBaseInfoNotify instance)

@@ -191,7 +191,7 @@ namespace Proto
 		{
 			// The pooled stream is popped and returned without being used. The Pop and Push must
 			// stay balanced.
-			var msField_instance = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			// All six fields are written in field order and are always present, even when zero.
 			// Readers accept them in any order.
 			stream.WriteByte(0x8);
@@ -206,7 +206,7 @@ namespace Proto
 			global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.State);
 			stream.WriteByte(0x30);
 			global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Npcgroup);
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_instance);
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(Proto.JueRoadNodeInfo instance)

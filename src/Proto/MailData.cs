@@ -190,7 +190,7 @@ namespace Proto
             // A scratch buffer is borrowed from the shared pool so each nested Reward can be
             // measured before its length prefix is written; it must be pushed back at the end of
             // the method.
-            System.IO.MemoryStream buffer = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            System.IO.MemoryStream msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             // Numeric fields are always written, including zeros, so the output is larger than
             // strictly needed but every value round-trips explicitly.
             stream.WriteByte(8);
@@ -246,20 +246,20 @@ namespace Proto
                     stream.WriteByte(114);
                     // The scratch buffer is reused for every reward, so it is cleared first;
                     // otherwise the length would include the previous reward's bytes.
-                    buffer.SetLength(0L);
-                    global::Proto.Reward.Serialize(buffer, reward);
-                    uint length = (uint)buffer.Length;
+                    msField.SetLength(0L);
+                    global::Proto.Reward.Serialize(msField, reward);
+                    uint length = (uint)msField.Length;
                     SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length);
                     // GetBuffer returns the whole internal array, which may be larger than the
                     // data, so only the first length bytes are written.
-                    stream.Write(buffer.GetBuffer(), 0, (int)length);
+                    stream.Write(msField.GetBuffer(), 0, (int)length);
                 }
             }
             stream.WriteByte(120);
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.ReadTm);
             // If a nested Serialize throws, this push is skipped and the buffer is not returned to
             // the pool.
-            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(MailData instance)
@@ -444,21 +444,21 @@ namespace Proto
         {
             // One pooled buffer is shared across all mails; MailData.Serialize takes its own
             // buffer from the pool for rewards, so nesting does not overwrite this one.
-            System.IO.MemoryStream buffer = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            System.IO.MemoryStream msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             if (instance.Mails != null)
             {
                 foreach (MailData mail in instance.Mails)
                 {
                     stream.WriteByte(10);
                     // Cleared per mail so each length prefix covers only that mail.
-                    buffer.SetLength(0L);
-                    MailData.Serialize(buffer, mail);
-                    uint length = (uint)buffer.Length;
+                    msField.SetLength(0L);
+                    MailData.Serialize(msField, mail);
+                    uint length = (uint)msField.Length;
                     SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length);
-                    stream.Write(buffer.GetBuffer(), 0, (int)length);
+                    stream.Write(msField.GetBuffer(), 0, (int)length);
                 }
             }
-            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(GetMailListRes instance)
@@ -600,11 +600,11 @@ namespace Proto
         {
             // This buffer is popped and pushed without use because there is no nested message; the
             // pop and push still need to stay paired.
-            System.IO.MemoryStream buffer = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            System.IO.MemoryStream msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             // Id is always written even when zero, so a zero Id is sent explicitly.
             stream.WriteByte(8);
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.Id);
-            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(ReadMailReq instance)

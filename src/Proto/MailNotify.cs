@@ -159,24 +159,24 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(Stream stream, MailNotify instance)
 		{
-			var sw = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			if (instance.Mail != null)
 				foreach (var item in instance.Mail)
 				{
 					stream.WriteByte(10);
 					// The buffer is cleared before each mail, so earlier mails' bytes are not
 					// counted in the length.
-					sw.SetLength(0);
-					MailData.Serialize(sw, item);
-					uint size = (uint)sw.Length;
+					msField.SetLength(0);
+					MailData.Serialize(msField, item);
+					uint size = (uint)msField.Length;
 					ProtocolParser.WriteUInt32(stream, size);
 					// GetBuffer exposes the whole backing array, so only the first size bytes are
 					// written. The bytes past the length are left over from earlier use.
-					stream.Write(sw.GetBuffer(), 0, (int)size);
+					stream.Write(msField.GetBuffer(), 0, (int)size);
 				}
 			// The buffer goes back to the pool only on success. A throw inside MailData.Serialize
 			// skips this push.
-			ProtocolParser.Stack.Push(sw);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 				

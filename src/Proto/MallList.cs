@@ -178,7 +178,7 @@ namespace Proto
     {
       // The pooled buffer is returned on the normal path only. If a required field throws, it is
       // not pushed back.
-      MemoryStream buffer = ProtocolParser.Stack.Pop();
+      MemoryStream msField = ProtocolParser.Stack.Pop();
       stream.WriteByte((byte)8);
       ProtocolParser.WriteUInt32(stream, instance.Id);
       stream.WriteByte((byte)16);
@@ -223,7 +223,7 @@ namespace Proto
       }
       stream.WriteByte((byte)104);
       ProtocolParser.WriteUInt32(stream, instance.EndTime);
-      ProtocolParser.Stack.Push(buffer);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(MallItem instance)
@@ -419,12 +419,12 @@ namespace Proto
     /// </summary>
     public static void Serialize(Stream stream, SpecialItem instance)
     {
-      MemoryStream buffer = ProtocolParser.Stack.Pop();
+      MemoryStream msField = ProtocolParser.Stack.Pop();
       stream.WriteByte((byte)8);
       ProtocolParser.WriteUInt32(stream, instance.Id);
       stream.WriteByte((byte)16);
       ProtocolParser.WriteUInt32(stream, instance.Price);
-      ProtocolParser.Stack.Push(buffer);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(SpecialItem instance)
@@ -653,14 +653,14 @@ namespace Proto
     {
       // The buffer comes from a shared pool and is pushed back at the end. An exception thrown by
       // a nested MallItem with a null required string skips the push.
-      MemoryStream buffer = ProtocolParser.Stack.Pop();
-      WriteMallItems(stream, buffer, (byte)10, instance.Libao);
-      WriteMallItems(stream, buffer, (byte)18, instance.Tejia);
-      WriteMallItems(stream, buffer, (byte)26, instance.Tuijian);
-      WriteMallItems(stream, buffer, (byte)34, instance.Rexiao);
-      WriteShopBuyInfos(stream, buffer, (byte)42, instance.Global);
-      WriteShopBuyInfos(stream, buffer, (byte)50, instance.Person);
-      ProtocolParser.Stack.Push(buffer);
+      MemoryStream msField = ProtocolParser.Stack.Pop();
+      WriteMallItems(stream, msField, (byte)10, instance.Libao);
+      WriteMallItems(stream, msField, (byte)18, instance.Tejia);
+      WriteMallItems(stream, msField, (byte)26, instance.Tuijian);
+      WriteMallItems(stream, msField, (byte)34, instance.Rexiao);
+      WriteShopBuyInfos(stream, msField, (byte)42, instance.Global);
+      WriteShopBuyInfos(stream, msField, (byte)50, instance.Person);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(MallListRes instance)

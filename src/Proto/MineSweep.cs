@@ -182,7 +182,7 @@ namespace Proto
         {
             // The pooled buffer is borrowed only so it can be returned below. This message has no
             // nested fields, so the buffer is never written to here.
-            global::System.IO.MemoryStream protocolParserStack = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             // Fields are always written, even when zero, so a reader of this output always sees
             // all three tags 8, 16 and 24 in that order.
             stream.WriteByte(8);
@@ -193,7 +193,7 @@ namespace Proto
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.MaxTimes);
             // The borrowed buffer must go back to the shared pool. If a write above throws, it is
             // not returned, because there is no try/finally.
-            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(protocolParserStack);
+            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
             
         public static byte[] SerializeToBytes(ResetInfo instance)
@@ -375,7 +375,7 @@ namespace Proto
 
         public static void Serialize(global::System.IO.Stream stream, MineSweepResetRes instance)
         {
-            global::System.IO.MemoryStream protocolParserStack = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             if (instance.Panel != null)
             {
                 // Tag 10 is field 1 with wire type 2 (1 << 3 | 2 = 10). It is a length-delimited
@@ -384,22 +384,22 @@ namespace Proto
                 // The pooled buffer may still hold bytes from an earlier use. Truncating it to
                 // zero before the nested write keeps the stale tail out of the length and the
                 // copy.
-                protocolParserStack.SetLength(0L);
-                MineSweepPanelRes.Serialize(protocolParserStack, instance.Panel);
+                msField.SetLength(0L);
+                MineSweepPanelRes.Serialize(msField, instance.Panel);
                 // The nested panel is written to the scratch buffer first, so its exact length can
                 // go out as a varint ahead of it. For example, a 5-byte panel goes out as 10, 5,
                 // then the 5 bytes.
-                uint protocolParserStackLength = (uint)protocolParserStack.Length;
+                uint protocolParserStackLength = (uint)msField.Length;
                 SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, protocolParserStackLength);
                 // GetBuffer returns the whole backing array, which can be larger than the data.
                 // Only the first Length bytes are copied, so the cast length here must match the
                 // length just written.
-                stream.Write(protocolParserStack.GetBuffer(), 0, (int)protocolParserStackLength);
+                stream.Write(msField.GetBuffer(), 0, (int)protocolParserStackLength);
             }
             // The buffer is returned only once, after every nested field is written. If the same
             // buffer were reused while a caller still held it, one message's bytes would overwrite
             // another's.
-            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(protocolParserStack);
+            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
             
         public static byte[] SerializeToBytes(MineSweepResetRes instance)
@@ -586,30 +586,30 @@ namespace Proto
 
         public static void Serialize(global::System.IO.Stream stream, MineSweepOneKeyRes instance)
         {
-            global::System.IO.MemoryStream protocolParserStack = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             if (instance.OldPanel != null)
             {
                 stream.WriteByte(10);
                 // The scratch buffer is shared between OldPanel and Panel. It must be reset before
                 // each one, or Panel's length would include OldPanel's bytes.
-                protocolParserStack.SetLength(0L);
-                MineSweepPanelRes.Serialize(protocolParserStack, instance.OldPanel);
-                uint protocolParserStackLength = (uint)protocolParserStack.Length;
+                msField.SetLength(0L);
+                MineSweepPanelRes.Serialize(msField, instance.OldPanel);
+                uint protocolParserStackLength = (uint)msField.Length;
                 SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, protocolParserStackLength);
-                stream.Write(protocolParserStack.GetBuffer(), 0, (int)protocolParserStackLength);
+                stream.Write(msField.GetBuffer(), 0, (int)protocolParserStackLength);
             }
             if (instance.Panel != null)
             {
                 // Tag 18 is field 2 with wire type 2 (2 << 3 | 2 = 18). OldPanel is always written
                 // before Panel, which keeps field order ascending.
                 stream.WriteByte(18);
-                protocolParserStack.SetLength(0L);
-                MineSweepPanelRes.Serialize(protocolParserStack, instance.Panel);
-                uint protocolParserStackLength = (uint)protocolParserStack.Length;
+                msField.SetLength(0L);
+                MineSweepPanelRes.Serialize(msField, instance.Panel);
+                uint protocolParserStackLength = (uint)msField.Length;
                 SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, protocolParserStackLength);
-                stream.Write(protocolParserStack.GetBuffer(), 0, (int)protocolParserStackLength);
+                stream.Write(msField.GetBuffer(), 0, (int)protocolParserStackLength);
             }
-            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(protocolParserStack);
+            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
             
         public static byte[] SerializeToBytes(MineSweepOneKeyRes instance)
@@ -779,7 +779,7 @@ namespace Proto
 
         public static void Serialize(global::System.IO.Stream stream, MineSweepShopInfoRes instance)
         {
-            global::System.IO.MemoryStream protocolParserStack = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             if (instance.Info != null)
             {
                 // Each shop item is written as its own tag-10 record. An empty list writes
@@ -790,14 +790,14 @@ namespace Proto
                     stream.WriteByte(10);
                     // Each list element reuses the same scratch buffer, so it is reset every time.
                     // Without the reset, each item's length would add up all the items before it.
-                    protocolParserStack.SetLength(0L);
-                    MineSweepShopInfo.Serialize(protocolParserStack, i_Info);
-                    uint protocolParserStackLength = (uint)protocolParserStack.Length;
+                    msField.SetLength(0L);
+                    MineSweepShopInfo.Serialize(msField, i_Info);
+                    uint protocolParserStackLength = (uint)msField.Length;
                     SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, protocolParserStackLength);
-                    stream.Write(protocolParserStack.GetBuffer(), 0, (int)protocolParserStackLength);
+                    stream.Write(msField.GetBuffer(), 0, (int)protocolParserStackLength);
                 }
             }
-            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(protocolParserStack);
+            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
             
         public static byte[] SerializeToBytes(MineSweepShopInfoRes instance)

@@ -166,7 +166,7 @@ namespace Proto {
 		public static void Serialize(global::System.IO.Stream stream, MjtxFightStartReq instance) {
 			// The scratch stream is taken and returned even though no nested message is written,
 			// keeping the same pattern as the other types.
-			var binaryWriter_temp = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			
 			// Both fields are always emitted, so a zero FriendId is still sent explicitly.
 			stream.WriteByte(8);
@@ -175,7 +175,7 @@ namespace Proto {
 			stream.WriteByte(16);
 			global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream,  instance.FriendId);
 			
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(binaryWriter_temp);
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 
 		public static byte[] SerializeToBytes(MjtxFightStartReq instance) {

@@ -250,7 +250,7 @@ namespace Proto {
 		public static void Serialize(global::System.IO.Stream stream, MjtxInfoRes instance) {
 			// Borrows a scratch MemoryStream from the shared pool; it must be pushed back at the
 			// end or the pool shrinks.
-			var binaryWriter_temp = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			
 			// Scalar fields are always written, even when zero, so every output carries fields 1-3
 			// and 5-7.
@@ -268,13 +268,13 @@ namespace Proto {
 					stream.WriteByte(34);
 					// Scratch buffer is reset per enemy because each nested message needs its own
 					// byte length before its bytes.
-					binaryWriter_temp.SetLength(0);
-					MjtxEnemyInfo.Serialize(binaryWriter_temp, inst);
-					uint length_temp = (uint)binaryWriter_temp.Length;
+					msField.SetLength(0);
+					MjtxEnemyInfo.Serialize(msField, inst);
+					uint length_temp = (uint)msField.Length;
 					global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream,  length_temp);
 					// GetBuffer returns the whole backing array, so only the first length_temp
 					// bytes are copied.
-					stream.Write(binaryWriter_temp.GetBuffer(), 0, (int)length_temp);
+					stream.Write(msField.GetBuffer(), 0, (int)length_temp);
 				}
 			}
 			
@@ -296,7 +296,7 @@ namespace Proto {
 			}
 			
 			
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(binaryWriter_temp);
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 
 		public static byte[] SerializeToBytes(MjtxInfoRes instance) {

@@ -169,24 +169,24 @@ namespace Proto {
 		}
 
 		public static void Serialize(global::System.IO.Stream stream, MjtxRankInfo instance) {
-			var binaryWriter_temp = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			// BaseInfo is omitted when null; Num is always written, so a null BaseInfo reads back
 			// as null.
 			if(instance.BaseInfo != null) {
 				stream.WriteByte(10);
-				binaryWriter_temp.SetLength(0);
-				PlayerBaseInfo.Serialize(binaryWriter_temp, instance.BaseInfo);
+				msField.SetLength(0);
+				PlayerBaseInfo.Serialize(msField, instance.BaseInfo);
 				// Nested block length is taken after writing to the scratch stream because the
 				// prefix must precede the bytes.
-				uint length_temp = (uint)binaryWriter_temp.Length;
+				uint length_temp = (uint)msField.Length;
 				global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream,  length_temp);
-				stream.Write(binaryWriter_temp.GetBuffer(), 0, (int)length_temp);
+				stream.Write(msField.GetBuffer(), 0, (int)length_temp);
 			}
 			
 			stream.WriteByte(16);
 			global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream,  instance.Num);
 			
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(binaryWriter_temp);
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 
 		public static byte[] SerializeToBytes(MjtxRankInfo instance) {

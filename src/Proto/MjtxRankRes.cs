@@ -159,21 +159,21 @@ namespace Proto {
 
 		public static void Serialize(global::System.IO.Stream stream, MjtxRankRes instance) {
 			// One pooled scratch stream is reused for every entry and returned after the loop.
-			var binaryWriter_temp = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			if(instance.Info != null) {
 				foreach(var inst in instance.Info) {
 					stream.WriteByte(10);
 					// Clearing per entry keeps the previous entry's bytes out of the next length
 					// and copy.
-					binaryWriter_temp.SetLength(0);
-					MjtxRankInfo.Serialize(binaryWriter_temp, inst);
-					uint length_temp = (uint)binaryWriter_temp.Length;
+					msField.SetLength(0);
+					MjtxRankInfo.Serialize(msField, inst);
+					uint length_temp = (uint)msField.Length;
 					global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream,  length_temp);
-					stream.Write(binaryWriter_temp.GetBuffer(), 0, (int)length_temp);
+					stream.Write(msField.GetBuffer(), 0, (int)length_temp);
 				}
 			}
 			
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(binaryWriter_temp);
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 
 		public static byte[] SerializeToBytes(MjtxRankRes instance) {

@@ -134,8 +134,8 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(Stream stream, NewGroupMailNotify instance)
 		{
-			var sw = ProtocolParser.Stack.Pop();
-			ProtocolParser.Stack.Push(sw);
+			var msField = ProtocolParser.Stack.Pop();
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 				

@@ -173,7 +173,7 @@ namespace Proto {
       // One scratch MemoryStream is taken from the shared pool for all nested messages. It is
       // cleared before each one and returned at the end. If a nested Serialize throws, it is never
       // pushed back.
-      sio::MemoryStream buffer = pb::ProtocolParser.Stack.Pop();
+      sio::MemoryStream msField = pb::ProtocolParser.Stack.Pop();
       // Scalars are always written, even when they are zero. Strings and messages are written only
       // when non-null, so a null string and an empty string stay distinguishable on the wire.
       stream.WriteByte((byte)8);
@@ -186,39 +186,39 @@ namespace Proto {
       pb::ProtocolParser.WriteUInt64(stream, instance.Bigintv);
       if (instance.Player != null) {
         stream.WriteByte((byte)34);
-        buffer.SetLength(0L);
-        PlayerBaseInfo.Serialize(buffer, instance.Player);
-        WriteBuffered(stream, buffer);
+        msField.SetLength(0L);
+        PlayerBaseInfo.Serialize(msField, instance.Player);
+        WriteBuffered(stream, msField);
       }
       if (instance.Item != null) {
         stream.WriteByte((byte)42);
-        buffer.SetLength(0L);
-        Proto.Item.Serialize(buffer, instance.Item);
-        WriteBuffered(stream, buffer);
+        msField.SetLength(0L);
+        Proto.Item.Serialize(msField, instance.Item);
+        WriteBuffered(stream, msField);
       }
       if (instance.Baowu != null) {
         stream.WriteByte((byte)50);
-        buffer.SetLength(0L);
-        BaoWu.Serialize(buffer, instance.Baowu);
-        WriteBuffered(stream, buffer);
+        msField.SetLength(0L);
+        BaoWu.Serialize(msField, instance.Baowu);
+        WriteBuffered(stream, msField);
       }
       if (instance.Hero != null) {
         stream.WriteByte((byte)58);
-        buffer.SetLength(0L);
-        HeroInfo.Serialize(buffer, instance.Hero);
-        WriteBuffered(stream, buffer);
+        msField.SetLength(0L);
+        HeroInfo.Serialize(msField, instance.Hero);
+        WriteBuffered(stream, msField);
       }
       if (instance.Paras != null) {
         foreach (Para child in instance.Paras) {
           stream.WriteByte((byte)66);
-          buffer.SetLength(0L);
+          msField.SetLength(0L);
           // Recursive serialization of a child pops its own scratch buffer from the pool. Because
           // of that, this buffer is not overwritten while the child is being written.
-          Serialize(buffer, child);
-          WriteBuffered(stream, buffer);
+          Serialize(msField, child);
+          WriteBuffered(stream, msField);
         }
       }
-      pb::ProtocolParser.Stack.Push(buffer);
+      pb::ProtocolParser.Stack.Push(msField);
     }
 
     /// <summary>
@@ -421,7 +421,7 @@ namespace Proto {
     }
 
     public static void Serialize(sio::Stream stream, PlayerBaseInfo instance) {
-      sio::MemoryStream buffer = pb::ProtocolParser.Stack.Pop();
+      sio::MemoryStream msField = pb::ProtocolParser.Stack.Pop();
       stream.WriteByte((byte)8);
       pb::ProtocolParser.WriteUInt64(stream, instance.Id);
       if (instance.Name != null) {
@@ -465,13 +465,13 @@ namespace Proto {
         // varint byte, so it is written as 0x82 followed by 0x01.
         stream.WriteByte((byte)130);
         stream.WriteByte((byte)1);
-        buffer.SetLength(0L);
-        PlayerQQInfo.Serialize(buffer, instance.QqInfo);
-        uint length = (uint)buffer.Length;
+        msField.SetLength(0L);
+        PlayerQQInfo.Serialize(msField, instance.QqInfo);
+        uint length = (uint)msField.Length;
         pb::ProtocolParser.WriteUInt32(stream, length);
-        stream.Write(buffer.GetBuffer(), 0, (int)length);
+        stream.Write(msField.GetBuffer(), 0, (int)length);
       }
-      pb::ProtocolParser.Stack.Push(buffer);
+      pb::ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(PlayerBaseInfo instance) {

@@ -128,7 +128,7 @@ namespace Proto {
     public static void Serialize(Stream stream, PlayerDeleteFriendNotify instance) {
       // The nested message is written to a pooled scratch buffer first, because its length has to
       // be written before its bytes.
-      MemoryStream buffer = ProtocolParser.Stack.Pop();
+      MemoryStream msField = ProtocolParser.Stack.Pop();
 
       if (instance.Data == null) {
         throw new global::System.ArgumentNullException("Data", "Required by proto specification.");
@@ -136,24 +136,24 @@ namespace Proto {
       stream.WriteByte(10);
       // The pooled buffer may still hold data from an earlier use, so its length is reset before
       // each nested write.
-      buffer.SetLength(0);
-      GameFriendData.Serialize(buffer, instance.Data);
-      uint dataLength = (uint)buffer.Length;
+      msField.SetLength(0);
+      GameFriendData.Serialize(msField, instance.Data);
+      uint dataLength = (uint)msField.Length;
       ProtocolParser.WriteUInt32(stream, dataLength);
       // GetBuffer returns the whole backing array, so only dataLength bytes are copied out.
-      stream.Write(buffer.GetBuffer(), 0, (int)dataLength);
+      stream.Write(msField.GetBuffer(), 0, (int)dataLength);
 
       if (instance.Content == null) {
         throw new global::System.ArgumentNullException("Content", "Required by proto specification.");
       }
       stream.WriteByte(18);
-      buffer.SetLength(0);
-      Para.Serialize(buffer, instance.Content);
-      uint contentLength = (uint)buffer.Length;
+      msField.SetLength(0);
+      Para.Serialize(msField, instance.Content);
+      uint contentLength = (uint)msField.Length;
       ProtocolParser.WriteUInt32(stream, contentLength);
-      stream.Write(buffer.GetBuffer(), 0, (int)contentLength);
+      stream.Write(msField.GetBuffer(), 0, (int)contentLength);
 
-      ProtocolParser.Stack.Push(buffer);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(PlayerDeleteFriendNotify instance) {

@@ -104,8 +104,8 @@ namespace Proto {
     /// No fields are written. The pop and push still go through the buffer pool.
     /// </summary>
     public static void Serialize(Stream stream, PlayerFriendRecommendReq instance) {
-      MemoryStream buffer = ProtocolParser.Stack.Pop();
-      ProtocolParser.Stack.Push(buffer);
+      MemoryStream msField = ProtocolParser.Stack.Pop();
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(PlayerFriendRecommendReq instance) {

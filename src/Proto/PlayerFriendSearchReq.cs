@@ -104,7 +104,7 @@ namespace Proto {
     }
 
     public static void Serialize(Stream stream, PlayerFriendSearchReq instance) {
-      MemoryStream buffer = ProtocolParser.Stack.Pop();
+      MemoryStream msField = ProtocolParser.Stack.Pop();
       // A null name throws before anything is written. An empty string is still allowed and is
       // written with a length of 0.
       if (instance.Name == null) {
@@ -114,7 +114,7 @@ namespace Proto {
       // The name is encoded as UTF-8 with a varint byte-length prefix, which is not the same as
       // its character count. For example, "Bob" is written as 0A 03 42 6F 62.
       ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Name));
-      ProtocolParser.Stack.Push(buffer);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(PlayerFriendSearchReq instance) {

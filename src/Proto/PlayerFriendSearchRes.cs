@@ -108,19 +108,19 @@ namespace Proto {
     public static void Serialize(Stream stream, PlayerFriendSearchRes instance) {
       // The nested Data must be fully serialized to learn its length, so it goes through a pooled
       // scratch buffer.
-      MemoryStream buffer = ProtocolParser.Stack.Pop();
+      MemoryStream msField = ProtocolParser.Stack.Pop();
       // A null Data throws before any byte is written to the stream.
       if (instance.Data == null) {
         throw new global::System.ArgumentNullException("Data", "Required by proto specification.");
       }
       stream.WriteByte(10);
-      buffer.SetLength(0);
-      GameFriendData.Serialize(buffer, instance.Data);
-      uint dataLength = (uint)buffer.Length;
+      msField.SetLength(0);
+      GameFriendData.Serialize(msField, instance.Data);
+      uint dataLength = (uint)msField.Length;
       ProtocolParser.WriteUInt32(stream, dataLength);
       // Only the bytes written so far are copied, because GetBuffer can return a larger array.
-      stream.Write(buffer.GetBuffer(), 0, (int)dataLength);
-      ProtocolParser.Stack.Push(buffer);
+      stream.Write(msField.GetBuffer(), 0, (int)dataLength);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(PlayerFriendSearchRes instance) {

@@ -116,8 +116,8 @@ namespace Proto {
 
         public static void Serialize(global::System.IO.Stream stream, PlayerMilitaryrankInfoReq instance) {
             // Scratch stream is popped and pushed straight back; nothing is written.
-            var msInstance = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msInstance);
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(PlayerMilitaryrankInfoReq instance) {

@@ -135,11 +135,11 @@ namespace Proto {
         public static void Serialize(global::System.IO.Stream stream, PlayerMilitaryrankInfoRes instance) {
             // The scratch stream is unused here but still popped and pushed to keep the pool
             // balanced.
-            var msInstance = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             // Field 1 is always written, even when the value is 0, e.g. 0 encodes as bytes 8, 0.
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong)instance.Totalability);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msInstance);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(PlayerMilitaryrankInfoRes instance) {

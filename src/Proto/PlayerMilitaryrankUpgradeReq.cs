@@ -118,8 +118,8 @@ namespace Proto {
         public static void Serialize(global::System.IO.Stream stream, PlayerMilitaryrankUpgradeReq instance) {
             // The borrowed scratch stream is returned untouched, so nothing is written to the
             // output.
-            var msInstance = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msInstance);
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(PlayerMilitaryrankUpgradeReq instance) {

@@ -176,7 +176,7 @@ namespace Proto {
 
         public static void Serialize(global::System.IO.Stream stream, PlayerMilitaryrankUpgradeRes instance) {
             // Scratch stream is not used but is popped and pushed to keep the pool balanced.
-            var msInstance = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             // All four fields are always written in field order, even when zero or false, e.g. Ok
             // false gives bytes 8, 0.
             stream.WriteByte(8);
@@ -187,7 +187,7 @@ namespace Proto {
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Id);
             stream.WriteByte(32);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong)instance.Ability);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msInstance);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(PlayerMilitaryrankUpgradeRes instance) {

@@ -255,7 +255,7 @@ namespace Proto
         /// </summary>
         public static void Serialize(System.IO.Stream stream, PlayerShenYuanInfo instance)
         {
-            System.IO.MemoryStream msInstance = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            System.IO.MemoryStream msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             
             stream.WriteByte(8);
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.Uid);
@@ -293,7 +293,7 @@ namespace Proto
             
             stream.WriteByte(72);
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Huizhang);
-            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msInstance);
+            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(PlayerShenYuanInfo instance)

@@ -166,7 +166,7 @@ namespace Proto
 		
 		public static void Serialize(Stream stream, PriviLevelInfoData instance)
 		{
-			MemoryStream stack = ProtocolParser.Stack.Pop();
+			MemoryStream msField = ProtocolParser.Stack.Pop();
 			// A null list writes nothing, as does an empty one. Both read back as an empty list,
 			// never null.
 			if(instance.Levels != null)
@@ -177,7 +177,7 @@ namespace Proto
 					ProtocolParser.WriteUInt32(stream, i);
 				}
 			}
-			ProtocolParser.Stack.Push(stack);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(PriviLevelInfoData instance)

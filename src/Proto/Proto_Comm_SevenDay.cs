@@ -170,14 +170,14 @@ namespace Proto
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, SevenDayLoginInfo instance)
         {
-            var msField_Reset = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte((byte)8);
             // The enum is widened to ulong. Keep it non-negative: a negative value would become a
             // ten-byte varint, and reading narrows it back through int.
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, ((ulong)instance.Status));
             stream.WriteByte((byte)16);
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (instance.Day));
-            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_Reset);
+            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(SevenDayLoginInfo instance)
@@ -395,7 +395,7 @@ namespace Proto
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, SevenDayShopInfo instance)
         {
-            var msField_Reset = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte((byte)8);
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, ((ulong)instance.Status));
             stream.WriteByte((byte)16);
@@ -404,7 +404,7 @@ namespace Proto
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (instance.LimitNum));
             stream.WriteByte((byte)32);
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (instance.MyBuyCount));
-            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_Reset);
+            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(SevenDayShopInfo instance)
@@ -621,7 +621,7 @@ namespace Proto
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, SevenDayTaskInfo instance)
         {
-            var msField_Reset = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte((byte)8);
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, ((ulong)instance.Status));
             stream.WriteByte((byte)16);
@@ -630,7 +630,7 @@ namespace Proto
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (instance.TitleId));
             stream.WriteByte((byte)32);
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (instance.Value));
-            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_Reset);
+            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(SevenDayTaskInfo instance)

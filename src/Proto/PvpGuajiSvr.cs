@@ -167,13 +167,13 @@ namespace Proto {
     /// 02 10 05.
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, GuajiPvpFightStartReq instance) {
-      var stack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 
       stream.WriteByte(8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, ((ulong)(instance.PlayerId)));
       stream.WriteByte(16);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, ((uint)(instance.Dist)));
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stack);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     /// <summary>
@@ -361,7 +361,7 @@ namespace Proto {
     public static void Serialize(global::System.IO.Stream stream, GuajiPvpFightStartRes instance) {
       // The stream is taken from a shared pool and must be pushed back at the end so later calls
       // can reuse it. An exception thrown before the push leaves it out of the pool.
-      var stack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 
       if(instance.Random != null)
       {
@@ -378,18 +378,18 @@ namespace Proto {
           stream.WriteByte(18);
           // The pooled stream is cleared for each player. Without this, the bytes of earlier
           // players would be counted in the next length prefix.
-          stack.SetLength(0);
-          global::Proto.BattlePlayer.Serialize(stack, i);
+          msField.SetLength(0);
+          global::Proto.BattlePlayer.Serialize(msField, i);
           // The length of each nested player must be known before its bytes are written, hence the
           // scratch stream.
-          uint length = (uint)stack.Length;
+          uint length = (uint)msField.Length;
           global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length);
           // GetBuffer returns the whole underlying array, which can be larger than the data. Only
           // the first length bytes belong to this player.
-          stream.Write(stack.GetBuffer(), 0, (int)length);
+          stream.Write(msField.GetBuffer(), 0, (int)length);
         }
       }
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stack);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(GuajiPvpFightStartRes instance) {
@@ -558,7 +558,7 @@ namespace Proto {
     /// Kind 3 give the bytes 08 01 10 02 18 03.
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, GuajiPvpAutoFightReq instance) {
-      var stack = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 
       stream.WriteByte(8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, ((ulong)(instance.PlayerId)));
@@ -566,7 +566,7 @@ namespace Proto {
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, ((uint)(instance.Dist)));
       stream.WriteByte(24);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, ((uint)(instance.Kind)));
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stack);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(GuajiPvpAutoFightReq instance) {

@@ -211,7 +211,7 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(Stream stream, SendMailReq instance)
 		{
-			var sw = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			// A null recipient list writes nothing, the same as an empty one.
 			if (instance.ReceiveName != null)
 				foreach (var item in instance.ReceiveName)
@@ -235,7 +235,7 @@ namespace Proto
 			ProtocolParser.WriteUInt32(stream, instance.Kind);
 			// The pooled buffer is returned to the stack unused. If an exception is thrown above,
 			// the push is skipped.
-			ProtocolParser.Stack.Push(sw);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 				

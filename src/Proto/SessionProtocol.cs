@@ -377,8 +377,8 @@ namespace Proto
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, DuowanNewerCardReq instance)
     {
-      var msSerializer = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msSerializer);
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(DuowanNewerCardReq instance)
@@ -729,8 +729,8 @@ namespace Proto
     
     public static void Serialize(global::System.IO.Stream stream, SougouGetRewardReq instance)
     {
-      var msSerializer = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msSerializer);
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(SougouGetRewardReq instance)

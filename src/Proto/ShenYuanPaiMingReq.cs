@@ -135,9 +135,9 @@ namespace Proto
         /// </summary>
         public static void Serialize(System.IO.Stream stream, ShenYuanPaiMingReq instance)
         {
-            System.IO.MemoryStream msInstance = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            System.IO.MemoryStream msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             
-            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msInstance);
+            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(ShenYuanPaiMingReq instance)

@@ -143,12 +143,12 @@ namespace Proto
 		{
 			// The pooled stream is popped and pushed back without being used. Keep the Pop and
 			// Push paired if this code is edited.
-			var msField_instance = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			// Viplevel is always written, even when it is 0. Readers see an explicit 0 rather than
 			// a missing field.
 			stream.WriteByte(0x8);
 			global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Viplevel);
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_instance);
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(Proto.ShunWangGetRewardReq instance)

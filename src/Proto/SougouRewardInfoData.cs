@@ -175,14 +175,14 @@ namespace Proto
 		{
 			// The popped stack buffer is returned unchanged at the end; it must be pushed back so
 			// the shared pool keeps its size.
-			MemoryStream stack = ProtocolParser.Stack.Pop();
+			MemoryStream msField = ProtocolParser.Stack.Pop();
 			//RequiredField Downloadreward
 			stream.WriteByte((byte)8);
 			ProtocolParser.WriteBool(stream, instance.Downloadreward);
 			//RequiredField Inputreward
 			stream.WriteByte((byte)16);
 			ProtocolParser.WriteBool(stream, instance.Inputreward);
-			ProtocolParser.Stack.Push(stack);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(SougouRewardInfoData instance)

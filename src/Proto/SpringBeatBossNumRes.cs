@@ -90,11 +90,11 @@ namespace Proto {
     public static void Serialize(Stream stream, SpringBeatBossNumRes instance) {
       // The scratch buffer is not needed for a single varint but is popped and pushed back to keep
       // pool use the same as in other messages.
-      MemoryStream buffer = ProtocolParser.Stack.Pop();
+      MemoryStream msField = ProtocolParser.Stack.Pop();
       // Num is always written, so even a zero count produces the two bytes 8 and 0.
       stream.WriteByte(8);
       ProtocolParser.WriteUInt32(stream, instance.Num);
-      ProtocolParser.Stack.Push(buffer);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(SpringBeatBossNumRes instance) {

@@ -113,25 +113,25 @@ namespace Proto {
     public static void Serialize(Stream stream, SpringBeatBossRankListRes instance) {
       // One pooled scratch buffer is reused for every entry and returned at the end; if
       // Rank.Serialize throws, it is not pushed back.
-      MemoryStream buffer = ProtocolParser.Stack.Pop();
+      MemoryStream msField = ProtocolParser.Stack.Pop();
       if (instance.RankList != null) {
         foreach (Rank rank in instance.RankList) {
           stream.WriteByte(10);
           // Clearing before each entry keeps its bytes from mixing with the previous one's, since
-          // the length is taken from buffer.Length.
-          buffer.SetLength(0);
-          Rank.Serialize(buffer, rank);
-          uint length = (uint)buffer.Length;
+          // the length is taken from msField.Length.
+          msField.SetLength(0);
+          Rank.Serialize(msField, rank);
+          uint length = (uint)msField.Length;
           ProtocolParser.WriteUInt32(stream, length);
           // GetBuffer exposes the whole backing array, which may be longer than the data, so only
           // the first length bytes are written.
-          stream.Write(buffer.GetBuffer(), 0, (int)length);
+          stream.Write(msField.GetBuffer(), 0, (int)length);
         }
       }
       // MyRank is always written, even when zero, so a reader always receives field 2.
       stream.WriteByte(16);
       ProtocolParser.WriteUInt32(stream, instance.MyRank);
-      ProtocolParser.Stack.Push(buffer);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(SpringBeatBossRankListRes instance) {
@@ -273,7 +273,7 @@ namespace Proto {
 
       public static void Serialize(Stream stream, Rank instance) {
         // The pooled buffer is taken and returned without being used, keeping the pool balanced.
-        MemoryStream buffer = ProtocolParser.Stack.Pop();
+        MemoryStream msField = ProtocolParser.Stack.Pop();
         stream.WriteByte(8);
         ProtocolParser.WriteUInt64(stream, instance.Uid);
         // Null strings are left out entirely; on read they stay null, while an empty string is
@@ -300,7 +300,7 @@ namespace Proto {
         ProtocolParser.WriteUInt32(stream, instance.Huizhang);
         stream.WriteByte(72);
         ProtocolParser.WriteUInt32(stream, instance.Damage);
-        ProtocolParser.Stack.Push(buffer);
+        ProtocolParser.Stack.Push(msField);
       }
 
       public static byte[] SerializeToBytes(Rank instance) {

@@ -161,7 +161,7 @@ namespace Proto
         {
             // A scratch MemoryStream is taken from the shared pool and handed back at the end. It
             // is used only for the nested QqInfo message.
-            var buffer = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Rank);
             // Name is the one field that must be present. Serializing with a null Name throws
@@ -194,15 +194,15 @@ namespace Proto
                 // The pooled buffer may still hold bytes from an earlier use, so it is cleared
                 // before the nested message is written. Only the first Length bytes of GetBuffer
                 // are sent, because the backing array can be larger.
-                buffer.SetLength(0L);
+                msField.SetLength(0L);
                 // The nested message is written to a side buffer first because its byte length
                 // must be written before its bytes.
-                global::Proto.PlayerQQInfo.Serialize(buffer, instance.QqInfo);
-                uint length = (uint)buffer.Length;
+                global::Proto.PlayerQQInfo.Serialize(msField, instance.QqInfo);
+                uint length = (uint)msField.Length;
                 global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length);
-                stream.Write(buffer.GetBuffer(), 0, (int)length);
+                stream.Write(msField.GetBuffer(), 0, (int)length);
             }
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(AreaRankData instance)
@@ -330,12 +330,12 @@ namespace Proto
 
         public static void Serialize(global::System.IO.Stream stream, StageStarRankReq instance)
         {
-            var buffer = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             // Page is always written, so a page of 0 is still sent as its key followed by a zero
             // byte.
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Page);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(StageStarRankReq instance)
@@ -488,7 +488,7 @@ namespace Proto
 
         public static void Serialize(global::System.IO.Stream stream, StageStarRankRes instance)
         {
-            var buffer = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             // A null Rank writes no entries, which reads back as an empty list. Each entry is
             // written as its own field 1 record with its own length prefix.
             if (instance.Rank != null)
@@ -498,11 +498,11 @@ namespace Proto
                     stream.WriteByte(10);
                     // The shared buffer is cleared for every entry so that no bytes from the
                     // previous entry are sent.
-                    buffer.SetLength(0L);
-                    global::Proto.StageStarRankData.Serialize(buffer, entry);
-                    uint length = (uint)buffer.Length;
+                    msField.SetLength(0L);
+                    global::Proto.StageStarRankData.Serialize(msField, entry);
+                    uint length = (uint)msField.Length;
                     global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length);
-                    stream.Write(buffer.GetBuffer(), 0, (int)length);
+                    stream.Write(msField.GetBuffer(), 0, (int)length);
                 }
             }
             // The three counters are always written, zeros included, after all the entries.
@@ -512,7 +512,7 @@ namespace Proto
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Myrank);
             stream.WriteByte(32);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Page);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(buffer);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(StageStarRankRes instance)

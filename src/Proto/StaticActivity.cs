@@ -377,7 +377,7 @@ namespace Proto {
         public static void Serialize(Stream stream, StaticActivity instance) {
             // Borrows a shared scratch MemoryStream for nested messages. It must be pushed back at
             // the end, including on every path that reaches the end.
-            var stack = ProtocolParser.Stack.Pop();
+            var msField = ProtocolParser.Stack.Pop();
 
             stream.WriteByte(8);
             ProtocolParser.WriteUInt32(stream, instance.Id);
@@ -416,9 +416,9 @@ namespace Proto {
                     // The scratch buffer is reused per reward, so it is cleared first. Otherwise
                     // the bytes of the previous reward would be included in this one's length and
                     // body.
-                    stack.SetLength(0);
-                    Proto.StaticActivityReward.Serialize(stack, li);
-                    var data = stack;
+                    msField.SetLength(0);
+                    Proto.StaticActivityReward.Serialize(msField, li);
+                    var data = msField;
                     // Each nested reward is written as its byte length, then its bytes. GetBuffer
                     // may be larger than Length, so only serSize bytes are copied.
                     uint serSize = (uint)data.Length;
@@ -443,7 +443,7 @@ namespace Proto {
             stream.WriteByte(144);
             stream.WriteByte(1);
             ProtocolParser.WriteUInt32(stream, instance.NoticeEndtm);
-            ProtocolParser.Stack.Push(stack);
+            ProtocolParser.Stack.Push(msField);
         }    
         
         /// <summary>
@@ -611,7 +611,7 @@ namespace Proto {
         /// written before its bytes.
         /// </summary>
         public static void Serialize(Stream stream, StaticActivitysRes instance) {
-            var stack = ProtocolParser.Stack.Pop();
+            var msField = ProtocolParser.Stack.Pop();
 
             if(instance.Acs != null)
                 foreach (var li in instance.Acs)
@@ -619,14 +619,14 @@ namespace Proto {
                     stream.WriteByte(10);
                     // Cleared for each activity so lengths don't accumulate across entries.
                     // StaticActivity.Serialize also pops its own scratch stream for rewards.
-                    stack.SetLength(0);
-                    Proto.StaticActivity.Serialize(stack, li);
-                    var data = stack;
+                    msField.SetLength(0);
+                    Proto.StaticActivity.Serialize(msField, li);
+                    var data = msField;
                     uint serSize = (uint)data.Length;
                     ProtocolParser.WriteUInt32(stream, serSize);
                     stream.Write(data.GetBuffer(), 0, (int)serSize);
                 }
-            ProtocolParser.Stack.Push(stack);
+            ProtocolParser.Stack.Push(msField);
         }    
         
         public static byte[] SerializeToBytes(Proto.StaticActivitysRes instance) {
@@ -773,9 +773,9 @@ namespace Proto {
         /// messages.
         /// </summary>
         public static void Serialize(Stream stream, ActivityHotUpdateNotify instance) {
-            var stack = ProtocolParser.Stack.Pop();
+            var msField = ProtocolParser.Stack.Pop();
 
-            ProtocolParser.Stack.Push(stack);
+            ProtocolParser.Stack.Push(msField);
         }    
         
         public static byte[] SerializeToBytes(Proto.ActivityHotUpdateNotify instance) {

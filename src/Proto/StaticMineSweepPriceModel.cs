@@ -189,7 +189,7 @@ namespace Proto {
 
 
     public static void Serialize(global::System.IO.Stream stream, StaticMineSweepPriceModel instance) {
-      var binaryWriter = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(0x8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Version);
       stream.WriteByte(0x10);
@@ -210,7 +210,7 @@ namespace Proto {
         stream.WriteByte(0x3a);
         global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.OneKeyPrice));
       }
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(binaryWriter);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(StaticMineSweepPriceModel instance) {

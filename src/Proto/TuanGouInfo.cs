@@ -153,14 +153,14 @@ namespace Proto {
 
 
     public static void Serialize(global::System.IO.Stream stream, TuanGouInfo instance) {
-      var binaryWriter = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(0x8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Id);
       stream.WriteByte(0x10);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.BuyCount);
       stream.WriteByte(0x18);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.TotalBuyCount);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(binaryWriter);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(TuanGouInfo instance) {

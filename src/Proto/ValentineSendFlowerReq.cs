@@ -165,7 +165,7 @@ namespace Proto
 		{
 			// A scratch stream is borrowed from the shared pool and returned at the end; this
 			// message never uses it, but the pop and push must stay paired.
-			var msLength = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			
 			// Both fields are always written, even when zero, so a message is never empty on the
 			// wire.
@@ -174,7 +174,7 @@ namespace Proto
 			stream.WriteByte(16);
 			ProtocolParser.WriteUInt32(stream, instance.Num);
 			
-			ProtocolParser.Stack.Push(msLength);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(ValentineSendFlowerReq instance)

@@ -171,14 +171,14 @@ namespace Proto
 			{
 				// Entries take and return a scratch stream just like the parent, so a nested call
 				// does not reuse the parent's buffer while it is in use.
-				var msLength = ProtocolParser.Stack.Pop();
+				var msField = ProtocolParser.Stack.Pop();
 				
 				stream.WriteByte(8);
 				ProtocolParser.WriteUInt32(stream, instance.Id);
 				stream.WriteByte(16);
 				ProtocolParser.WriteUInt32(stream, instance.Num);
 				
-				ProtocolParser.Stack.Push(msLength);
+				ProtocolParser.Stack.Push(msField);
 			}
 			
 			public static byte[] SerializeToBytes(Shop instance)
@@ -348,7 +348,7 @@ namespace Proto
 		{
 			// The scratch stream holds each entry's bytes so its length is known before the bytes
 			// are written.
-			var msLength = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			// A null list writes nothing, and it reads back as an empty list, not null.
 			if(instance.Mshop != null)
 				foreach(var i in instance.Mshop)
@@ -356,18 +356,18 @@ namespace Proto
 					stream.WriteByte(10);
 					// The scratch stream is reset for each entry, otherwise the earlier entries'
 					// bytes would be counted and copied again.
-					msLength.SetLength(0L);
-					ValentineShopInfoRes.Shop.Serialize(msLength, i);
-					uint length = (uint)msLength.Length;
+					msField.SetLength(0L);
+					ValentineShopInfoRes.Shop.Serialize(msField, i);
+					uint length = (uint)msField.Length;
 					ProtocolParser.WriteUInt32(stream, length);
 					// GetBuffer returns the whole backing array, which may be larger than the
 					// data, so only the first length bytes are copied.
-					stream.Write(msLength.GetBuffer(), 0, (int)length);
+					stream.Write(msField.GetBuffer(), 0, (int)length);
 				}
 			
 			// The scratch stream goes back to the pool only after the loop; an exception in an
 			// entry leaves it taken.
-			ProtocolParser.Stack.Push(msLength);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(ValentineShopInfoRes instance)

@@ -165,7 +165,7 @@ namespace Proto
 		{
 			// The pooled scratch stream is unused by these scalar fields, but it is still taken
 			// and handed back so the pool stays balanced.
-			var msLength = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			
 			// Zero values are written too, so the output is never shorter than four bytes.
 			stream.WriteByte(8);
@@ -173,7 +173,7 @@ namespace Proto
 			stream.WriteByte(16);
 			ProtocolParser.WriteUInt32(stream, instance.Num);
 			
-			ProtocolParser.Stack.Push(msLength);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(ValentineShopReq instance)

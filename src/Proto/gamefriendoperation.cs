@@ -186,7 +186,7 @@ namespace Proto{
 		{
 			// A scratch buffer is borrowed from the shared stack so each friend can be measured
 			// before its length prefix is written, and it is pushed back at the end for reuse.
-			var data = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			if (instance.Friends != null)
 			{
 				foreach (var ins in instance.Friends)
@@ -196,13 +196,13 @@ namespace Proto{
 					stream.WriteByte(10);
 					// The scratch buffer is cleared for every friend, since otherwise the previous
 					// friend's bytes would be counted into this one's length.
-					data.SetLength(0);
-					GameFriendData.Serialize(data, ins);
-					var len = (uint)data.Length;
+					msField.SetLength(0);
+					GameFriendData.Serialize(msField, ins);
+					var len = (uint)msField.Length;
 					global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, len);
 					// GetBuffer returns the whole backing array, which can be longer than the
 					// data, so only the first len bytes are written.
-					stream.Write(data.GetBuffer(), 0, (int)len);
+					stream.Write(msField.GetBuffer(), 0, (int)len);
 				}
 			}
 			
@@ -212,7 +212,7 @@ namespace Proto{
 			global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.HasNext);
 			// If GameFriendData.Serialize throws, this push never runs and the scratch buffer is
 			// not returned to the stack.
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(data);
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(PlayerFriendRecommendRes instance)
@@ -380,8 +380,8 @@ namespace Proto{
 		{
 			// No fields are written, so the borrowed buffer is returned untouched and the encoded
 			// form is empty.
-			var data = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(data);
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(PlayerFriendNextReq instance)
@@ -568,24 +568,24 @@ namespace Proto{
 		{
 			// Same scratch-buffer measuring pattern as the recommend reply: clear, encode, write
 			// the length, then copy only the used bytes.
-			var data = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			if (instance.Friends != null)
 			{
 				foreach (var ins in instance.Friends)
 				{
 					stream.WriteByte(10);
-					data.SetLength(0);
-					GameFriendData.Serialize(data, ins);
-					var len = (uint)data.Length;
+					msField.SetLength(0);
+					GameFriendData.Serialize(msField, ins);
+					var len = (uint)msField.Length;
 					global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, len);
-					stream.Write(data.GetBuffer(), 0, (int)len);
+					stream.Write(msField.GetBuffer(), 0, (int)len);
 				}
 			}
 			
 			// HasNext is written even when false so the reader never has to assume a default.
 			stream.WriteByte(16);
 			global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.HasNext);
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(data);
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(PlayerFriendNextRes instance)
@@ -741,8 +741,8 @@ namespace Proto{
 		public static void Serialize(global::System.IO.Stream stream, PlayerFriendQieChuoReq instance)
 		{
 			// Nothing to encode, so the pop and push only leave the shared stack as it was.
-			var data = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(data);
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(PlayerFriendQieChuoReq instance)
@@ -888,8 +888,8 @@ namespace Proto{
 		public static void Serialize(global::System.IO.Stream stream, PlayerFriendsInfoReq instance)
 		{
 			// No fields exist, so Serialize writes nothing to the stream.
-			var data = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(data);
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(PlayerFriendsInfoReq instance)

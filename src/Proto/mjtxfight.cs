@@ -185,7 +185,7 @@ namespace Proto
     {
       // A scratch MemoryStream is borrowed from the library's shared stack and returned at the
       // end. It is used to measure each nested message before it is written.
-      var msInvalidation = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       if (instance.Random != null)
       {
         foreach (uint elem in instance.Random)
@@ -201,22 +201,22 @@ namespace Proto
           stream.WriteByte((byte) 18);
           // The scratch stream is cleared for every element, because the length prefix must cover
           // only this element's bytes.
-          msInvalidation.SetLength(0);
-          BattlePlayer.Serialize(msInvalidation, elem);
+          msField.SetLength(0);
+          BattlePlayer.Serialize(msField, elem);
           // A nested message is written as its key, then its byte length, then its bytes. The
           // length can only be known after it is serialized into the scratch stream, which is why
           // it does not go straight to the output. For example, a 30-byte player is written as 18,
           // then 30, then the 30 bytes.
-          uint size = (uint)msInvalidation.Length;
+          uint size = (uint)msField.Length;
           SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, size);
           // GetBuffer returns the scratch stream's whole backing array, which can be longer than
           // its contents. Only the first size bytes are written.
-          stream.Write( msInvalidation.GetBuffer(), 0, (int)size);
+          stream.Write( msField.GetBuffer(), 0, (int)size);
         }
       }
       // Returning the scratch stream lets later Serialize calls reuse its buffer instead of
       // allocating a new one.
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msInvalidation);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(MjtxFightStartRes instance)
@@ -408,7 +408,7 @@ namespace Proto
 
     public static void Serialize(global::System.IO.Stream stream, MjtxFightEndReq instance)
     {
-      var msInvalidation = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // PlayMode is written every time, even when it is 0. A reader therefore always sees field 2,
       // and the encoded size never drops below two bytes.
       stream.WriteByte((byte) 16);
@@ -420,14 +420,14 @@ namespace Proto
           // Field 3 with wire type 2 gives the key byte 26. It must stay in step with case 26 in
           // the readers.
           stream.WriteByte((byte) 26);
-          msInvalidation.SetLength(0);
-          SkillTimePoint.Serialize(msInvalidation, elem);
-          uint size = (uint)msInvalidation.Length;
+          msField.SetLength(0);
+          SkillTimePoint.Serialize(msField, elem);
+          uint size = (uint)msField.Length;
           SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, size);
-          stream.Write( msInvalidation.GetBuffer(), 0, (int)size);
+          stream.Write( msField.GetBuffer(), 0, (int)size);
         }
       }
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msInvalidation);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(MjtxFightEndReq instance)
@@ -612,7 +612,7 @@ namespace Proto
 
     public static void Serialize(global::System.IO.Stream stream, MjtxFightEndRes instance)
     {
-      var msInvalidation = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // Result is always written, so a zero result still takes two bytes on the wire.
       stream.WriteByte((byte) 8);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Result);
@@ -621,16 +621,16 @@ namespace Proto
         foreach (Reward elem in instance.Reward)
         {
           stream.WriteByte((byte) 18);
-          msInvalidation.SetLength(0);
+          msField.SetLength(0);
           // Each reward is measured in the scratch stream so its length prefix can be written
           // before its bytes.
-          Proto.Reward.Serialize(msInvalidation, elem);
-          uint size = (uint)msInvalidation.Length;
+          Proto.Reward.Serialize(msField, elem);
+          uint size = (uint)msField.Length;
           SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, size);
-          stream.Write( msInvalidation.GetBuffer(), 0, (int)size);
+          stream.Write( msField.GetBuffer(), 0, (int)size);
         }
       }
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msInvalidation);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(MjtxFightEndRes instance)
@@ -814,14 +814,14 @@ namespace Proto
     {
       // This message has no nested fields, so the borrowed scratch stream is never written to. It
       // is still popped and pushed back in pairs.
-      var msInvalidation = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte((byte) 8);
       // Both fields are written every time, even when zero. An all-default request still encodes
       // as four bytes: 8, 0, 16, 0.
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.PosId);
       stream.WriteByte((byte) 16);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.FriendId);
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msInvalidation);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(MjtxAutoFightReq instance)

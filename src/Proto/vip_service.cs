@@ -174,11 +174,11 @@ namespace Proto {
       {
             // The pop here and the push at the end must stay paired so the shared stack is left at
             // its starting depth. If a write throws between them, the push never runs.
-            var oldPos0 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             
             stream.WriteByte((byte)8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Num);
-        global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(oldPos0);}
+        global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);}
       
       /// <summary>
       /// Returns only the bytes written. ToArray copies the used length, not the whole internal
@@ -345,11 +345,11 @@ namespace Proto {
       /// </summary>
       public static void Serialize(global::System.IO.Stream stream, VipReceiveChargeRewardRes instance)
       {
-            var oldPos0 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             
             stream.WriteByte((byte)8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.Success);
-        global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(oldPos0);}
+        global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);}
       
       public static byte[] SerializeToBytes(VipReceiveChargeRewardRes instance)
       {
@@ -586,7 +586,7 @@ namespace Proto {
       /// </summary>
       public static void Serialize(global::System.IO.Stream stream, VipGetFirstChargeRes instance)
       {
-        var oldPos0 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+        var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             
         stream.WriteByte((byte)8);
         global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.FirstCharge);
@@ -601,7 +601,7 @@ namespace Proto {
       	stream.WriteByte((byte) 40);
       	global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.CanGetGameLikeReward);
       	
-        global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(oldPos0);
+        global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 	  }
       
       public static byte[] SerializeToBytes(VipGetFirstChargeRes instance)
@@ -795,7 +795,7 @@ namespace Proto {
       /// </summary>
       public static void Serialize(global::System.IO.Stream stream, VipMonthCardRes instance)
       {
-            var oldPos0 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             
             stream.WriteByte((byte)8);
             // Casting an int to ulong sign-extends it, so any negative count is written as a
@@ -803,7 +803,7 @@ namespace Proto {
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong) instance.BigCard);
             stream.WriteByte((byte)16);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong) instance.SmallCard);
-        global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(oldPos0);}
+        global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);}
       
       public static byte[] SerializeToBytes(VipMonthCardRes instance)
       {
