@@ -198,14 +198,14 @@ namespace Proto
       /// </summary>
       public static void Serialize(global::System.IO.Stream stream, Proto.ActivityDropStaticInfo.DropInfo instance)
       {
-        global::System.IO.MemoryStream ms1 = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+        global::System.IO.MemoryStream msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
         stream.WriteByte((byte) 8);
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.DropId);
         stream.WriteByte((byte) 16);
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Starttm);
         stream.WriteByte((byte) 24);
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Endtm);
-        SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(ms1);
+        SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
       }
       
       public static byte[] SerializeToBytes(Proto.ActivityDropStaticInfo.DropInfo instance)
@@ -383,7 +383,7 @@ namespace Proto
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, Proto.ActivityDropStaticInfo instance)
     {
-      global::System.IO.MemoryStream ms1 = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      global::System.IO.MemoryStream msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte((byte) 8);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.ModuleId);
       if (instance.Info != null)
@@ -393,17 +393,17 @@ namespace Proto
           stream.WriteByte((byte) 18);
           // Clears the buffer from the previous element so the lengths and bytes of earlier
           // entries do not carry over.
-          ms1.SetLength(0L);
-          Proto.ActivityDropStaticInfo.DropInfo.Serialize(ms1, element);
-          uint sz = (uint) ms1.Length;
+          msField.SetLength(0L);
+          Proto.ActivityDropStaticInfo.DropInfo.Serialize(msField, element);
+          uint sz = (uint) msField.Length;
           SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, sz);
           // GetBuffer returns the whole internal array, which may be longer than the data, so only
           // sz bytes are written.
-          stream.Write(ms1.GetBuffer(), 0, (int) sz);
+          stream.Write(msField.GetBuffer(), 0, (int) sz);
         }
       }
       // The buffer goes back to the shared pool; it must not be used after this line.
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(ms1);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(Proto.ActivityDropStaticInfo instance)

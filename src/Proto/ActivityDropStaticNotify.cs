@@ -144,7 +144,7 @@ namespace Proto
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, Proto.ActivityDropStaticNotify instance)
     {
-      global::System.IO.MemoryStream ms1 = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      global::System.IO.MemoryStream msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       if (instance.Info != null)
       {
         foreach (Proto.ActivityDropStaticInfo element in instance.Info)
@@ -152,16 +152,16 @@ namespace Proto
           stream.WriteByte((byte) 10);
           // Reset per element; without it each length would include the bytes of the earlier
           // elements.
-          ms1.SetLength(0L);
-          Proto.ActivityDropStaticInfo.Serialize(ms1, element);
-          uint sz = (uint) ms1.Length;
+          msField.SetLength(0L);
+          Proto.ActivityDropStaticInfo.Serialize(msField, element);
+          uint sz = (uint) msField.Length;
           SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, sz);
           // Only the first sz bytes of the pooled buffer's backing array belong to this element.
-          stream.Write(ms1.GetBuffer(), 0, (int) sz);
+          stream.Write(msField.GetBuffer(), 0, (int) sz);
         }
       }
       // Returned to the shared pool so later serializations can reuse it.
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(ms1);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(Proto.ActivityDropStaticNotify instance)

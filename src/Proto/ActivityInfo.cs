@@ -175,7 +175,7 @@ namespace Proto
     {
       // A borrowed scratch buffer holds each nested reward so its byte length is known before its
       // length prefix is written. The buffer goes back to the pool at the end.
-      MemoryStream stream1 = ProtocolParser.Stack.Pop();
+      MemoryStream msField = ProtocolParser.Stack.Pop();
       stream.WriteByte(8);
       ProtocolParser.WriteUInt32(stream, instance.Id);
       if(instance.Reward != null)
@@ -185,16 +185,16 @@ namespace Proto
           stream.WriteByte(18);
           // The scratch buffer is shared across elements, so it must be emptied before each one or
           // earlier bytes would leak into the next entry.
-          stream1.SetLength(0L);
-          ActivityReward.Serialize(stream1, element);
-          uint num = (uint) stream1.Length;
+          msField.SetLength(0L);
+          ActivityReward.Serialize(msField, element);
+          uint num = (uint) msField.Length;
           ProtocolParser.WriteUInt32(stream, num);
           // GetBuffer returns the whole backing array, which can be larger than the data, so only
           // the first num bytes are copied.
-          stream.Write(stream1.GetBuffer(), 0, (int) num);
+          stream.Write(msField.GetBuffer(), 0, (int) num);
         }
       }
-      ProtocolParser.Stack.Push(stream1);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(ActivityInfo instance)
@@ -356,20 +356,20 @@ namespace Proto
     /// </summary>
     public static void Serialize(Stream stream, ActivityGetInfosRes instance)
     {
-      MemoryStream stream1 = ProtocolParser.Stack.Pop();
+      MemoryStream msField = ProtocolParser.Stack.Pop();
       if (instance.Info != null)
       {
         foreach (ActivityInfo element in instance.Info)
         {
           stream.WriteByte(10);
-          stream1.SetLength(0L);
-          ActivityInfo.Serialize(stream1, element);
-          uint num = (uint) stream1.Length;
+          msField.SetLength(0L);
+          ActivityInfo.Serialize(msField, element);
+          uint num = (uint) msField.Length;
           ProtocolParser.WriteUInt32(stream, num);
-          stream.Write(stream1.GetBuffer(), 0, (int) num);
+          stream.Write(msField.GetBuffer(), 0, (int) num);
         }
       }
-      ProtocolParser.Stack.Push(stream1);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(ActivityGetInfosRes instance)
@@ -541,7 +541,7 @@ namespace Proto
     /// </summary>
     public static void Serialize(Stream stream, ActivityRewardFinishReq instance)
     {
-      MemoryStream stream1 = ProtocolParser.Stack.Pop();
+      MemoryStream msField = ProtocolParser.Stack.Pop();
       stream.WriteByte(8);
       ProtocolParser.WriteUInt32(stream, instance.Aid);
 
@@ -551,7 +551,7 @@ namespace Proto
 			stream.WriteByte(24);
       ProtocolParser.WriteUInt32(stream, instance.Count);
 
-      ProtocolParser.Stack.Push(stream1);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(ActivityRewardFinishReq instance)
@@ -709,20 +709,20 @@ namespace Proto
     }
     public static void Serialize(Stream stream, ActivityInfoNotify instance)
     {
-      MemoryStream stream1 = ProtocolParser.Stack.Pop();
+      MemoryStream msField = ProtocolParser.Stack.Pop();
       // Info is required, so serializing a notice without it throws instead of writing an empty
       // message.
       if (instance.Info == null)
         throw new ArgumentNullException("Info", "Required by proto specification.");
       stream.WriteByte(10);
-      stream1.SetLength(0L);
-      ActivityInfo.Serialize(stream1, instance.Info);
+      msField.SetLength(0L);
+      ActivityInfo.Serialize(msField, instance.Info);
       // The nested length is the byte count of the serialized event alone, without its own key or
       // prefix.
-      uint num = (uint) stream1.Length;
+      uint num = (uint) msField.Length;
       ProtocolParser.WriteUInt32(stream, num);
-      stream.Write(stream1.GetBuffer(), 0, (int) num);
-      ProtocolParser.Stack.Push(stream1);
+      stream.Write(msField.GetBuffer(), 0, (int) num);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(ActivityInfoNotify instance)

@@ -166,7 +166,7 @@ namespace Proto
 		public static void Serialize(System.IO.Stream stream, ActivityProgress instance)
 		{
 			// This message has no nested fields; the pooled buffer is taken and returned unused.
-			var msField1 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			//Kind
 			stream.WriteByte(8);
 			// Fields are written in number order, and 0 values are written too, because all three
@@ -178,7 +178,7 @@ namespace Proto
 			//Para2
 			stream.WriteByte(24);
 			ProtocolParser.WriteUInt64(stream, instance.Para2);
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField1);
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(ActivityProgress instance)

@@ -181,7 +181,7 @@ namespace Proto
 		
 		public static void Serialize(System.IO.Stream stream, ActivityReward instance)
 		{
-			var msField1 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			//Id
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.Id);
@@ -192,15 +192,15 @@ namespace Proto
 					stream.WriteByte(18);
 					// The one pooled buffer is cleared and reused for each entry; an entry's bytes
 					// must be copied out before the next entry is serialized.
-					msField1.SetLength(0);
-					ActivityProgress.Serialize(msField1, i);
+					msField.SetLength(0);
+					ActivityProgress.Serialize(msField, i);
 					// The length prefix can only be written after the entry is serialized into the
 					// buffer.
-					uint sizeField1 = (uint)msField1.Length;
+					uint sizeField1 = (uint)msField.Length;
 					ProtocolParser.WriteUInt32(stream, sizeField1);
 					// Copy only sizeField1 bytes, since GetBuffer may return unused capacity
 					// beyond them.
-					stream.Write(msField1.GetBuffer(), 0, (int)sizeField1);
+					stream.Write(msField.GetBuffer(), 0, (int)sizeField1);
 				}
 			//Status
 			stream.WriteByte(24);
@@ -208,7 +208,7 @@ namespace Proto
 			//SwapTimes
 			stream.WriteByte(32);
 			ProtocolParser.WriteUInt32(stream, instance.SwapTimes);
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField1);
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(ActivityReward instance)

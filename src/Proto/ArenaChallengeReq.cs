@@ -134,14 +134,14 @@ namespace Proto {
     public static void Serialize(global::System.IO.Stream stream, ArenaChallengeReq instance) {
       // The scratch stream is taken from the shared pool and pushed back unchanged, keeping the
       // pool balanced even though this message has no nested body.
-      var msPlayerInfo = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(8);
       pb::ProtocolParser.WriteUInt64(stream, instance.Id);
       stream.WriteByte(16);
       pb::ProtocolParser.WriteUInt32(stream, instance.Rank);
       stream.WriteByte(24);
       pb::ProtocolParser.WriteUInt32(stream, instance.Kind);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msPlayerInfo);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     public static byte[] SerializeToBytes(ArenaChallengeReq instance) {
       using (var ms = new global::System.IO.MemoryStream()) {

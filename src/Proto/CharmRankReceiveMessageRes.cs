@@ -190,7 +190,7 @@ namespace Proto
     {
       // The scratch stream comes from a shared pool and must be pushed back at the end. An
       // exception part way through leaves it out of the pool.
-      MemoryStream memoryStream1 = ProtocolParser.Stack.Pop();
+      MemoryStream msField = ProtocolParser.Stack.Pop();
       if(instance.Receive != null)
       {
         foreach(CharmRankReceiveMessageRes.ReceiveInfo element in instance.Receive)
@@ -198,17 +198,17 @@ namespace Proto
           stream.WriteByte((byte) 10);
           // The scratch stream is cleared before each entry so one entry's bytes never carry into
           // the next.
-          memoryStream1.SetLength(0L);
-          CharmRankReceiveMessageRes.ReceiveInfo.Serialize(memoryStream1, element);
+          msField.SetLength(0L);
+          CharmRankReceiveMessageRes.ReceiveInfo.Serialize(msField, element);
           // The length must be known before the entry bytes are written, which is why each entry
           // goes to scratch first.
-          uint num = (uint) memoryStream1.Length;
+          uint num = (uint) msField.Length;
           ProtocolParser.WriteUInt32(stream, num);
           // GetBuffer can be longer than the data, so only the first num bytes are written.
-          stream.Write(memoryStream1.GetBuffer(), 0, (int) num);
+          stream.Write(msField.GetBuffer(), 0, (int) num);
         }
       }
-      ProtocolParser.Stack.Push(memoryStream1);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(CharmRankReceiveMessageRes instance)
@@ -398,14 +398,14 @@ namespace Proto
       /// </summary>
       public static void Serialize(Stream stream, CharmRankReceiveMessageRes.ReceiveInfo instance)
       {
-        MemoryStream memoryStream1 = ProtocolParser.Stack.Pop();
+        MemoryStream msField = ProtocolParser.Stack.Pop();
         stream.WriteByte((byte) 8);
         ProtocolParser.WriteUInt64(stream, instance.Id);
         stream.WriteByte((byte) 16);
         ProtocolParser.WriteUInt64(stream, instance.Stamp);
         stream.WriteByte((byte) 24);
         ProtocolParser.WriteUInt32(stream, instance.Num);
-        ProtocolParser.Stack.Push(memoryStream1);
+        ProtocolParser.Stack.Push(msField);
       }
 
       public static byte[] SerializeToBytes(CharmRankReceiveMessageRes.ReceiveInfo instance)

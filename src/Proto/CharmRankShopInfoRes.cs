@@ -206,19 +206,19 @@ namespace Proto
     {
       // The pooled scratch stream must be pushed back at the end. An exception before that keeps
       // it out of the pool.
-      MemoryStream memoryStream1 = ProtocolParser.Stack.Pop();
+      MemoryStream msField = ProtocolParser.Stack.Pop();
       if(instance.Mshop != null)
       {
         foreach(CharmRankShopInfoRes.Shop element in instance.Mshop)
         {
           stream.WriteByte((byte) 10);
           // The scratch stream is reset per item so that each length covers only that item.
-          memoryStream1.SetLength(0L);
-          CharmRankShopInfoRes.Shop.Serialize(memoryStream1, element);
-          uint num = (uint) memoryStream1.Length;
+          msField.SetLength(0L);
+          CharmRankShopInfoRes.Shop.Serialize(msField, element);
+          uint num = (uint) msField.Length;
           ProtocolParser.WriteUInt32(stream, num);
           // GetBuffer may be longer than the data, so only num bytes are copied.
-          stream.Write(memoryStream1.GetBuffer(), 0, (int) num);
+          stream.Write(msField.GetBuffer(), 0, (int) num);
         }
       }
       if(instance.PanelImg != null)
@@ -233,7 +233,7 @@ namespace Proto
         stream.WriteByte((byte) 26);
         ProtocolParser.WriteBytes(stream, Encoding.UTF8.GetBytes(instance.ShopImg));
       }
-      ProtocolParser.Stack.Push(memoryStream1);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(CharmRankShopInfoRes instance)
@@ -412,12 +412,12 @@ namespace Proto
       /// </summary>
       public static void Serialize(Stream stream, CharmRankShopInfoRes.Shop instance)
       {
-        MemoryStream memoryStream1 = ProtocolParser.Stack.Pop();
+        MemoryStream msField = ProtocolParser.Stack.Pop();
         stream.WriteByte((byte) 8);
         ProtocolParser.WriteUInt32(stream, instance.Id);
         stream.WriteByte((byte) 16);
         ProtocolParser.WriteUInt32(stream, instance.Num);
-        ProtocolParser.Stack.Push(memoryStream1);
+        ProtocolParser.Stack.Push(msField);
       }
 
       public static byte[] SerializeToBytes(CharmRankShopInfoRes.Shop instance)

@@ -154,10 +154,10 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(Stream stream, ClientLoadFinishRes instance)
 		{
-			var msField0 = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.Finish);
-			ProtocolParser.Stack.Push(msField0);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(ClientLoadFinishRes instance)

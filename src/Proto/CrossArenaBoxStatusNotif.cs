@@ -152,22 +152,22 @@ namespace Proto {
       {
         // The pooled scratch stream is reused for each box and returned at the end. If an
         // exception is thrown, it is not returned.
-        var msById = pb::ProtocolParser.Stack.Pop();
+        var msField = pb::ProtocolParser.Stack.Pop();
         if (instance.Boxes != null)
         {
           foreach (var nestedInstance in instance.Boxes) {
             stream.WriteByte((byte) 10);
-            msById.SetLength(0);
-            CrossArenaBoxStatus.Serialize(msById, nestedInstance);
-            uint Boxessize = (uint)msById.Length;
+            msField.SetLength(0);
+            CrossArenaBoxStatus.Serialize(msField, nestedInstance);
+            uint Boxessize = (uint)msField.Length;
             pb::ProtocolParser.WriteUInt32(stream, Boxessize);
             // Only size bytes are copied from the buffer, since GetBuffer can include spare
             // capacity.
-            stream.Write(msById.GetBuffer(), 0, (int)Boxessize);
+            stream.Write(msField.GetBuffer(), 0, (int)Boxessize);
           }
         }
         
-        pb::ProtocolParser.Stack.Push(msById);
+        pb::ProtocolParser.Stack.Push(msField);
       }
       
             

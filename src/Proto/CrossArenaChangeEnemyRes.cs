@@ -152,22 +152,22 @@ namespace Proto {
       {
         // The scratch stream is borrowed from the shared pool and returned at the end. If a nested
         // serializer throws, it is not returned.
-        var msById = pb::ProtocolParser.Stack.Pop();
+        var msField = pb::ProtocolParser.Stack.Pop();
         if (instance.Enemies != null)
         {
           foreach (var nestedInstance in instance.Enemies) {
             stream.WriteByte((byte) 10);
-            msById.SetLength(0);
-            CrossArenaEnemyInfo.Serialize(msById, nestedInstance);
-            uint Enemiessize = (uint)msById.Length;
+            msField.SetLength(0);
+            CrossArenaEnemyInfo.Serialize(msField, nestedInstance);
+            uint Enemiessize = (uint)msField.Length;
             pb::ProtocolParser.WriteUInt32(stream, Enemiessize);
             // Only size bytes are copied, because GetBuffer can expose unused capacity beyond the
             // data.
-            stream.Write(msById.GetBuffer(), 0, (int)Enemiessize);
+            stream.Write(msField.GetBuffer(), 0, (int)Enemiessize);
           }
         }
         
-        pb::ProtocolParser.Stack.Push(msById);
+        pb::ProtocolParser.Stack.Push(msField);
       }
       
             

@@ -266,7 +266,7 @@ namespace Proto {
         // A MemoryStream is borrowed from the shared stack so that each nested message can be
         // measured before its length prefix is written. It is pushed back at the end, but not if a
         // nested Serialize or the ReportId check throws first.
-        var msById = pb::ProtocolParser.Stack.Pop();
+        var msField = pb::ProtocolParser.Stack.Pop();
         
                 stream.WriteByte((byte) 8);
         pb::ProtocolParser.WriteUInt32(stream, instance.Result);
@@ -276,13 +276,13 @@ namespace Proto {
             stream.WriteByte((byte) 18);
             // The buffer is reset for each element, so only the current reward's bytes are copied
             // out.
-            msById.SetLength(0);
-            Reward.Serialize(msById, nestedInstance);
-            uint Rewardssize = (uint)msById.Length;
+            msField.SetLength(0);
+            Reward.Serialize(msField, nestedInstance);
+            uint Rewardssize = (uint)msField.Length;
             pb::ProtocolParser.WriteUInt32(stream, Rewardssize);
             // GetBuffer returns the whole underlying array, which can be longer than the data.
             // Only the first size bytes are written.
-            stream.Write(msById.GetBuffer(), 0, (int)Rewardssize);
+            stream.Write(msField.GetBuffer(), 0, (int)Rewardssize);
           }
         }
         stream.WriteByte((byte) 24);
@@ -306,23 +306,23 @@ namespace Proto {
         if (instance.Self != null)
         {
           stream.WriteByte(74);
-          msById.SetLength(0);
-          BgFightInfo.Serialize(msById, instance.Self);
-          uint Selfsize = (uint)msById.Length;
+          msField.SetLength(0);
+          BgFightInfo.Serialize(msField, instance.Self);
+          uint Selfsize = (uint)msField.Length;
           pb::ProtocolParser.WriteUInt32(stream, Selfsize);
-          stream.Write(msById.GetBuffer(), 0, (int)Selfsize);
+          stream.Write(msField.GetBuffer(), 0, (int)Selfsize);
         }
         if (instance.Target != null)
         {
           stream.WriteByte(82);
-          msById.SetLength(0);
-          BgFightInfo.Serialize(msById, instance.Target);
-          uint Targetsize = (uint)msById.Length;
+          msField.SetLength(0);
+          BgFightInfo.Serialize(msField, instance.Target);
+          uint Targetsize = (uint)msField.Length;
           pb::ProtocolParser.WriteUInt32(stream, Targetsize);
-          stream.Write(msById.GetBuffer(), 0, (int)Targetsize);
+          stream.Write(msField.GetBuffer(), 0, (int)Targetsize);
         }
         
-        pb::ProtocolParser.Stack.Push(msById);
+        pb::ProtocolParser.Stack.Push(msField);
       }
       
             

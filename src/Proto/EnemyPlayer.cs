@@ -170,32 +170,32 @@ namespace Proto {
       // One scratch stream from the shared pool is reused for every nested message, because each
       // body has to be measured before its length prefix can be written. It must be pushed back
       // before returning.
-      var msTarget = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       if (instance.Target != null) {
         stream.WriteByte(10);
         // Clearing the scratch stream before each use stops bytes from the previous nested message
         // leaking into this one.
-        msTarget.SetLength(0);
-        PlayerBaseInfo.Serialize(msTarget, instance.Target);
-        uint keyLen = (uint)msTarget.Length;
+        msField.SetLength(0);
+        PlayerBaseInfo.Serialize(msField, instance.Target);
+        uint keyLen = (uint)msField.Length;
         global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, keyLen);
         // GetBuffer exposes the whole backing array, so only keyLen bytes are copied, not the full
         // buffer.
-        stream.Write(msTarget.GetBuffer(), 0, (int)keyLen);
+        stream.Write(msField.GetBuffer(), 0, (int)keyLen);
       }
       // A null profile or a null list writes nothing, so both fields are simply absent on the
       // wire.
       if (instance.Players != null) {
         foreach (var instanceItem in instance.Players) {
           stream.WriteByte(18);
-          msTarget.SetLength(0);
-          BattlePlayer.Serialize(msTarget, instanceItem);
-          uint keyLen = (uint)msTarget.Length;
+          msField.SetLength(0);
+          BattlePlayer.Serialize(msField, instanceItem);
+          uint keyLen = (uint)msField.Length;
           global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, keyLen);
-          stream.Write(msTarget.GetBuffer(), 0, (int)keyLen);
+          stream.Write(msField.GetBuffer(), 0, (int)keyLen);
         }
       }
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msTarget);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(EnemyPlayer instance) {

@@ -139,13 +139,13 @@ namespace Proto {
     }
     public static void Serialize(global::System.IO.Stream stream, ExpHeroInfo instance) {
       // The pooled stream is borrowed and returned unused, keeping Pop and Push paired.
-      var msField_Id = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // Both fields are written unconditionally, so zero values still take two bytes each.
       stream.WriteByte(8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Id);
       stream.WriteByte(16);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Count);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_Id);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     public static byte[] SerializeToBytes(ExpHeroInfo instance) {
       using(var ms = new global::System.IO.MemoryStream()) {

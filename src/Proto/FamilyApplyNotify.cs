@@ -188,7 +188,7 @@ namespace Proto {
     public static void Serialize(global::System.IO.Stream stream, FamilyApplyNotify instance) {
       // The pooled stream is not used here, but it is pushed back before returning so the shared
       // pool stays balanced.
-      var msField_1 = pb::ProtocolParser.Stack.Pop();
+      var msField = pb::ProtocolParser.Stack.Pop();
       
         stream.WriteByte(0x8);
         pb::ProtocolParser.WriteUInt32(stream, instance.Kind);
@@ -202,7 +202,7 @@ namespace Proto {
           pb::ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Name));
         }
         
-      pb::ProtocolParser.Stack.Push(msField_1);
+      pb::ProtocolParser.Stack.Push(msField);
     }
     
     

@@ -213,7 +213,7 @@ namespace Proto {
     public static void Serialize(global::System.IO.Stream stream, FamilyLog instance) {
       // The pooled stream taken here is returned unused at the end. The Pop and Push must stay
       // paired so the shared pool keeps its size.
-      var msField_1 = pb::ProtocolParser.Stack.Pop();
+      var msField = pb::ProtocolParser.Stack.Pop();
       
         stream.WriteByte(0x8);
         pb::ProtocolParser.WriteUInt32(stream, instance.Time);
@@ -237,7 +237,7 @@ namespace Proto {
         stream.WriteByte(0x28);
         pb::ProtocolParser.WriteUInt32(stream, instance.Con);
         
-      pb::ProtocolParser.Stack.Push(msField_1);
+      pb::ProtocolParser.Stack.Push(msField);
     }
     
     

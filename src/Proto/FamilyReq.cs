@@ -165,12 +165,12 @@ namespace Proto {
     public static void Serialize(global::System.IO.Stream stream, FamilyDonateRewardReq instance) {
       // The pooled stream is taken and returned untouched. Both calls must stay together so the
       // shared pool keeps its count.
-      var msField_1 = pb::ProtocolParser.Stack.Pop();
+      var msField = pb::ProtocolParser.Stack.Pop();
       
         stream.WriteByte(0x8);
         pb::ProtocolParser.WriteUInt32(stream, instance.Kind);
         
-      pb::ProtocolParser.Stack.Push(msField_1);
+      pb::ProtocolParser.Stack.Push(msField);
     }
     
     
@@ -382,7 +382,7 @@ namespace Proto {
     /// empty list adds no bytes. Example: Auth [3, 5] writes 10 03 10 05.
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, FamilyPostAuthorityReq instance) {
-      var msField_1 = pb::ProtocolParser.Stack.Pop();
+      var msField = pb::ProtocolParser.Stack.Pop();
       
         stream.WriteByte(0x8);
         pb::ProtocolParser.WriteUInt64(stream, (ulong) instance.Id);
@@ -396,7 +396,7 @@ namespace Proto {
             pb::ProtocolParser.WriteUInt32(stream, i);
           }
         }
-      pb::ProtocolParser.Stack.Push(msField_1);
+      pb::ProtocolParser.Stack.Push(msField);
     }
     
     

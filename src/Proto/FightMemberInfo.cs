@@ -224,7 +224,7 @@ namespace Proto
         {
             // Borrows a pooled scratch stream. The Prop bytes must be measured before they are
             // written, because the length prefix comes first.
-            var msField0 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.Id);
             stream.WriteByte(16);
@@ -235,18 +235,18 @@ namespace Proto
             {
                 stream.WriteByte(34);
                 // Clears any leftovers from the scratch stream's previous user.
-                msField0.SetLength(0);
-                Proto.FightProp.Serialize(msField0, instance.Prop);
-                uint sizeVariable0 = (uint)msField0.Length;
+                msField.SetLength(0);
+                Proto.FightProp.Serialize(msField, instance.Prop);
+                uint sizeVariable0 = (uint)msField.Length;
                 global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, sizeVariable0);
                 // GetBuffer can be longer than the data, so only sizeVariable0 bytes are copied.
-                stream.Write(msField0.GetBuffer(), 0, (int)sizeVariable0);
+                stream.Write(msField.GetBuffer(), 0, (int)sizeVariable0);
             }
             stream.WriteByte(40);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Skill);
             
             // Returns the scratch stream to the pool for nested or later calls.
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField0);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(Proto.FightMemberInfo instance)

@@ -174,24 +174,24 @@ namespace Proto
         /// </summary>
         public static void Serialize(System.IO.Stream stream, Proto.FightTeamInfo instance)
         {
-            var msField0 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             if (instance.Team != null)
                 foreach (var i in instance.Team)
                 {
                     stream.WriteByte(10);
                     // The scratch stream is reset for every member, so each prefix counts only
                     // that member's bytes.
-                    msField0.SetLength(0);
-                    Proto.FightMemberInfo.Serialize(msField0, i);
-                    uint sizeVariable0 = (uint)msField0.Length;
+                    msField.SetLength(0);
+                    Proto.FightMemberInfo.Serialize(msField, i);
+                    uint sizeVariable0 = (uint)msField.Length;
                     global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, sizeVariable0);
                     // Only the measured bytes are copied, because the underlying buffer may have
                     // spare capacity.
-                    stream.Write(msField0.GetBuffer(), 0, (int)sizeVariable0);
+                    stream.Write(msField.GetBuffer(), 0, (int)sizeVariable0);
                 }
             
             // Hands the scratch stream back to the pool after all members are written.
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField0);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(Proto.FightTeamInfo instance)

@@ -145,7 +145,7 @@ namespace Proto {
     public static void Serialize(System.IO.Stream stream, GetOpActivityStaticReq instance) {
       // A pooled stream is borrowed and returned unchanged; the Pop and Push must stay paired so
       // the shared pool keeps its size.
-      var msField_Kind = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // A null list writes nothing and reads back as an empty list, so null and empty are not told
       // apart on the wire.
       if(instance.Kind != null)
@@ -153,7 +153,7 @@ namespace Proto {
           stream.WriteByte(8);
           SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)i);
         }
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_Kind);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(GetOpActivityStaticReq instance) {

@@ -178,7 +178,7 @@ namespace Proto
 		{
 // The pooled scratch stream is taken and returned but this message has no nested fields to use it
 // for; the Pop and Push must stay paired so the shared pool keeps its size.
-global::System.IO.MemoryStream ms1 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			
 			stream.WriteByte(8);
 			// Field 1, varint. A PlayerId of 0 is still written; per its own comment 0 marks a
@@ -206,7 +206,7 @@ global::System.IO.MemoryStream ms1 = global::SilentOrbit.ProtocolBuffers.Protoco
 			stream.WriteByte(56);
 			global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.MilitaryRank);
 
-global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(ms1);
+global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 
 		/// <summary>
@@ -407,7 +407,7 @@ global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(ms1);
 
 		public static void Serialize(global::System.IO.Stream stream, GuajiPvpTodayRankRes instance)
 		{
-global::System.IO.MemoryStream ms1 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			
 			// A null or empty list writes nothing for field 1; after reading back the list will be
 			// empty, not null.
@@ -418,20 +418,20 @@ global::System.IO.MemoryStream ms1 = global::SilentOrbit.ProtocolBuffers.Protoco
 					// The element is serialized into the scratch stream first because the varint
 					// length prefix must precede its bytes; SetLength(0) clears the previous
 					// element so each length covers one player only.
-					ms1.SetLength(0); GuajiRankPlayer.Serialize(ms1, element);
-					uint length1 = (uint)ms1.Length;
+					msField.SetLength(0); GuajiRankPlayer.Serialize(msField, element);
+					uint length1 = (uint)msField.Length;
 					global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length1);
 					// GetBuffer returns the whole backing array, which can be longer than the
 					// data, so only length1 bytes are copied; writing the full buffer would append
 					// stale bytes from earlier, longer elements.
-					stream.Write(ms1.GetBuffer(), 0, (int)length1);
+					stream.Write(msField.GetBuffer(), 0, (int)length1);
 				}
 
 			// Rank is written even when 0, so the reader cannot tell an absent rank from rank 0.
 			stream.WriteByte(16);
 			global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.Rank);
 
-global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(ms1);
+global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 
 		public static byte[] SerializeToBytes(GuajiPvpTodayRankRes instance)
@@ -584,7 +584,7 @@ global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(ms1);
 		{
 // The scratch stream holds one serialized player at a time and must be pushed back after the loop,
 // including when Player is null.
-global::System.IO.MemoryStream ms1 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			
 			if(instance.Player != null)
 				foreach (var element in instance.Player)
@@ -592,15 +592,15 @@ global::System.IO.MemoryStream ms1 = global::SilentOrbit.ProtocolBuffers.Protoco
 					stream.WriteByte(10);
 					// The scratch stream is emptied before each element so the length written next
 					// counts only this player's bytes.
-					ms1.SetLength(0); GuajiRankPlayer.Serialize(ms1, element);
-					uint length1 = (uint)ms1.Length;
+					msField.SetLength(0); GuajiRankPlayer.Serialize(msField, element);
+					uint length1 = (uint)msField.Length;
 					global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length1);
 					// Only length1 bytes of the backing array are valid; the rest may hold
 					// leftovers from a longer earlier element.
-					stream.Write(ms1.GetBuffer(), 0, (int)length1);
+					stream.Write(msField.GetBuffer(), 0, (int)length1);
 				}
 
-global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(ms1);
+global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 
 		public static byte[] SerializeToBytes(GuajiPvpYestodayRankRes instance)
@@ -743,13 +743,13 @@ global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(ms1);
 		public static void Serialize(global::System.IO.Stream stream, CrossSceneWatchReq instance)
 		{
 // Taken and returned unused; the Pop and Push keep the shared pool balanced.
-global::System.IO.MemoryStream ms1 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			
 			// SceneId is always written, so a request with SceneId 0 is two bytes: 0x08 0x00.
 			stream.WriteByte(8);
 			global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.SceneId);
 
-global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(ms1);
+global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 
 		public static byte[] SerializeToBytes(CrossSceneWatchReq instance)

@@ -198,7 +198,7 @@ namespace Proto
     {
       // Nested messages are written into a pooled scratch stream first, because their length has
       // to be known before their bytes are emitted. The stream goes back to the pool at the end.
-      var msField2 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.PlayerId);
       if (instance.Baowu != null)
@@ -206,13 +206,13 @@ namespace Proto
         stream.WriteByte(18);
         // Clears any leftover bytes from the pool's previous user, so those stale bytes are not
         // counted in the length.
-        msField2.SetLength(0);
-        BaoWu.Serialize(msField2, instance.Baowu);
-        uint length = (uint)msField2.Length;
+        msField.SetLength(0);
+        BaoWu.Serialize(msField, instance.Baowu);
+        uint length = (uint)msField.Length;
         global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length);
         // GetBuffer returns the whole backing array, which may be larger than the data, so only
         // length bytes are copied.
-        stream.Write(msField2.GetBuffer(), 0, (int)length);
+        stream.Write(msField.GetBuffer(), 0, (int)length);
       }
       // A null string omits the field, while an empty string writes key 26 with length 0. A reader
       // of the second case gets an empty string, and a reader of the first gets null.
@@ -227,11 +227,11 @@ namespace Proto
         // The scratch stream is reset again so that Baowu's bytes do not prefix Mitem's.
         // Item.Serialize pops its own stream, so this one is not overwritten while it is still in
         // use.
-        msField2.SetLength(0);
-        Item.Serialize(msField2, instance.Mitem);
-        uint msLength3 = (uint)msField2.Length;
+        msField.SetLength(0);
+        Item.Serialize(msField, instance.Mitem);
+        uint msLength3 = (uint)msField.Length;
         global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, msLength3);
-        stream.Write(msField2.GetBuffer(), 0, (int)msLength3);
+        stream.Write(msField.GetBuffer(), 0, (int)msLength3);
       }
       // Fixed fields are always emitted even when zero, so each one costs at least two bytes, for
       // example 40 followed by 0.
@@ -241,7 +241,7 @@ namespace Proto
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Price);
       stream.WriteByte(56);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.OncePrice);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField2);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(ITAuctionSellReq instance)
@@ -395,12 +395,12 @@ namespace Proto
       /// </summary>
       public static void Serialize(Stream stream, Item instance)
       {
-        var msField4 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+        var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
         stream.WriteByte(8);
         global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Itemid);
         stream.WriteByte(16);
         global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Count);
-        global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField4);
+        global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
       }
       
       public static byte[] SerializeToBytes(Item instance)

@@ -142,12 +142,12 @@ namespace Proto
     {
       // The pooled scratch stream is unused here but is still popped and pushed back, which keeps
       // the pool balanced.
-      var msField1 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.PlayerId);
       stream.WriteByte(16);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Price);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField1);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(ITAuctionSetAutoBidRes instance)

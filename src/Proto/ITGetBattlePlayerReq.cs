@@ -160,14 +160,14 @@ namespace Proto {
     /// with the nested messages.
     /// </summary>
     public static void Serialize(Stream stream, ITGetBattlePlayerReq instance) {
-      var msTarget = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(8);
       pb.ProtocolParser.WriteUInt64(stream, instance.PlayerId);
       stream.WriteByte(16);
       pb.ProtocolParser.WriteUInt64(stream, instance.TargetId);
       stream.WriteByte(24);
       pb.ProtocolParser.WriteUInt32(stream, instance.Kind);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msTarget);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(ITGetBattlePlayerReq instance) {

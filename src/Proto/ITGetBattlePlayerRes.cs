@@ -188,7 +188,7 @@ namespace Proto {
     /// through the pooled scratch stream, which must be pushed back before returning.
     /// </summary>
     public static void Serialize(Stream stream, ITGetBattlePlayerRes instance) {
-      var msTarget = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(8);
       pb.ProtocolParser.WriteUInt64(stream, instance.PlayerId);
       stream.WriteByte(16);
@@ -197,25 +197,25 @@ namespace Proto {
         stream.WriteByte(26);
         // The scratch stream is cleared before each nested write so that its measured length
         // covers only this message.
-        msTarget.SetLength(0);
-        PlayerBaseInfo.Serialize(msTarget, instance.Target);
-        uint keyLen = (uint)msTarget.Length;
+        msField.SetLength(0);
+        PlayerBaseInfo.Serialize(msField, instance.Target);
+        uint keyLen = (uint)msField.Length;
         global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, keyLen);
-        stream.Write(msTarget.GetBuffer(), 0, (int)keyLen);
+        stream.Write(msField.GetBuffer(), 0, (int)keyLen);
       }
       // Each lineup entry is written as its own field-4 record, which is the protocol-buffer
       // encoding of a repeated field. A null list writes no records.
       if (instance.Players != null) {
         foreach (var instanceItem in instance.Players) {
           stream.WriteByte(34);
-          msTarget.SetLength(0);
-          BattlePlayer.Serialize(msTarget, instanceItem);
-          uint keyLen = (uint)msTarget.Length;
+          msField.SetLength(0);
+          BattlePlayer.Serialize(msField, instanceItem);
+          uint keyLen = (uint)msField.Length;
           global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, keyLen);
-          stream.Write(msTarget.GetBuffer(), 0, (int)keyLen);
+          stream.Write(msField.GetBuffer(), 0, (int)keyLen);
         }
       }
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msTarget);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(ITGetBattlePlayerRes instance) {

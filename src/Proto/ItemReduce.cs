@@ -143,13 +143,13 @@ namespace Proto {
     public static void Serialize(global::System.IO.Stream stream, ItemReduce instance) {
       // The pooled stream is popped and pushed back without being written to, so the pool stays
       // balanced.
-      var msField_Id = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // Both fields are always written, even when zero, so the encoding never comes out empty.
       stream.WriteByte(8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.Id);
       stream.WriteByte(16);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Count);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_Id);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     public static byte[] SerializeToBytes(ItemReduce instance) {
       using(var ms = new global::System.IO.MemoryStream()) {

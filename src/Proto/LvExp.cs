@@ -188,7 +188,7 @@ namespace Proto
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, global::Proto.LvExp instance)
     {
-      var msField_Id_tmp_stream = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // All three fields are always written, so a zero value still takes a key and a one-byte
       // varint: six bytes minimum.
       stream.WriteByte(8);
@@ -197,7 +197,7 @@ namespace Proto
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Lv);
       stream.WriteByte(24);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.Exp);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_Id_tmp_stream);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(global::Proto.LvExp instance)

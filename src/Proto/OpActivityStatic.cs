@@ -843,7 +843,7 @@ namespace Proto
 			// A pooled scratch stream holds each nested message so its length is known before it
 			// is written. The one buffer is reused for every field and returned to the pool at the
 			// end.
-			var msKind = pb::ProtocolParser.Stack.Pop();
+			var msField = pb::ProtocolParser.Stack.Pop();
 			if(instance.Kind != null)
 			{
 				foreach(var i in instance.Kind)
@@ -861,15 +861,15 @@ namespace Proto
 					stream.WriteByte(18);
 					// The scratch stream is cleared before each element. Without this, bytes from
 					// the previous nested message would be counted and written again.
-					msKind.SetLength(0);
-					StaticTuanGouModel.Serialize(msKind, i);
+					msField.SetLength(0);
+					StaticTuanGouModel.Serialize(msField, i);
 					// The length comes from Length, not from the buffer size. GetBuffer returns
 					// the whole backing array, which can be larger than the data written.
-					uint msgLenKind = (uint)msKind.Length;
+					uint msgLenKind = (uint)msField.Length;
 					// The length prefix must be written before the payload. Readers take the
 					// prefix to bound the nested message.
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Tgr != null)
@@ -877,11 +877,11 @@ namespace Proto
 				foreach(var i in instance.Tgr)
 				{
 					stream.WriteByte(26);
-					msKind.SetLength(0);
-					StaticTuanGouRewardModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticTuanGouRewardModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Oatm != null)
@@ -889,11 +889,11 @@ namespace Proto
 				foreach(var i in instance.Oatm)
 				{
 					stream.WriteByte(34);
-					msKind.SetLength(0);
-					StaticOpActivityTmModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticOpActivityTmModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Zpi != null)
@@ -901,11 +901,11 @@ namespace Proto
 				foreach(var i in instance.Zpi)
 				{
 					stream.WriteByte(42);
-					msKind.SetLength(0);
-					StaticZhuanPanItemModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticZhuanPanItemModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Zpc != null)
@@ -913,11 +913,11 @@ namespace Proto
 				foreach(var i in instance.Zpc)
 				{
 					stream.WriteByte(50);
-					msKind.SetLength(0);
-					StaticZhuanPanCostModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticZhuanPanCostModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Zpr != null)
@@ -925,11 +925,11 @@ namespace Proto
 				foreach(var i in instance.Zpr)
 				{
 					stream.WriteByte(58);
-					msKind.SetLength(0);
-					StaticZhuanPanRewardModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticZhuanPanRewardModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Zps != null)
@@ -937,11 +937,11 @@ namespace Proto
 				foreach(var i in instance.Zps)
 				{
 					stream.WriteByte(66);
-					msKind.SetLength(0);
-					StaticZhuanPanShopModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticZhuanPanShopModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Zpt != null)
@@ -949,11 +949,11 @@ namespace Proto
 				foreach(var i in instance.Zpt)
 				{
 					stream.WriteByte(74);
-					msKind.SetLength(0);
-					StaticZhuanPanTimeModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticZhuanPanTimeModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Ltl != null)
@@ -961,11 +961,11 @@ namespace Proto
 				foreach(var i in instance.Ltl)
 				{
 					stream.WriteByte(82);
-					msKind.SetLength(0);
-					StaticLuckTreeLevelModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticLuckTreeLevelModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Ltr != null)
@@ -973,11 +973,11 @@ namespace Proto
 				foreach(var i in instance.Ltr)
 				{
 					stream.WriteByte(90);
-					msKind.SetLength(0);
-					StaticLuckTreeRewardModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticLuckTreeRewardModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Ltwr != null)
@@ -985,11 +985,11 @@ namespace Proto
 				foreach(var i in instance.Ltwr)
 				{
 					stream.WriteByte(98);
-					msKind.SetLength(0);
-					StaticLuckTreeWorldRewardModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticLuckTreeWorldRewardModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Ltsr != null)
@@ -997,11 +997,11 @@ namespace Proto
 				foreach(var i in instance.Ltsr)
 				{
 					stream.WriteByte(106);
-					msKind.SetLength(0);
-					StaticLuckTreeScoreRewardModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticLuckTreeScoreRewardModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Lts != null)
@@ -1009,11 +1009,11 @@ namespace Proto
 				foreach(var i in instance.Lts)
 				{
 					stream.WriteByte(114);
-					msKind.SetLength(0);
-					StaticLuckTreeShopModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticLuckTreeShopModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Ltt != null)
@@ -1021,11 +1021,11 @@ namespace Proto
 				foreach(var i in instance.Ltt)
 				{
 					stream.WriteByte(122);
-					msKind.SetLength(0);
-					StaticLuckTreeTimeModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticLuckTreeTimeModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Msrr != null)
@@ -1037,11 +1037,11 @@ namespace Proto
 					// continuation bit, producing 130, and the high bits give 1.
 					stream.WriteByte(130);
 					stream.WriteByte(1);
-					msKind.SetLength(0);
-					StaticMineSweepRankRewardModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticMineSweepRankRewardModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Msri != null)
@@ -1050,11 +1050,11 @@ namespace Proto
 				{
 					stream.WriteByte(138);
 					stream.WriteByte(1);
-					msKind.SetLength(0);
-					StaticMineSweepRewardItemModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticMineSweepRewardItemModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Mso != null)
@@ -1063,11 +1063,11 @@ namespace Proto
 				{
 					stream.WriteByte(146);
 					stream.WriteByte(1);
-					msKind.SetLength(0);
-					StaticMineSweepOpenModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticMineSweepOpenModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Msp != null)
@@ -1076,11 +1076,11 @@ namespace Proto
 				{
 					stream.WriteByte(154);
 					stream.WriteByte(1);
-					msKind.SetLength(0);
-					StaticMineSweepPriceModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticMineSweepPriceModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Fund != null)
@@ -1089,11 +1089,11 @@ namespace Proto
 				{
 					stream.WriteByte(162);
 					stream.WriteByte(1);
-					msKind.SetLength(0);
-					StaticFundModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticFundModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Mss != null)
@@ -1102,11 +1102,11 @@ namespace Proto
 				{
 					stream.WriteByte(170);
 					stream.WriteByte(1);
-					msKind.SetLength(0);
-					StaticLuckTreeShopModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticLuckTreeShopModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			// Tower is written at most once, because it is a single message. Its key is (30 << 3)
@@ -1115,11 +1115,11 @@ namespace Proto
 			{
 				stream.WriteByte(242);
 				stream.WriteByte(1);
-				msKind.SetLength(0);
-				StaticTowerModel.Serialize(msKind, instance.Tower);
-				uint msgLenKind = (uint)msKind.Length;
+				msField.SetLength(0);
+				StaticTowerModel.Serialize(msField, instance.Tower);
+				uint msgLenKind = (uint)msField.Length;
 				pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-				stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+				stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 			}
 			if(instance.Ops != null)
 			{
@@ -1128,11 +1128,11 @@ namespace Proto
 					// Field 31 uses the key (31 << 3) | 2 = 250, encoded as the bytes 250 and 1.
 					stream.WriteByte(250);
 					stream.WriteByte(1);
-					msKind.SetLength(0);
-					StaticOpActivity.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticOpActivity.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Bdt != null)
@@ -1144,11 +1144,11 @@ namespace Proto
 					// gives 162, and 802 >> 7 gives 6.
 					stream.WriteByte(162);
 					stream.WriteByte(6);
-					msKind.SetLength(0);
-					StaticBuyDoubleTimeModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticBuyDoubleTimeModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Bds != null)
@@ -1157,11 +1157,11 @@ namespace Proto
 				{
 					stream.WriteByte(170);
 					stream.WriteByte(6);
-					msKind.SetLength(0);
-					StaticBuyDoubleShopModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticBuyDoubleShopModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Crt != null)
@@ -1170,11 +1170,11 @@ namespace Proto
 				{
 					stream.WriteByte(178);
 					stream.WriteByte(6);
-					msKind.SetLength(0);
-					StaticCharmRankTimeModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticCharmRankTimeModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Crs != null)
@@ -1183,11 +1183,11 @@ namespace Proto
 				{
 					stream.WriteByte(186);
 					stream.WriteByte(6);
-					msKind.SetLength(0);
-					StaticCharmRankShopModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticCharmRankShopModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Cra != null)
@@ -1196,11 +1196,11 @@ namespace Proto
 				{
 					stream.WriteByte(194);
 					stream.WriteByte(6);
-					msKind.SetLength(0);
-					StaticCharmRankAwardModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticCharmRankAwardModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Gt != null)
@@ -1209,11 +1209,11 @@ namespace Proto
 				{
 					stream.WriteByte(202);
 					stream.WriteByte(6);
-					msKind.SetLength(0);
-					StaticGoddesTimeModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticGoddesTimeModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Ga != null)
@@ -1222,11 +1222,11 @@ namespace Proto
 				{
 					stream.WriteByte(210);
 					stream.WriteByte(6);
-					msKind.SetLength(0);
-					StaticGoddesAwardModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticGoddesAwardModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			if(instance.Gd != null)
@@ -1237,16 +1237,16 @@ namespace Proto
 					// bit) and 6 (858 >> 7).
 					stream.WriteByte(218);
 					stream.WriteByte(6);
-					msKind.SetLength(0);
-					StaticGoddesDropModel.Serialize(msKind, i);
-					uint msgLenKind = (uint)msKind.Length;
+					msField.SetLength(0);
+					StaticGoddesDropModel.Serialize(msField, i);
+					uint msgLenKind = (uint)msField.Length;
 					pb::ProtocolParser.WriteUInt32(stream, msgLenKind);
-					stream.Write(msKind.GetBuffer(), 0, (int)msgLenKind);
+					stream.Write(msField.GetBuffer(), 0, (int)msgLenKind);
 				}
 			}
 			// The scratch stream goes back to the pool only after the last nested message has been
 			// copied out, since every field above shares it.
-			pb::ProtocolParser.Stack.Push(msKind);
+			pb::ProtocolParser.Stack.Push(msField);
 		}
 		
 		/// <summary>

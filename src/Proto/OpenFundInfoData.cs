@@ -244,7 +244,7 @@ namespace Proto
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, OpenFundInfoData instance)
         {
-            global::System.IO.MemoryStream stream1 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.Hasfund);
 
@@ -257,7 +257,7 @@ namespace Proto
             stream.WriteByte(32);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.Cangetwelfare);
 
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stream1);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         /// <summary>
         /// The returned bytes carry no length prefix. Use SerializeLengthDelimited when several

@@ -138,10 +138,10 @@ namespace Proto
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, Proto.PlayerPvpReq instance)
     {
-      global::System.IO.MemoryStream ms1 = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      global::System.IO.MemoryStream msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte((byte) 8);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.PlayerId);
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(ms1);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(Proto.PlayerPvpReq instance)

@@ -348,7 +348,7 @@ namespace Proto
       // Borrows a pooled scratch MemoryStream for the nested messages. It must be pushed back on
       // every path; an exception partway through, such as a null ReportId, skips the Push at the
       // end.
-      var msField16 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       
       // Scalar fields are always written, even when they are zero. Only a null string or a null
       // message omits a field.
@@ -423,12 +423,12 @@ namespace Proto
         
         // The nested message is first written to the scratch stream so its byte length is known.
         // That length has to be written before the nested bytes.
-        msField16.SetLength(0);
-        BgFightInfo.Serialize(msField16, instance.Self);
+        msField.SetLength(0);
+        BgFightInfo.Serialize(msField, instance.Self);
         
-        uint length = (uint)msField16.Length;
+        uint length = (uint)msField.Length;
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length);
-        msField16.WriteTo(stream);
+        msField.WriteTo(stream);
       }
       
       if(instance.Target != null)
@@ -440,15 +440,15 @@ namespace Proto
         
         // The scratch stream is reused, so it must be emptied before each nested message is
         // written.
-        msField16.SetLength(0);
-        BgFightInfo.Serialize(msField16, instance.Target);
+        msField.SetLength(0);
+        BgFightInfo.Serialize(msField, instance.Target);
         
-        uint length = (uint)msField16.Length;
+        uint length = (uint)msField.Length;
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length);
-        msField16.WriteTo(stream);
+        msField.WriteTo(stream);
       }
       
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField16);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(ITCrossArenaFightRes instance)
@@ -677,7 +677,7 @@ namespace Proto
     {
       // This message has no nested fields, so the popped stream is unused. It is still returned to
       // the pool.
-      var msField16 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       
       // Both ids are always written, so an id of 0 is sent explicitly rather than omitted.
       stream.WriteByte((byte)8);
@@ -686,7 +686,7 @@ namespace Proto
       stream.WriteByte((byte)16);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong)instance.AttackerId);
       
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField16);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(ITCrossArenaBattlePlayerReq instance)

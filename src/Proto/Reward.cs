@@ -193,7 +193,7 @@ namespace Proto
         /// </summary>
         public static void Serialize(System.IO.Stream stream, Proto.Reward instance)
         {
-            var msField0 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.DropType);
             stream.WriteByte(16);
@@ -203,7 +203,7 @@ namespace Proto
             stream.WriteByte(32);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.Id);
             
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField0);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(Proto.Reward instance)

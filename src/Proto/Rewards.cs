@@ -175,21 +175,21 @@ namespace Proto
         /// </summary>
         public static void Serialize(System.IO.Stream stream, Proto.Rewards instance)
         {
-            var msField0 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             if (instance.Rwds != null)
                 foreach (var i in instance.Rwds)
                 {
                     stream.WriteByte(10);
                     // Clears the scratch stream so each entry's size excludes earlier entries.
-                    msField0.SetLength(0);
-                    Proto.Reward.Serialize(msField0, i);
-                    uint sizeVariable0 = (uint)msField0.Length;
+                    msField.SetLength(0);
+                    Proto.Reward.Serialize(msField, i);
+                    uint sizeVariable0 = (uint)msField.Length;
                     global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, sizeVariable0);
                     // Copies only the measured part of the pooled buffer.
-                    stream.Write(msField0.GetBuffer(), 0, (int)sizeVariable0);
+                    stream.Write(msField.GetBuffer(), 0, (int)sizeVariable0);
                 }
             
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField0);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(Proto.Rewards instance)

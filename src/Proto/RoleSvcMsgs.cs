@@ -176,10 +176,10 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(Stream stream, RandomNameReq instance)
 		{
-			var msField0 = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.Sex);
-			ProtocolParser.Stack.Push(msField0);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(RandomNameReq instance)
@@ -355,7 +355,7 @@ namespace Proto
 		
 		public static void Serialize(Stream stream, RandomNameRes instance)
 		{
-			var msField0 = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
             // A null list writes nothing, and so does an empty one. Both read back as an empty
             // list, not null.
             if (instance.Names != null)
@@ -369,7 +369,7 @@ namespace Proto
                 }
 
             }
-			ProtocolParser.Stack.Push(msField0);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(RandomNameRes instance)
@@ -550,12 +550,12 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(Stream stream, PlayerLevelVipInfoNotify instance)
 		{
-			var msField0 = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.Plevel);
 			stream.WriteByte(16);
 			ProtocolParser.WriteUInt32(stream, instance.Vlevel);
-			ProtocolParser.Stack.Push(msField0);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(PlayerLevelVipInfoNotify instance)

@@ -242,7 +242,7 @@ namespace Proto
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, ServerInfo instance)
         {
-            global::System.IO.MemoryStream stream1 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Opentime);
 
@@ -267,7 +267,7 @@ namespace Proto
                 global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.OpId));
             }
 
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stream1);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         public static byte[] SerializeToBytes(ServerInfo instance)
         {

@@ -185,14 +185,14 @@ namespace Proto
 		{
 			// The pop and push leave the shared stack as they found it; the popped stream is not
 			// used by these plain fields.
-			var msField_Day = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			// Both fields are always written, even when zero, so a round trip keeps every value
 			// explicitly.
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.Day);
 			stream.WriteByte(16);
 			ProtocolParser.WriteUInt32(stream, instance.Num);
-			ProtocolParser.Stack.Push(msField_Day);
+			ProtocolParser.Stack.Push(msField);
 
 		}
 		

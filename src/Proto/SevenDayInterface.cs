@@ -214,7 +214,7 @@ namespace Proto
 		
 		public static void Serialize(Stream stream, SevenDayGetRewardReq instance)
 		{
-			var msField_Kind = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			stream.WriteByte(8);
 			// The enum goes out as a 64-bit varint so it matches the ReadUInt64 on the reading
 			// side.
@@ -226,7 +226,7 @@ namespace Proto
 			stream.WriteByte(32);
 			ProtocolParser.WriteUInt32(stream, instance.BuyCount);
 			// Restores the stack entry popped at the start so nested serializers stay balanced.
-			ProtocolParser.Stack.Push(msField_Kind);
+			ProtocolParser.Stack.Push(msField);
 
 		}
 		
@@ -436,7 +436,7 @@ namespace Proto
 		
 		public static void Serialize(Stream stream, SevenDayTimeStampRes instance)
 		{
-			var msField_StartStamp = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			stream.WriteByte(8);
 			// All three stamps are written even when zero, so a zero reaches the reader as an
 			// explicit value rather than a missing field.
@@ -445,7 +445,7 @@ namespace Proto
 			ProtocolParser.WriteUInt32(stream, instance.EndStamp);
 			stream.WriteByte(24);
 			ProtocolParser.WriteUInt32(stream, instance.RewardEndStamp);
-			ProtocolParser.Stack.Push(msField_StartStamp);
+			ProtocolParser.Stack.Push(msField);
 
 		}
 		
@@ -652,14 +652,14 @@ namespace Proto
 		{
 			// Pop and push around the writes keep the shared stack balanced; the popped stream
 			// itself goes unused.
-			var msField_Day = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.Day);
 			stream.WriteByte(16);
 			ProtocolParser.WriteUInt32(stream, instance.BuyCount);
 			stream.WriteByte(24);
 			ProtocolParser.WriteUInt32(stream, instance.LimitNum);
-			ProtocolParser.Stack.Push(msField_Day);
+			ProtocolParser.Stack.Push(msField);
 
 		}
 		

@@ -203,7 +203,7 @@ namespace Proto
 		{
 			// Borrows a scratch stream from the shared pool and returns it at the end. This
 			// message does not write through it.
-			var msf_Name = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			if(instance.Name == null)
 				throw new ArgumentNullException("Name", "Required by proto specification.");
 			stream.WriteByte(10);
@@ -222,7 +222,7 @@ namespace Proto
 			
 			stream.WriteByte(40);
 			ProtocolParser.WriteUInt32(stream, instance.Level);
-			ProtocolParser.Stack.Push(msf_Name);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		/// <summary>

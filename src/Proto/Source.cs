@@ -139,13 +139,13 @@ namespace Proto {
     }
     public static void Serialize(global::System.IO.Stream stream, Source instance) {
       // The scratch stream is taken and returned unused so the shared pool stays balanced.
-      var msField_Kind = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // Kind and Count are always emitted, even at zero.
       stream.WriteByte(8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Kind);
       stream.WriteByte(16);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Count);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_Kind);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     public static byte[] SerializeToBytes(Source instance) {
       using(var ms = new global::System.IO.MemoryStream()) {

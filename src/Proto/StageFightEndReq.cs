@@ -161,10 +161,10 @@ namespace Proto
     public static void Serialize(global::System.IO.Stream stream, global::Proto.StageFightEndReq instance)
     {
       // This pooled scratch stream is never written to; it is only popped and pushed back.
-      var msField_StageId_tmp_stream = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.StageId);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_StageId_tmp_stream);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(global::Proto.StageFightEndReq instance)

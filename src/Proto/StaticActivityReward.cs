@@ -166,7 +166,7 @@ namespace Proto
 			// A pooled MemoryStream is borrowed to hold each nested message, because the nested
 			// length must be written before its bytes. It is returned at the end; an exception in
 			// between leaves it out of the pool.
-			MemoryStream ms3 = ProtocolParser.Stack.Pop();
+			MemoryStream msField = ProtocolParser.Stack.Pop();
 			
 			// Aid is always written, even when zero, so the output includes fields a proto3
 			// encoder would drop.
@@ -179,16 +179,16 @@ namespace Proto
 				stream.WriteByte(0x12);
 				// The pooled buffer may hold bytes from an earlier use, so it is truncated before
 				// reuse.
-				ms3.SetLength(0);
-				ActivityReward.Serialize(ms3, instance.Reward);
-				uint length2 = (uint)ms3.Length;
+				msField.SetLength(0);
+				ActivityReward.Serialize(msField, instance.Reward);
+				uint length2 = (uint)msField.Length;
 				ProtocolParser.WriteUInt32(stream, length2);
 				// GetBuffer returns the whole internal array, which can be longer than the data;
 				// only the first length2 bytes are written.
-				stream.Write(ms3.GetBuffer(), 0, (int)length2);
+				stream.Write(msField.GetBuffer(), 0, (int)length2);
 			}
 
-			ProtocolParser.Stack.Push(ms3);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(ActivityRewardNotify instance)
@@ -440,7 +440,7 @@ namespace Proto
 		[global::System.Diagnostics.DebuggerStepThrough]
 		public static void Serialize(Stream stream, StaticActivityReward instance)
 		{
-			MemoryStream ms4 = ProtocolParser.Stack.Pop();
+			MemoryStream msField = ProtocolParser.Stack.Pop();
 			
 			stream.WriteByte(0x08);
 			ProtocolParser.WriteUInt32(stream, instance.Id);
@@ -455,11 +455,11 @@ namespace Proto
 				{
 					stream.WriteByte(0x22);
 					// One pooled buffer is reused for every element, so it is cleared each time.
-					ms4.SetLength(0);
-					StaticActivityReward.Function.Serialize(ms4, element);
-					uint length5 = (uint)ms4.Length;
+					msField.SetLength(0);
+					StaticActivityReward.Function.Serialize(msField, element);
+					uint length5 = (uint)msField.Length;
 					ProtocolParser.WriteUInt32(stream, length5);
-					stream.Write(ms4.GetBuffer(), 0, (int)length5);
+					stream.Write(msField.GetBuffer(), 0, (int)length5);
 				}
 			// The numeric fields Relation, Kind and SwapTimes are always written, including zero.
 			// Strings are written only when not null, so an empty string is sent and a null is
@@ -497,7 +497,7 @@ namespace Proto
 			stream.WriteByte(0x58);
 			ProtocolParser.WriteUInt32(stream, instance.SwapTimes);
 
-			ProtocolParser.Stack.Push(ms4);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(StaticActivityReward instance)
@@ -684,7 +684,7 @@ namespace Proto
 			{
 				// Function has no nested messages, so this borrowed buffer is popped and pushed
 				// back unused, with no effect on the output.
-				MemoryStream ms4 = ProtocolParser.Stack.Pop();
+				MemoryStream msField = ProtocolParser.Stack.Pop();
 				
 				stream.WriteByte(0x08);
 				ProtocolParser.WriteUInt32(stream, instance.Id);
@@ -693,7 +693,7 @@ namespace Proto
 				stream.WriteByte(0x18);
 				ProtocolParser.WriteUInt64(stream, instance.Para2);
 
-				ProtocolParser.Stack.Push(ms4);
+				ProtocolParser.Stack.Push(msField);
 			}
 			
 			public static byte[] SerializeToBytes(StaticActivityReward.Function instance)

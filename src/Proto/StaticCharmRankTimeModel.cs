@@ -276,7 +276,7 @@ namespace Proto
 		{
 			// Popped and pushed back unused, so the shared buffer stack stays balanced; no field
 			// here needs a scratch buffer.
-			var msField_Id = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			// Numeric fields are always written, even when zero, so a round trip always carries
 			// Id, Version and OpenTm.
 			stream.WriteByte(8);
@@ -342,7 +342,7 @@ namespace Proto
 				stream.WriteByte(114);
 				global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.ShopImg));
 			}
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_Id);
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 
 		static public byte[] SerializeToBytes(StaticCharmRankTimeModel instance)

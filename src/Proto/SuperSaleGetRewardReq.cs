@@ -160,11 +160,11 @@ namespace Proto
     {
       // Scratch buffer is popped and pushed back unused. It is returned only if the write
       // succeeds.
-      var msField_Items = ProtocolParser.Stack.Pop();
+      var msField = ProtocolParser.Stack.Pop();
       // Rewardid is always written, even when 0, so the output is at least two bytes.
       stream.WriteByte(8);
       ProtocolParser.WriteUInt32(stream, instance.Rewardid);
-      ProtocolParser.Stack.Push(msField_Items);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(SuperSaleGetRewardReq instance)

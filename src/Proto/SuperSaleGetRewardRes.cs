@@ -169,14 +169,14 @@ namespace Proto
     {
       // Scratch buffer is returned to the shared pool without use, and only if the writes
       // complete.
-      var msField_Items = ProtocolParser.Stack.Pop();
+      var msField = ProtocolParser.Stack.Pop();
       // Both fields are always written, so a zero RewardId and failure Status still go on the
       // wire.
       stream.WriteByte(8);
       ProtocolParser.WriteUInt32(stream, instance.RewardId);
       stream.WriteByte(16);
       ProtocolParser.WriteUInt32(stream, instance.Status);
-      ProtocolParser.Stack.Push(msField_Items);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(SuperSaleGetRewardRes instance)

@@ -219,7 +219,7 @@ namespace Proto
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, SuperSaleInfoData instance)
         {
-            global::System.IO.MemoryStream stream1 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.Canget);
             // Entries are written in list order and read back in the same order, and duplicates
@@ -235,7 +235,7 @@ namespace Proto
             stream.WriteByte(24);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.Qipao);
 
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stream1);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         public static byte[] SerializeToBytes(SuperSaleInfoData instance)
         {

@@ -311,7 +311,7 @@ namespace Proto
     {
       // Scratch buffer taken from a shared pool and returned at the end. An exception in between
       // leaves it out of the pool.
-      var msField_Items = ProtocolParser.Stack.Pop();
+      var msField = ProtocolParser.Stack.Pop();
       // Scalars are always written, including zero and false, so the output is never empty.
       stream.WriteByte(8);
       ProtocolParser.WriteUInt32(stream, instance.Currentvalue);
@@ -324,13 +324,13 @@ namespace Proto
           stream.WriteByte(26);
           // Buffer is reset per element because the same scratch stream is reused for every nested
           // message.
-          msField_Items.SetLength(0);
-          SuperSaleItem.Serialize(msField_Items, element);
+          msField.SetLength(0);
+          SuperSaleItem.Serialize(msField, element);
           // Length is written before the bytes so the reader can bound the nested message.
           // GetBuffer may be longer than Length, hence the explicit count.
-          uint varint_Items = (uint)msField_Items.Length;
+          uint varint_Items = (uint)msField.Length;
           ProtocolParser.WriteUInt32(stream, varint_Items);
-          stream.Write(msField_Items.GetBuffer(), 0, (int)varint_Items);
+          stream.Write(msField.GetBuffer(), 0, (int)varint_Items);
         }
       }
       stream.WriteByte(32);
@@ -367,14 +367,14 @@ namespace Proto
         {
           stream.WriteByte(98);
           // Same scratch buffer as Items, reused because Items has finished writing by this point.
-          msField_Items.SetLength(0);
-          GeneralWalfareInfo.Serialize(msField_Items, element);
-          uint varint_GetList = (uint)msField_Items.Length;
+          msField.SetLength(0);
+          GeneralWalfareInfo.Serialize(msField, element);
+          uint varint_GetList = (uint)msField.Length;
           ProtocolParser.WriteUInt32(stream, varint_GetList);
-          stream.Write(msField_Items.GetBuffer(), 0, (int)varint_GetList);
+          stream.Write(msField.GetBuffer(), 0, (int)varint_GetList);
         }
       }
-      ProtocolParser.Stack.Push(msField_Items);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(SuperSaleInfoRes instance)

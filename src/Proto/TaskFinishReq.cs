@@ -152,12 +152,12 @@ namespace Proto
 		{
 			// The pooled buffer is taken and returned unused, keeping the pool balanced with the
 			// other message types.
-			var msField1 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			//Id
 			stream.WriteByte(8);
 			// Id is always written, even when 0, since the field is required.
 			ProtocolParser.WriteUInt32(stream, instance.Id);
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField1);
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(TaskFinishReq instance)

@@ -145,24 +145,24 @@ namespace Proto
 		
 		public static void Serialize(System.IO.Stream stream, TaskInfoNotify instance)
 		{
-			var msField1 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			// Checked before any byte is written, so a missing Info leaves the stream untouched.
 			if (instance.Info == null)
 				throw new ArgumentNullException("Info", "Required by proto specification.");
 			stream.WriteByte(10);
 			//Info
-			msField1.SetLength(0);
-			TaskInfo.Serialize(msField1, instance.Info);
+			msField.SetLength(0);
+			TaskInfo.Serialize(msField, instance.Info);
 			// The nested message is written to the buffer first because its length prefix has to
 			// come before it on the wire.
-			uint sizeField1 = (uint)msField1.Length;
+			uint sizeField1 = (uint)msField.Length;
 			ProtocolParser.WriteUInt32(stream, sizeField1);
 			// GetBuffer returns the whole backing array, which can be longer than the data, so
 			// only sizeField1 bytes are copied.
-			stream.Write(msField1.GetBuffer(), 0, (int)sizeField1);
+			stream.Write(msField.GetBuffer(), 0, (int)sizeField1);
 			// The buffer goes back to the pool only on success; the throw above happens after the
 			// pop, so that path does not return it.
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField1);
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(TaskInfoNotify instance)

@@ -175,32 +175,32 @@ namespace Proto
         {
             // A pooled scratch stream. Each record is written there first so its byte length is
             // known before the length prefix has to be written.
-            var scratch4 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             if (instance.Records != null)
                 foreach (var element in instance.Records)
                 {
                     stream.WriteByte(10);
                     // Cleared for each element so one record's bytes never leak into the next.
-                    scratch4.SetLength(0);
-                    Proto.ZhuanPanDajiangRecord.Serialize(scratch4, element);
-                    uint bytelength7 = (uint)scratch4.Length;
+                    msField.SetLength(0);
+                    Proto.ZhuanPanDajiangRecord.Serialize(msField, element);
+                    uint bytelength7 = (uint)msField.Length;
                     global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, bytelength7);
                     // GetBuffer can be longer than the data, so only the first bytelength7 bytes
                     // are copied.
-                    stream.Write(scratch4.GetBuffer(), 0, (int)bytelength7);
+                    stream.Write(msField.GetBuffer(), 0, (int)bytelength7);
                 }
             if (instance.Suprecords != null)
                 foreach (var element in instance.Suprecords)
                 {
                     stream.WriteByte(18);
-                    scratch4.SetLength(0);
-                    Proto.ZhuanPanDajiangRecord.Serialize(scratch4, element);
-                    uint bytelength8 = (uint)scratch4.Length;
+                    msField.SetLength(0);
+                    Proto.ZhuanPanDajiangRecord.Serialize(msField, element);
+                    uint bytelength8 = (uint)msField.Length;
                     global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, bytelength8);
-                    stream.Write(scratch4.GetBuffer(), 0, (int)bytelength8);
+                    stream.Write(msField.GetBuffer(), 0, (int)bytelength8);
                 }
             // Returns the scratch stream to the pool for reuse.
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(scratch4);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(Proto.ZhuanPanDajiangRes instance)

@@ -146,7 +146,7 @@ namespace Proto
         {
             // Kind values are plain varints with no nesting, so the scratch stream is taken and
             // returned without use.
-            var scratch4 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             if (instance.Kind != null)
                 foreach (var element in instance.Kind)
                 {
@@ -155,7 +155,7 @@ namespace Proto
                     stream.WriteByte(8);
                     global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)element);
                 }
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(scratch4);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(Proto.ZhuanPanGetStaticReq instance)

@@ -118,8 +118,8 @@ return Deserialize(ms, instance);
         /// </summary>
         public static void Serialize(System.IO.Stream stream, Proto.ZhuanPanRankDataReq instance)
         {
-            var scratch4 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(scratch4);
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(Proto.ZhuanPanRankDataReq instance)

@@ -168,19 +168,19 @@ namespace Proto
         {
             // Each ranking entry is written to the pooled scratch stream first, because its length
             // prefix must come before its bytes.
-            var scratch4 = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             if (instance.Ranks != null)
                 foreach (var element in instance.Ranks)
                 {
                     stream.WriteByte(10);
                     // Reset for each entry so lengths are measured per entry.
-                    scratch4.SetLength(0);
-                    Proto.ZhuanPanScoreMemer.Serialize(scratch4, element);
-                    uint bytelength6 = (uint)scratch4.Length;
+                    msField.SetLength(0);
+                    Proto.ZhuanPanScoreMemer.Serialize(msField, element);
+                    uint bytelength6 = (uint)msField.Length;
                     global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, bytelength6);
                     // Only the used part of the scratch buffer is copied, since GetBuffer may hold
                     // spare capacity.
-                    stream.Write(scratch4.GetBuffer(), 0, (int)bytelength6);
+                    stream.Write(msField.GetBuffer(), 0, (int)bytelength6);
                 }
             // Rank and Score are always written, including 0, so the reader always sees both keys.
             stream.WriteByte(16);
@@ -188,7 +188,7 @@ namespace Proto
             stream.WriteByte(24);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.Score);
             // Returns the scratch stream to the shared pool.
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(scratch4);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(Proto.ZhuanPanRankDataRes instance)

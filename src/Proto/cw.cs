@@ -446,12 +446,12 @@ namespace Proto {
     public static void Serialize(global::System.IO.Stream stream, GetAuctionListReq instance) {
       // This scalar-only message never uses the pooled stream, but it still pops and pushes one so
       // the pool stays balanced.
-      global::System.IO.MemoryStream msKind = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
         // Kind is always written, even when it is 0, so every serialized message is at least 2
         // bytes long: a key byte plus at least one varint byte.
         stream.WriteByte(0x8);
         global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Kind);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msKind);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(GetAuctionListReq instance) {
