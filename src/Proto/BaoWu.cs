@@ -442,7 +442,7 @@ namespace Proto
               // Borrows a scratch MemoryStream from the shared parser stack and returns it at the
               // end. Each nested message is written into it first, because its byte length must
               // come before its body.
-              var msField_t = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+              var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
               stream.WriteByte((byte)8);
               global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong)instance.Id);
               stream.WriteByte((byte)16);
@@ -456,33 +456,33 @@ namespace Proto
     {
               stream.WriteByte((byte)42);
               // Clears the borrowed buffer so bytes from an earlier field are not copied out.
-              msField_t.SetLength(0);
-              global::Proto.FightProp.Serialize(msField_t, instance.Base);
-              var bytes_t = (uint)msField_t.Length;
+              msField.SetLength(0);
+              global::Proto.FightProp.Serialize(msField, instance.Base);
+              var bytes_t = (uint)msField.Length;
               global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, bytes_t);
               // GetBuffer returns the whole backing array, which can be longer than the data, so
               // only the first Length bytes are written.
-              stream.Write(msField_t.GetBuffer(), 0, (int)bytes_t);
+              stream.Write(msField.GetBuffer(), 0, (int)bytes_t);
       }
     if (instance.Random != null)
     {
               stream.WriteByte((byte)50);
-              msField_t.SetLength(0);
-              global::Proto.FightProp.Serialize(msField_t, instance.Random);
-              var bytes_t = (uint)msField_t.Length;
+              msField.SetLength(0);
+              global::Proto.FightProp.Serialize(msField, instance.Random);
+              var bytes_t = (uint)msField.Length;
               global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, bytes_t);
-              stream.Write(msField_t.GetBuffer(), 0, (int)bytes_t);
+              stream.Write(msField.GetBuffer(), 0, (int)bytes_t);
       }
     if (instance.Fumo != null)
     {
       foreach (var element_t in instance.Fumo)
       {
               stream.WriteByte((byte)58);
-              msField_t.SetLength(0);
-              global::Proto.BaoWuFumo.Serialize(msField_t, element_t);
-              var bytes_t = (uint)msField_t.Length;
+              msField.SetLength(0);
+              global::Proto.BaoWuFumo.Serialize(msField, element_t);
+              var bytes_t = (uint)msField.Length;
               global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, bytes_t);
-              stream.Write(msField_t.GetBuffer(), 0, (int)bytes_t);
+              stream.Write(msField.GetBuffer(), 0, (int)bytes_t);
       }
     }
 
@@ -491,11 +491,11 @@ namespace Proto
       foreach (var element_t in instance.Buff)
       {
               stream.WriteByte((byte)66);
-              msField_t.SetLength(0);
-              global::Proto.BaoWuBuff.Serialize(msField_t, element_t);
-              var bytes_t = (uint)msField_t.Length;
+              msField.SetLength(0);
+              global::Proto.BaoWuBuff.Serialize(msField, element_t);
+              var bytes_t = (uint)msField.Length;
               global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, bytes_t);
-              stream.Write(msField_t.GetBuffer(), 0, (int)bytes_t);
+              stream.Write(msField.GetBuffer(), 0, (int)bytes_t);
       }
     }
 
@@ -522,11 +522,11 @@ namespace Proto
               // Field 16, length-delimited: (16<<3)|2 = 130 needs two varint bytes, 0x82 0x01.
               stream.WriteByte((byte)130);
               stream.WriteByte((byte)1);
-              msField_t.SetLength(0);
-              global::Proto.MapKey32Valuef32.Serialize(msField_t, element_t);
-              var bytes_t = (uint)msField_t.Length;
+              msField.SetLength(0);
+              global::Proto.MapKey32Valuef32.Serialize(msField, element_t);
+              var bytes_t = (uint)msField.Length;
               global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, bytes_t);
-              stream.Write(msField_t.GetBuffer(), 0, (int)bytes_t);
+              stream.Write(msField.GetBuffer(), 0, (int)bytes_t);
       }
     }
 
@@ -541,7 +541,7 @@ namespace Proto
       
       // The scratch stream must go back on the stack. If a nested Serialize throws before this
       // line, the buffer is not returned.
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_t);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     /// <summary>

@@ -210,13 +210,13 @@ namespace Proto
     public static void Serialize(global::System.IO.Stream stream, global::Proto.BaoWuBuff instance)
     {
       global::System.IO.BinaryWriter br = new global::System.IO.BinaryWriter(stream);
-              var msField_t = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+              var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
               stream.WriteByte((byte)8);
               global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.Id);
               stream.WriteByte((byte)21);
               br.Write(instance.Value);
       
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_t);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     /// <summary>

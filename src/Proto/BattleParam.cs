@@ -187,7 +187,7 @@ namespace Proto
     {
       // A pooled stream is taken and must be pushed back on the same call, or the pool's count
       // changes.
-      var stckstrm=global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField=global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 
       // PlayerMode is always written, even when 0.
       stream.WriteByte((byte) 8);
@@ -205,7 +205,7 @@ namespace Proto
         }
       }
       
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stckstrm);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(BattleParam instance)

@@ -193,7 +193,7 @@ namespace Proto
       // through stream.WriteByte.
       var binaryWriter = new System.IO.BinaryWriter(stream);
       // Borrowed from the shared pool. The Push at the end must always follow.
-      var stckstrm=global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField=global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 
       stream.WriteByte((byte) 8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Result);
@@ -204,7 +204,7 @@ namespace Proto
       stream.WriteByte((byte) 25);
       binaryWriter.Write(instance.DamageSum);
       
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stckstrm);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(BattleResult instance)

@@ -205,7 +205,7 @@ namespace Proto {
 		/// </summary>
 		public static void Serialize(Stream stream, BgDeadNotify instance)
 		{
-			var msfield = pbc.ProtocolParser.Stack.Pop();
+			var msField = pbc.ProtocolParser.Stack.Pop();
 			stream.WriteByte(8);
 			pbc.ProtocolParser.WriteUInt64(stream, instance.PlayerId);
 			stream.WriteByte(16);
@@ -222,7 +222,7 @@ namespace Proto {
 				
 			}
 			
-			pbc.ProtocolParser.Stack.Push(msfield);
+			pbc.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(BgDeadNotify instance)

@@ -237,7 +237,7 @@ namespace Proto {
 		/// </summary>
 		public static void Serialize(Stream stream, BgFireStageInfoNotify instance)
 		{
-			var msfield = pbc.ProtocolParser.Stack.Pop();
+			var msField = pbc.ProtocolParser.Stack.Pop();
 			stream.WriteByte(8);
 			pbc.ProtocolParser.WriteUInt32(stream, instance.StartStamp);
 			if(instance.TeamInfos != null)
@@ -247,13 +247,13 @@ namespace Proto {
 					stream.WriteByte(18);
 					// The scratch stream is reused for every element; truncating it first keeps
 					// bytes of the previous element out of this one.
-					msfield.SetLength(0);
-					BgFireTeamInfo.Serialize(msfield, element);
-					uint msfield_length = (uint)msfield.Length;
+					msField.SetLength(0);
+					BgFireTeamInfo.Serialize(msField, element);
+					uint msfield_length = (uint)msField.Length;
 					pbc.ProtocolParser.WriteUInt32(stream, msfield_length);
 					// GetBuffer returns the whole backing array, which may be longer than the
 					// data, so only msfield_length bytes are copied.
-					stream.Write(msfield.GetBuffer(), 0, (int)msfield_length);
+					stream.Write(msField.GetBuffer(), 0, (int)msfield_length);
 					
 				}
 				
@@ -264,11 +264,11 @@ namespace Proto {
 				foreach(BgStageResInfo element in instance.ResInfos)
 				{
 					stream.WriteByte(26);
-					msfield.SetLength(0);
-					BgStageResInfo.Serialize(msfield, element);
-					uint msfield_length = (uint)msfield.Length;
+					msField.SetLength(0);
+					BgStageResInfo.Serialize(msField, element);
+					uint msfield_length = (uint)msField.Length;
 					pbc.ProtocolParser.WriteUInt32(stream, msfield_length);
-					stream.Write(msfield.GetBuffer(), 0, (int)msfield_length);
+					stream.Write(msField.GetBuffer(), 0, (int)msfield_length);
 					
 				}
 				
@@ -277,18 +277,18 @@ namespace Proto {
 			if(instance.MyInfo != null)
 			{
 				stream.WriteByte(34);
-				msfield.SetLength(0);
-				BgStageMyInfo.Serialize(msfield, instance.MyInfo);
-				uint msfield_length = (uint)msfield.Length;
+				msField.SetLength(0);
+				BgStageMyInfo.Serialize(msField, instance.MyInfo);
+				uint msfield_length = (uint)msField.Length;
 				pbc.ProtocolParser.WriteUInt32(stream, msfield_length);
-				stream.Write(msfield.GetBuffer(), 0, (int)msfield_length);
+				stream.Write(msField.GetBuffer(), 0, (int)msfield_length);
 			}
 
 			stream.WriteByte(40);
 			pbc.ProtocolParser.WriteUInt32(stream, instance.LeftNpcNum);
 			// Returns the scratch stream to the shared pool. An exception in a nested Serialize
 			// skips this push, and that stream is not returned.
-			pbc.ProtocolParser.Stack.Push(msfield);
+			pbc.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(BgFireStageInfoNotify instance)

@@ -204,7 +204,7 @@ namespace Proto
     {
       // Borrows a shared scratch stream and returns it at the end. Each Pop must be matched by a
       // Push.
-      var stuff = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(8);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.FlagId);
       stream.WriteByte(16);
@@ -217,7 +217,7 @@ namespace Proto
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.RebornFlagId);
       stream.WriteByte(48);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.RebornStamp);
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stuff);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     

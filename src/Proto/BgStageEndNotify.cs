@@ -200,7 +200,7 @@ namespace Proto {
 		/// </summary>
 		public static void Serialize(Stream stream, BgStageEndNotify instance)
 		{
-			var msfield = pbc.ProtocolParser.Stack.Pop();
+			var msField = pbc.ProtocolParser.Stack.Pop();
 			stream.WriteByte(8);
 			pbc.ProtocolParser.WriteUInt32(stream, instance.WinnerSide);
 			if(instance.ReportInfos != null)
@@ -210,11 +210,11 @@ namespace Proto {
 					stream.WriteByte(18);
 					// Clearing the shared scratch stream stops one report's bytes from leaking
 					// into the next.
-					msfield.SetLength(0);
-					BgStageReportInfo.Serialize(msfield, element);
-					uint msfield_length = (uint)msfield.Length;
+					msField.SetLength(0);
+					BgStageReportInfo.Serialize(msField, element);
+					uint msfield_length = (uint)msField.Length;
 					pbc.ProtocolParser.WriteUInt32(stream, msfield_length);
-					stream.Write(msfield.GetBuffer(), 0, (int)msfield_length);
+					stream.Write(msField.GetBuffer(), 0, (int)msfield_length);
 					
 				}
 				
@@ -225,7 +225,7 @@ namespace Proto {
 			stream.WriteByte(32);
 			pbc.ProtocolParser.WriteUInt32(stream, instance.MyInitScore);
 			// Pushes the borrowed scratch stream back to the pool for the next Serialize call.
-			pbc.ProtocolParser.Stack.Push(msfield);
+			pbc.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(BgStageEndNotify instance)

@@ -121,7 +121,7 @@ namespace Proto {
     public static void Serialize(global::System.IO.Stream stream, CTeamRankInfo instance) {
       // A scratch stream is borrowed from the shared pool and returned at the end; this message
       // has no nested fields, so it is never used, but the pop and push must stay paired.
-      var msField_ = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.Rank);
       // Name and Leader are required, so serializing with either null throws before anything is
@@ -150,7 +150,7 @@ namespace Proto {
         stream.WriteByte(74);
         global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Op));
       }
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(CTeamRankInfo instance) {

@@ -165,14 +165,14 @@ namespace Proto
     /// </summary>
     public static void Serialize(Stream stream, CardInfo instance)
     {
-      var stuff = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(8);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.ItemId);
       stream.WriteByte(16);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.ResidualTimes);
       stream.WriteByte(24);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.EndStamp);
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stuff);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(CardInfo instance)

@@ -155,7 +155,7 @@ namespace Proto
     /// </summary>
     public static void Serialize(Stream stream, CardInfoNotify instance)
     {
-      var stuff = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       if(instance.Infos != null)
       {
         foreach (CardInfo element in instance.Infos)
@@ -163,16 +163,16 @@ namespace Proto
           stream.WriteByte(10);
           // The scratch stream is reset before each entry, so its length equals that one entry's
           // encoded size.
-          stuff.SetLength(0);
-          CardInfo.Serialize(stuff, element);
-          uint sizeCached = (uint)stuff.Length;
+          msField.SetLength(0);
+          CardInfo.Serialize(msField, element);
+          uint sizeCached = (uint)msField.Length;
           SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, sizeCached);
           // GetBuffer returns the whole backing array, which may be longer than the data. Only
           // sizeCached bytes are written.
-          stream.Write(stuff.GetBuffer(), 0, (int) sizeCached);
+          stream.Write(msField.GetBuffer(), 0, (int) sizeCached);
         }
       }
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stuff);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(CardInfoNotify instance)

@@ -136,7 +136,7 @@ namespace Proto {
   
     public static void Serialize(global::System.IO.Stream stream, ChangeLanguageReq instance)
     {
-      var msField_stream = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // A null Language omits the field entirely, while an empty string is still written as a key
       // followed by length 0.
       if (instance.Language != null)
@@ -146,7 +146,7 @@ namespace Proto {
         // matches the ReadString used when reading.
         global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Language));
       }
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_stream);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(ChangeLanguageReq instance)

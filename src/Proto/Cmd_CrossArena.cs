@@ -192,7 +192,7 @@ namespace Proto
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, Proto.CteamBattleHp instance)
     {
-      var msField_ = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(8);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong)instance.WinMaxHp);
       stream.WriteByte(16);
@@ -201,7 +201,7 @@ namespace Proto
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong)instance.LoseMaxHp);
       stream.WriteByte(32);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong)instance.LoseNowHp);
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(Proto.CteamBattleHp instance)
@@ -427,7 +427,7 @@ namespace Proto
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, Proto.CteamPlayerInfoRes instance)
     {
-      var msField_ = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(8);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Time);
       stream.WriteByte(16);
@@ -440,16 +440,16 @@ namespace Proto
           // The scratch stream is cleared before each entry so that its Length gives that entry's
           // size only. GetBuffer may hold stale bytes beyond Length, which is why the write is cut
           // to length.
-          msField_.SetLength(0);
-          Proto.MapKey32Value32.Serialize(msField_, element);
-          uint length = (uint)msField_.Length;
+          msField.SetLength(0);
+          Proto.MapKey32Value32.Serialize(msField, element);
+          uint length = (uint)msField.Length;
           SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length);
           // GetBuffer avoids copying the nested message. The length is cast to int, which is
           // enough for any realistic reward entry.
-          stream.Write(msField_.GetBuffer(), 0, (int)length);
+          stream.Write(msField.GetBuffer(), 0, (int)length);
         }
       }
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(Proto.CteamPlayerInfoRes instance)
@@ -664,7 +664,7 @@ namespace Proto
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, Proto.CteamArenaFinalTeamRes instance)
     {
-      var msField_ = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       if (instance.Team != null)
       {
         foreach (var element in instance.Team)
@@ -672,11 +672,11 @@ namespace Proto
           stream.WriteByte(10);
           // One scratch stream is reused for both lists. It is reset for every element, so no
           // bytes from one entry carry over into the next.
-          msField_.SetLength(0);
-          Proto.CTeamInfo.Serialize(msField_, element);
-          uint length = (uint)msField_.Length;
+          msField.SetLength(0);
+          Proto.CTeamInfo.Serialize(msField, element);
+          uint length = (uint)msField.Length;
           SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length);
-          stream.Write(msField_.GetBuffer(), 0, (int)length);
+          stream.Write(msField.GetBuffer(), 0, (int)length);
         }
       }
       if (instance.Index != null)
@@ -684,14 +684,14 @@ namespace Proto
         foreach (var element in instance.Index)
         {
           stream.WriteByte(18);
-          msField_.SetLength(0);
-          Proto.CteamArenaFinalStage.Serialize(msField_, element);
-          uint length = (uint)msField_.Length;
+          msField.SetLength(0);
+          Proto.CteamArenaFinalStage.Serialize(msField, element);
+          uint length = (uint)msField.Length;
           SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length);
-          stream.Write(msField_.GetBuffer(), 0, (int)length);
+          stream.Write(msField.GetBuffer(), 0, (int)length);
         }
       }
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(Proto.CteamArenaFinalTeamRes instance)

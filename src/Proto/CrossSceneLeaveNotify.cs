@@ -169,14 +169,14 @@ namespace Proto
     {
       // A pooled stream is borrowed and pushed back at the end. Keep the Pop and Push paired, or
       // the shared pool drifts.
-      var stckstrm=global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField=global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 
       // Field 1 is always written, even when PlayerId is 0. A zero value therefore costs 2 bytes
       // (08 00).
       stream.WriteByte((byte) 8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.PlayerId);
       
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stckstrm);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(CrossSceneLeaveNotify instance)

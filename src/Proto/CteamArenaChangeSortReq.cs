@@ -94,12 +94,12 @@ namespace Proto {
     public static void Serialize(global::System.IO.Stream stream, CteamArenaChangeSortReq instance) {
       // The pooled scratch stream is not needed for two scalar fields, but popping and pushing it
       // keeps the pool balanced.
-      var msField_ = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.From);
       stream.WriteByte(16);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.To);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(CteamArenaChangeSortReq instance) {

@@ -89,24 +89,24 @@ namespace Proto {
     }
 
     public static void Serialize(global::System.IO.Stream stream, CteamArenaFightRes instance) {
-      var msField_ = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // A null report writes nothing, so an empty message is valid and deserializes with Info left
       // null.
       if (instance.Info != null) {
         stream.WriteByte(10);
         // The report is first serialized into the cleared scratch stream so its byte size is known
         // before the length prefix is written.
-        msField_.SetLength(0);
-        Proto.CteamReport.Serialize(msField_, instance.Info);
-        uint size = (uint)msField_.Length;
+        msField.SetLength(0);
+        Proto.CteamReport.Serialize(msField, instance.Info);
+        uint size = (uint)msField.Length;
         global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, size);
         // Only size bytes are copied, because the backing buffer can be larger than the data it
         // holds.
-        stream.Write(msField_.GetBuffer(), 0, (int)size);
+        stream.Write(msField.GetBuffer(), 0, (int)size);
       }
       // The scratch stream goes back to the shared pool only on success; if serializing the report
       // throws, it is not returned.
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(CteamArenaFightRes instance) {

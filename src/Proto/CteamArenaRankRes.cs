@@ -102,7 +102,7 @@ namespace Proto {
     }
 
     public static void Serialize(global::System.IO.Stream stream, CteamArenaRankRes instance) {
-      var msField_ = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // A null list writes no entries, and after a round trip it comes back as an empty list, not
       // null.
       if (instance.Info != null)
@@ -110,13 +110,13 @@ namespace Proto {
           stream.WriteByte(10);
           // The pooled scratch stream is cleared for each entry, because its size prefix must
           // count only that one entry's bytes.
-          msField_.SetLength(0);
-          Proto.CTeamRankInfo.Serialize(msField_, instanceInfo);
-          uint size = (uint)msField_.Length;
+          msField.SetLength(0);
+          Proto.CTeamRankInfo.Serialize(msField, instanceInfo);
+          uint size = (uint)msField.Length;
           global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, size);
           // GetBuffer exposes the whole backing array, which may be longer than the data, so only
           // the first size bytes are copied.
-          stream.Write(msField_.GetBuffer(), 0, (int)size);
+          stream.Write(msField.GetBuffer(), 0, (int)size);
       }
       // Rank, Score and Frank are always written, even when zero.
       stream.WriteByte(16);
@@ -125,7 +125,7 @@ namespace Proto {
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.Score);
       stream.WriteByte(32);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.Frank);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(CteamArenaRankRes instance) {

@@ -233,7 +233,7 @@ namespace Proto
     {
       // Borrows a shared scratch stream and returns it at the end. An exception thrown before the
       // Push leaves that stream unreturned.
-      var msField_ = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       if (instance.WinName == null)
         throw new global::System.ArgumentNullException("WinName", "Required by proto specification.");
       stream.WriteByte(10);
@@ -256,7 +256,7 @@ namespace Proto
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.BattleId));
       stream.WriteByte(48);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.Pos);
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(Proto.CteamBattle instance)

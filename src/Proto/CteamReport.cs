@@ -273,7 +273,7 @@ namespace Proto
     public static void Serialize(System.IO.Stream stream, CteamReport instance)
     {
       // Borrows a shared scratch stream, which is handed back at the end.
-      var _ms = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       if(instance.WinName == null)
         throw new System.ArgumentNullException("WinName", "Required by proto specification.");
       stream.WriteByte(10);
@@ -308,14 +308,14 @@ namespace Proto
           stream.WriteByte(58);
           // The scratch stream is cleared for each item so that no bytes carry over from the
           // previous item.
-          _ms.SetLength(0);
+          msField.SetLength(0);
           // Each item is serialized to the scratch stream first, because its byte length must be
           // written before its content.
-          global::Proto.CteamBattle.Serialize(_ms, kvp);
-          uint stmlen = (uint)_ms.Length;
+          global::Proto.CteamBattle.Serialize(msField, kvp);
+          uint stmlen = (uint)msField.Length;
           SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, stmlen);
           // GetBuffer may return more capacity than was written, so only stmlen bytes are copied.
-          stream.Write(_ms.GetBuffer(), 0, (int)stmlen);
+          stream.Write(msField.GetBuffer(), 0, (int)stmlen);
         }
       }
       if(instance.Hp != null)
@@ -323,18 +323,18 @@ namespace Proto
         foreach(var kvp in instance.Hp)
         {
           stream.WriteByte(66);
-          _ms.SetLength(0);
-          global::Proto.CteamBattleHp.Serialize(_ms, kvp);
-          uint stmlen = (uint)_ms.Length;
+          msField.SetLength(0);
+          global::Proto.CteamBattleHp.Serialize(msField, kvp);
+          uint stmlen = (uint)msField.Length;
           SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, stmlen);
-          stream.Write(_ms.GetBuffer(), 0, (int)stmlen);
+          stream.Write(msField.GetBuffer(), 0, (int)stmlen);
         }
       }
       stream.WriteByte(72);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Pos);
       stream.WriteByte(80);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.WinId);
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(_ms);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     

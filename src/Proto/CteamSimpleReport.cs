@@ -229,7 +229,7 @@ namespace Proto
     /// </summary>
     public static void Serialize(System.IO.Stream stream, CteamSimpleReport instance)
     {
-      var _ms = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       if(instance.WinName == null)
         throw new System.ArgumentNullException("WinName", "Required by proto specification.");
       stream.WriteByte(10);
@@ -259,7 +259,7 @@ namespace Proto
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Id);
       stream.WriteByte(64);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Pos);
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(_ms);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     

@@ -188,7 +188,7 @@ namespace Proto
         {
             // The scratch buffer comes from a shared pool and must be pushed back before
             // returning; an exception from a nested serializer leaves it out of the pool.
-            var _ms = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 
             if (instance.Infos != null)
             {
@@ -197,19 +197,19 @@ namespace Proto
                     stream.WriteByte(10);
                     // Each boss is first written to the scratch buffer because its byte length
                     // must precede its bytes on the wire.
-                    _ms.SetLength(0);
-                    FamilyBossInfo.Serialize(_ms, element);
-                    uint sizeInfos = (uint)_ms.Length;
+                    msField.SetLength(0);
+                    FamilyBossInfo.Serialize(msField, element);
+                    uint sizeInfos = (uint)msField.Length;
                     SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, sizeInfos);
                     // GetBuffer returns the whole backing array, so only the first sizeInfos bytes
                     // are copied.
-                    stream.Write(_ms.GetBuffer(), 0, (int)sizeInfos);
+                    stream.Write(msField.GetBuffer(), 0, (int)sizeInfos);
                 }
             }
             stream.WriteByte(16);
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Rank);
 
-            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(_ms);
+            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(FamilyBossNextWaveNotify instance)

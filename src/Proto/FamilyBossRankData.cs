@@ -204,7 +204,7 @@ namespace Proto
         {
             // A pooled scratch buffer that this message never writes to; it is taken and returned
             // only to keep the pool balanced.
-            var _ms = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 
             stream.WriteByte(8);
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.Playerid);
@@ -223,7 +223,7 @@ namespace Proto
             stream.WriteByte(40);
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Rank);
 
-            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(_ms);
+            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(FamilyBossRankData instance)

@@ -174,7 +174,7 @@ namespace Proto
         {
             // This message has no sub-messages and never uses the pooled buffer; it is popped and
             // pushed only to keep the pool balanced.
-            var _ms = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 
             stream.WriteByte(8);
             // Varints take 1 to 5 bytes for a uint; a Time of 300 takes 2 bytes, 0xAC 0x02.
@@ -182,7 +182,7 @@ namespace Proto
             stream.WriteByte(16);
             SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Time);
 
-            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(_ms);
+            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(FamilyBossStartEventNotify instance)

@@ -165,7 +165,7 @@ namespace Proto
         /// </summary>
         public static void Serialize(System.IO.Stream stream, FamilyBossTopRankNotify instance)
         {
-            var _ms = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 
             if (instance.Rankdata != null)
             {
@@ -174,19 +174,19 @@ namespace Proto
                     // Each row is written as key, length, then body, so the length is known only
                     // after the row is written to the scratch buffer.
                     stream.WriteByte(10);
-                    _ms.SetLength(0);
+                    msField.SetLength(0);
                     // A row with a null Name throws here, and the rows before it have already been
                     // written to the stream.
-                    FamilyBossRankData.Serialize(_ms, element);
-                    uint sizeRankdata = (uint)_ms.Length;
+                    FamilyBossRankData.Serialize(msField, element);
+                    uint sizeRankdata = (uint)msField.Length;
                     SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, sizeRankdata);
                     // Only the used part of the pooled buffer is copied; bytes after sizeRankdata
                     // are left over from earlier use.
-                    stream.Write(_ms.GetBuffer(), 0, (int)sizeRankdata);
+                    stream.Write(msField.GetBuffer(), 0, (int)sizeRankdata);
                 }
             }
 
-            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(_ms);
+            SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(FamilyBossTopRankNotify instance)

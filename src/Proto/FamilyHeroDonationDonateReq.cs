@@ -198,11 +198,11 @@ namespace Proto
     {
       // Takes a scratch buffer from the shared pool and returns it afterwards, keeping the pool
       // balanced. This message never writes into the buffer.
-      var msfield = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // Id is always written, even when it is 0, so the output is never empty.
       stream.WriteByte(8);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Id);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msfield);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(FamilyHeroDonationDonateReq instance)

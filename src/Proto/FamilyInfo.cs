@@ -366,7 +366,7 @@ namespace Proto
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, FamilyInfo instance)
     {
-      MemoryStream _memStream = ProtocolParser.Stack.Pop();
+      MemoryStream msField = ProtocolParser.Stack.Pop();
       stream.WriteByte(8);
       ProtocolParser.WriteUInt64(stream, instance.Id);
       // Name and Leader are required, and a null throws. Any bytes already written for earlier
@@ -420,7 +420,7 @@ namespace Proto
       stream.WriteByte(144);
       stream.WriteByte(1);
       ProtocolParser.WriteBool(stream, instance.LevelUp);
-      ProtocolParser.Stack.Push(_memStream);
+      ProtocolParser.Stack.Push(msField);
     }
 
     /// <summary>

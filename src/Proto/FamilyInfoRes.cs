@@ -182,7 +182,7 @@ namespace Proto {
         /// must be written as a prefix before its body.
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, FamilyInfoRes instance) {
-            var msField_stream = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             // Info is required. A null value makes serialization fail before any bytes are written
             // to the output.
             if (instance.Info == null)
@@ -190,27 +190,27 @@ namespace Proto {
             stream.WriteByte(10);
             // The scratch stream is reset so that data from a previous use does not leak into this
             // field.
-            msField_stream.SetLength(0);
-            Proto.FamilyInfo.Serialize(msField_stream, instance.Info);
-            uint InfoLength = (uint)msField_stream.Length;
+            msField.SetLength(0);
+            Proto.FamilyInfo.Serialize(msField, instance.Info);
+            uint InfoLength = (uint)msField.Length;
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, InfoLength);
             // GetBuffer exposes the scratch stream's whole internal array. Only the first
             // InfoLength bytes belong to this field.
-            stream.Write(msField_stream.GetBuffer(), 0, (int)InfoLength);
+            stream.Write(msField.GetBuffer(), 0, (int)InfoLength);
             // Member is optional and is written only when set, so a null Member produces no field
             // 2 on the wire.
             if (instance.Member != null) {
                 stream.WriteByte(18);
                 // The scratch stream is reset again so that Info's bytes are not included in
                 // Member's length.
-                msField_stream.SetLength(0);
-                Proto.FamilyMemberInfoRes.Serialize(msField_stream, instance.Member);
-                uint MemberLength = (uint)msField_stream.Length;
+                msField.SetLength(0);
+                Proto.FamilyMemberInfoRes.Serialize(msField, instance.Member);
+                uint MemberLength = (uint)msField.Length;
                 global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, MemberLength);
-                stream.Write(msField_stream.GetBuffer(), 0, (int)MemberLength);
+                stream.Write(msField.GetBuffer(), 0, (int)MemberLength);
             }
             // This returns the scratch stream to the pool for reuse by later calls.
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_stream);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(FamilyInfoRes instance) {

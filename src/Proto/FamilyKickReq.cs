@@ -152,10 +152,10 @@ namespace Proto {
         public static void Serialize(global::System.IO.Stream stream, FamilyKickReq instance) {
             // A scratch stream is borrowed from the shared pool and returned below. This message
             // has no nested fields, so the scratch stream goes unused.
-            var msField_stream = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, (ulong)instance.Id);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_stream);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(FamilyKickReq instance) {

@@ -265,7 +265,7 @@ namespace Proto
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, FamilyMember instance)
     {
-      MemoryStream _memStream = ProtocolParser.Stack.Pop();
+      MemoryStream msField = ProtocolParser.Stack.Pop();
       stream.WriteByte(8);
       ProtocolParser.WriteUInt64(stream, instance.Id);
       // Name is required, so a null throws after Id has already been written to the stream.
@@ -294,7 +294,7 @@ namespace Proto
       ProtocolParser.WriteUInt32(stream, instance.AddTime);
       stream.WriteByte(96);
       ProtocolParser.WriteUInt32(stream, instance.Vip);
-      ProtocolParser.Stack.Push(_memStream);
+      ProtocolParser.Stack.Push(msField);
     }
 
     /// <summary>

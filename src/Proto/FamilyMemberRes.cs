@@ -151,22 +151,22 @@ namespace Proto {
         /// bytes.
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, FamilyMemberRes instance) {
-            var msField_stream = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             if(instance.List != null) {
                 foreach(var elem in instance.List) {
                     stream.WriteByte(10);
                     // The scratch stream is reset for each entry so that one entry's bytes do not
                     // carry into the next entry's length.
-                    msField_stream.SetLength(0);
-                    Proto.FamilyMember.Serialize(msField_stream, elem);
-                    uint ListLength = (uint)msField_stream.Length;
+                    msField.SetLength(0);
+                    Proto.FamilyMember.Serialize(msField, elem);
+                    uint ListLength = (uint)msField.Length;
                     global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, ListLength);
                     // Only the first ListLength bytes of the internal buffer belong to this entry.
-                    stream.Write(msField_stream.GetBuffer(), 0, (int)ListLength);
+                    stream.Write(msField.GetBuffer(), 0, (int)ListLength);
                 }
             }
             // This returns the scratch stream to the pool for reuse by later calls.
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_stream);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(FamilyMemberRes instance) {

@@ -147,10 +147,10 @@ namespace Proto {
         public static void Serialize(global::System.IO.Stream stream, FamilyQuitRes instance) {
             // A scratch stream is borrowed from the shared pool and returned below. It is unused
             // because this message has only a scalar field.
-            var msField_stream = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.Cd);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_stream);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(FamilyQuitRes instance) {

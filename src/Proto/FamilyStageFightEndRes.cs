@@ -184,7 +184,7 @@ namespace Proto
         public static void Serialize(global::System.IO.Stream stream, global::Proto.FamilyStageFightEndRes instance) {
             // A scratch stream is borrowed from the shared stack and returned at the end; if a
             // nested Serialize throws, it is not pushed back.
-            global::System.IO.MemoryStream _memStream = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Result);
             if (instance.Rewards != null)
@@ -193,15 +193,15 @@ namespace Proto
                     stream.WriteByte(18);
                     // Each reward is first written to the scratch stream so its size is known
                     // before the length prefix goes out; SetLength(0) clears the previous reward.
-                    _memStream.SetLength(0);
-                    Reward.Serialize(_memStream, item);
-                    uint _size0 = (uint)_memStream.Length;
+                    msField.SetLength(0);
+                    Reward.Serialize(msField, item);
+                    uint _size0 = (uint)msField.Length;
                     global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, _size0);
                     // GetBuffer can be larger than the data it holds, so only the first _size0
                     // bytes are copied.
-                    stream.Write(_memStream.GetBuffer(), 0, (int)_size0);
+                    stream.Write(msField.GetBuffer(), 0, (int)_size0);
                 }
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(_memStream);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(global::Proto.FamilyStageFightEndRes instance) {

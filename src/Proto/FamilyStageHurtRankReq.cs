@@ -120,8 +120,8 @@ namespace Proto {
     /// back only to keep the pool balanced.
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, FamilyStageHurtRankReq instance) {
-      var msp = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msp);
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(FamilyStageHurtRankReq instance) {

@@ -192,7 +192,7 @@ namespace Proto
         /// writes nothing for field 2.
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, global::Proto.FamilyStageYuKouEndReq instance) {
-            global::System.IO.MemoryStream _memStream = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.PlayMode);
             if (instance.Stp != null)
@@ -201,19 +201,19 @@ namespace Proto
                     stream.WriteByte(18);
                     // Each skill time point is written into the emptied scratch stream so its size
                     // can be written before it.
-                    _memStream.SetLength(0);
-                    SkillTimePoint.Serialize(_memStream, item);
-                    uint _size0 = (uint)_memStream.Length;
+                    msField.SetLength(0);
+                    SkillTimePoint.Serialize(msField, item);
+                    uint _size0 = (uint)msField.Length;
                     global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, _size0);
                     // Only the first _size0 bytes of the scratch buffer are valid, since GetBuffer
                     // can return spare capacity past them.
-                    stream.Write(_memStream.GetBuffer(), 0, (int)_size0);
+                    stream.Write(msField.GetBuffer(), 0, (int)_size0);
                 }
             stream.WriteByte(24);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Nodeid);
             stream.WriteByte(32);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBool(stream, instance.Fightdrop);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(_memStream);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(global::Proto.FamilyStageYuKouEndReq instance) {

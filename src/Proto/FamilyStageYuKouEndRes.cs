@@ -163,23 +163,23 @@ namespace Proto {
     public static void Serialize(global::System.IO.Stream stream, FamilyStageYuKouEndRes instance) {
       // Rewards are serialized into a pooled scratch stream first because their length must be
       // written before their bytes; the stream goes back on the stack at the end.
-      var msp = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(8);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Result);
       if (instance.Rewards != null) {
         foreach (var i in instance.Rewards) {
           stream.WriteByte(18);
           // Reset before each reward so a previous reward's bytes are not counted in the length.
-          msp.SetLength(0);
-          Proto.Reward.Serialize(msp, i);
-          uint several = (uint)msp.Length;
+          msField.SetLength(0);
+          Proto.Reward.Serialize(msField, i);
+          uint several = (uint)msField.Length;
           SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, several);
           // GetBuffer returns the whole backing array, which can be longer than the data, so only
-          // the first msp.Length bytes are written.
-          stream.Write(msp.GetBuffer(), 0, (int)several);
+          // the first msField.Length bytes are written.
+          stream.Write(msField.GetBuffer(), 0, (int)several);
         }
       }
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msp);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(FamilyStageYuKouEndRes instance) {

@@ -132,11 +132,11 @@ namespace Proto {
     public static void Serialize(global::System.IO.Stream stream, FamilyStageYuKouSaoDangReq instance) {
       // The pooled stream is taken and returned without use because this message has no nested
       // fields; popping and pushing in pairs keeps the pool balanced.
-      var msp = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // Nodeid is always written, even when zero, so the receiver always sees field 1.
       stream.WriteByte(8);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Nodeid);
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msp);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(FamilyStageYuKouSaoDangReq instance) {

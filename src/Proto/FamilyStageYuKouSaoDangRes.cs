@@ -149,7 +149,7 @@ namespace Proto {
       return instance;
     }
     public static void Serialize(global::System.IO.Stream stream, FamilyStageYuKouSaoDangRes instance) {
-      var msp = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // Result is written unconditionally, so zero still goes on the wire.
       stream.WriteByte(8);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Result);
@@ -158,16 +158,16 @@ namespace Proto {
           stream.WriteByte(18);
           // The scratch stream is reused for every reward and must be cleared so each length
           // covers one reward only.
-          msp.SetLength(0);
-          Proto.Reward.Serialize(msp, i);
-          uint several = (uint)msp.Length;
+          msField.SetLength(0);
+          Proto.Reward.Serialize(msField, i);
+          uint several = (uint)msField.Length;
           SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, several);
           // Only the used part of the backing array is written, since GetBuffer can return spare
           // capacity.
-          stream.Write(msp.GetBuffer(), 0, (int)several);
+          stream.Write(msField.GetBuffer(), 0, (int)several);
         }
       }
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msp);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(FamilyStageYuKouSaoDangRes instance) {

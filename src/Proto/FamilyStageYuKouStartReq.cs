@@ -154,10 +154,10 @@ namespace Proto
         /// scratch stream is popped and pushed back without being used here.
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, global::Proto.FamilyStageYuKouStartReq instance) {
-            global::System.IO.MemoryStream _memStream = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Nodeid);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(_memStream);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(global::Proto.FamilyStageYuKouStartReq instance) {

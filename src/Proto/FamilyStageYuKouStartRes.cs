@@ -222,7 +222,7 @@ namespace Proto
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, global::Proto.FamilyStageYuKouStartRes instance) {
             BinaryWriter bw = new BinaryWriter(stream);
-            global::System.IO.MemoryStream _memStream = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             if (instance.Random != null)
                 foreach (uint item in instance.Random)
                 {
@@ -235,11 +235,11 @@ namespace Proto
                     stream.WriteByte(18);
                     // Each fighter and each buff is written into the emptied scratch stream so its
                     // size is known before the length prefix.
-                    _memStream.SetLength(0);
-                    BattlePlayer.Serialize(_memStream, item);
-                    uint _size0 = (uint)_memStream.Length;
+                    msField.SetLength(0);
+                    BattlePlayer.Serialize(msField, item);
+                    uint _size0 = (uint)msField.Length;
                     global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, _size0);
-                    stream.Write(_memStream.GetBuffer(), 0, (int)_size0);
+                    stream.Write(msField.GetBuffer(), 0, (int)_size0);
                 }
             // FreeTime is always written, zero included.
             stream.WriteByte(24);
@@ -248,11 +248,11 @@ namespace Proto
                 foreach (BuffInfo item in instance.Buffs)
                 {
                     stream.WriteByte(34);
-                    _memStream.SetLength(0);
-                    BuffInfo.Serialize(_memStream, item);
-                    uint _size1 = (uint)_memStream.Length;
+                    msField.SetLength(0);
+                    BuffInfo.Serialize(msField, item);
+                    uint _size1 = (uint)msField.Length;
                     global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, _size1);
-                    stream.Write(_memStream.GetBuffer(), 0, (int)_size1);
+                    stream.Write(msField.GetBuffer(), 0, (int)_size1);
                 }
             if (instance.Hps != null)
                 foreach (double item in instance.Hps)
@@ -262,7 +262,7 @@ namespace Proto
                     stream.WriteByte(41);
                     bw.Write(item);
                 }
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(_memStream);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(global::Proto.FamilyStageYuKouStartRes instance) {

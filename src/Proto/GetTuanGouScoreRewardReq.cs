@@ -140,11 +140,11 @@ namespace Proto {
   
     public static void Serialize(global::System.IO.Stream stream, GetTuanGouScoreRewardReq instance)
     {
-      var msField_stream = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // Id is written unconditionally, so a default of 0 still goes on the wire.
       stream.WriteByte(8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Id);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_stream);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(GetTuanGouScoreRewardReq instance)

@@ -177,7 +177,7 @@ namespace Proto
     {
       // Borrowed from the shared pool and returned below. The Pop and Push must stay balanced
       // across every exit path.
-      var stckstrm=global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField=global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 
       // Both fields are always written, in field order. With both values at 0 the body is 08 00 10
       // 00, which is 4 bytes.
@@ -186,7 +186,7 @@ namespace Proto
       stream.WriteByte((byte) 16);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.ImmuTm);
       
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stckstrm);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(GuajiSomeDataNotify instance)

@@ -285,7 +285,7 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(Stream stream, PanelBaseInfo instance)
 		{
-			var msglook = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			
 	        stream.WriteByte(8);
             ProtocolParser.WriteUInt32(stream, instance.Level);
@@ -327,15 +327,15 @@ namespace Proto
 				stream.WriteByte(82);
 				// The scratch stream is reset here because it is shared and may still hold bytes
 				// from an earlier message.
-				msglook.SetLength(0);
-				ShenGridPageInfo.Serialize(msglook, instance.Shengridinfo);
-				uint size = (uint)msglook.Length;
+				msField.SetLength(0);
+				ShenGridPageInfo.Serialize(msField, instance.Shengridinfo);
+				uint size = (uint)msField.Length;
 				ProtocolParser.WriteUInt32(stream, size);
 				// GetBuffer can be longer than the data written, so only the first size bytes are
 				// copied.
-				stream.Write(msglook.GetBuffer(), 0, (int)size) ;
+				stream.Write(msField.GetBuffer(), 0, (int)size) ;
 			}
-			ProtocolParser.Stack.Push(msglook);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(PanelBaseInfo instance)
@@ -520,7 +520,7 @@ namespace Proto
 		public static void Serialize(Stream stream, HeroTestReq instance)
 		{
 			// The scratch stream is popped and pushed back unused, so the pool stays balanced.
-			var msglook = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			
 	        stream.WriteByte(8);
             ProtocolParser.WriteUInt32(stream, instance.Kind);
@@ -530,7 +530,7 @@ namespace Proto
 			
 	        stream.WriteByte(24);
             ProtocolParser.WriteUInt32(stream, instance.Num);
-			ProtocolParser.Stack.Push(msglook);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(HeroTestReq instance)
@@ -696,14 +696,14 @@ namespace Proto
 
 		public static void Serialize(Stream stream, IdAndNum instance)
 		{
-			var msglook = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			
 	        stream.WriteByte(8);
             ProtocolParser.WriteUInt32(stream, instance.Id);
 			
 	        stream.WriteByte(16);
             ProtocolParser.WriteUInt32(stream, instance.Num);
-			ProtocolParser.Stack.Push(msglook);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(IdAndNum instance)
@@ -872,22 +872,22 @@ namespace Proto
 
 		public static void Serialize(Stream stream, ExpHeroesRes instance)
 		{
-			var msglook = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			// Each element is measured in the shared scratch stream before its length prefix is
 			// written, so that stream is reset for every element.
 			if(instance.List != null)
 			foreach(var elm in instance.List)
 			{	
 				stream.WriteByte(10);
-				msglook.SetLength(0);
-				ExpHeroInfo.Serialize(msglook, elm);
+				msField.SetLength(0);
+				ExpHeroInfo.Serialize(msField, elm);
 				// Sizes are cast to uint and written as a varint length, so a body is limited to
 				// what fits in uint.
-				uint size = (uint)msglook.Length;
+				uint size = (uint)msField.Length;
 				ProtocolParser.WriteUInt32(stream, size);
-				stream.Write(msglook.GetBuffer(), 0, (int)size) ;
+				stream.Write(msField.GetBuffer(), 0, (int)size) ;
 			}
-			ProtocolParser.Stack.Push(msglook);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(ExpHeroesRes instance)

@@ -248,7 +248,7 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(global::System.IO.Stream stream, ITAuctionBuyItemReq instance)
 		{
-			var _MemoryStream_ = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			#region Field PlayerId
 			
 			
@@ -299,7 +299,7 @@ namespace Proto
 				ProtocolParser.WriteUInt32(stream, instance.Vip);
 			
 			#endregion
-			ProtocolParser.Stack.Push(_MemoryStream_);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(ITAuctionBuyItemReq instance)

@@ -191,7 +191,7 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(global::System.IO.Stream stream, ITAuctionBuyItemRes instance)
 		{
-			var _MemoryStream_ = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			#region Field Ret
 			
 			
@@ -216,7 +216,7 @@ namespace Proto
 				ProtocolParser.WriteUInt32(stream, instance.Price);
 			
 			#endregion
-			ProtocolParser.Stack.Push(_MemoryStream_);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		/// <summary>

@@ -222,7 +222,7 @@ namespace Proto
       // A scratch stream is borrowed from the shared pool so nested messages can be measured
       // before their length prefix is written. It is pushed back at the end. If a nested Serialize
       // throws, it is not returned.
-      var _MemStream_ = (MemoryStream)ProtocolParser.Stack.Pop();
+      var msField = (MemoryStream)ProtocolParser.Stack.Pop();
       // Scalar fields are written every time, even when zero. The nested and string fields are
       // written only when they are non-null.
       stream.WriteByte(8);
@@ -234,15 +234,15 @@ namespace Proto
         stream.WriteByte(26);
         // Clears the shared scratch buffer, which may still hold bytes from an earlier nested
         // write.
-        _MemStream_.SetLength(0);
-        BaoWu.Serialize(_MemStream_, instance.Baowu);
+        msField.SetLength(0);
+        BaoWu.Serialize(msField, instance.Baowu);
         // The length must go out before the body. GetBuffer can be longer than the data, so only
         // the first length bytes are copied.
-        uint length = (uint)_MemStream_.Length;
+        uint length = (uint)msField.Length;
         ProtocolParser.WriteUInt32(stream, length);
         // GetBuffer returns the internal array without copying it, which is why the explicit count
         // matters.
-        stream.Write(_MemStream_.GetBuffer(), 0, (int)length);
+        stream.Write(msField.GetBuffer(), 0, (int)length);
       }
       if (instance.BaowuData != null)
       {
@@ -255,11 +255,11 @@ namespace Proto
       {
         stream.WriteByte(42);
         // Mitem reuses the same scratch stream as Baowu, so it must be reset again here.
-        _MemStream_.SetLength(0);
-        ITAuctionGetItemNotify.Item.Serialize(_MemStream_, instance.Mitem);
-        uint length1 = (uint)_MemStream_.Length;
+        msField.SetLength(0);
+        ITAuctionGetItemNotify.Item.Serialize(msField, instance.Mitem);
+        uint length1 = (uint)msField.Length;
         ProtocolParser.WriteUInt32(stream, length1);
-        stream.Write(_MemStream_.GetBuffer(), 0, (int)length1);
+        stream.Write(msField.GetBuffer(), 0, (int)length1);
       }
       stream.WriteByte(48);
       ProtocolParser.WriteUInt32(stream, (uint)instance.Status);
@@ -272,7 +272,7 @@ namespace Proto
       }
       stream.WriteByte(72);
       ProtocolParser.WriteUInt64(stream, (ulong)instance.AuctionId);
-      ProtocolParser.Stack.Push(_MemStream_);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(ITAuctionGetItemNotify instance)
@@ -458,12 +458,12 @@ namespace Proto
       {
         // The scratch stream is popped and pushed back without being used. This keeps the pool
         // balance the same as in messages that do have nested fields.
-        var _MemStream_ = (MemoryStream)ProtocolParser.Stack.Pop();
+        var msField = (MemoryStream)ProtocolParser.Stack.Pop();
         stream.WriteByte(8);
         ProtocolParser.WriteUInt32(stream, (uint)instance.Itemid);
         stream.WriteByte(16);
         ProtocolParser.WriteUInt32(stream, (uint)instance.Count);
-        ProtocolParser.Stack.Push(_MemStream_);
+        ProtocolParser.Stack.Push(msField);
       }
 
       public static byte[] SerializeToBytes(ITAuctionGetItemNotify.Item instance)

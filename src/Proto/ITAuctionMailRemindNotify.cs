@@ -176,14 +176,14 @@ namespace Proto
     {
       // The pooled scratch stream is not needed for two scalar fields, but it is still popped and
       // pushed back to keep the pool balanced.
-      var _MemStream_ = (MemoryStream)ProtocolParser.Stack.Pop();
+      var msField = (MemoryStream)ProtocolParser.Stack.Pop();
       // Both fields are always written, including zero values. For example, PlayerId 1 and ItemId
       // 2 encode as the bytes 8 1 16 2.
       stream.WriteByte(8);
       ProtocolParser.WriteUInt64(stream, (ulong)instance.PlayerId);
       stream.WriteByte(16);
       ProtocolParser.WriteUInt32(stream, (uint)instance.ItemId);
-      ProtocolParser.Stack.Push(_MemStream_);
+      ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(ITAuctionMailRemindNotify instance)

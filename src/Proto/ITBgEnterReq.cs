@@ -189,7 +189,7 @@ namespace Proto
     /// </summary>
     public static void Serialize(Stream stream, ITBgEnterReq instance)
     {
-      var stuff = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(8);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.PlayerId);
       stream.WriteByte(16);
@@ -203,13 +203,13 @@ namespace Proto
           stream.WriteByte(26);
           // The scratch stream is truncated for each player, so the size written below covers only
           // that player.
-          stuff.SetLength(0);
-          BattlePlayer.Serialize(stuff, element);
+          msField.SetLength(0);
+          BattlePlayer.Serialize(msField, element);
           // The size is cast to uint for the varint prefix. The body is then copied from the
           // scratch buffer's start.
-          uint sizeCached = (uint)stuff.Length;
+          uint sizeCached = (uint)msField.Length;
           SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, sizeCached);
-          stream.Write(stuff.GetBuffer(), 0, (int) sizeCached);
+          stream.Write(msField.GetBuffer(), 0, (int) sizeCached);
         }
       }
       stream.WriteByte(32);
@@ -218,7 +218,7 @@ namespace Proto
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.NoviceBuffLayer);
       // The scratch stream is returned for the next Serialize call. Nested Serialize calls pop
       // their own streams.
-      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(stuff);
+      SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     

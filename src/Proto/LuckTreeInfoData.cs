@@ -183,17 +183,17 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(global::System.IO.Stream stream, global::Proto.LuckTreeInfoData instance)
 		{
-            var vw = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			if (instance.Member != null)
 			{
 				// The member is buffered in the pooled scratch stream first because its length
 				// must precede its bytes.
 				stream.WriteByte(10);
-				vw.SetLength(0);
-				global::Proto.LuckTreeMemberInfo.Serialize(vw, instance.Member);
-				uint details_size_value = (uint)vw.Length;
+				msField.SetLength(0);
+				global::Proto.LuckTreeMemberInfo.Serialize(msField, instance.Member);
+				uint details_size_value = (uint)msField.Length;
 				global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, details_size_value);
-	            stream.Write(vw.GetBuffer(), 0, (int)details_size_value);
+	            stream.Write(msField.GetBuffer(), 0, (int)details_size_value);
 			}
 	
 			stream.WriteByte(16);
@@ -202,7 +202,7 @@ namespace Proto
 			stream.WriteByte(24);
 			global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Currentexp);
 
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(vw);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(global::Proto.LuckTreeInfoData instance)

@@ -148,14 +148,14 @@ namespace Proto {
     {
       // A pooled stream is taken and then returned unused. Because the throw below comes between,
       // a null field leaves it off the pool.
-      var msf = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // The field is required, so null is rejected before any byte is written. An empty string is
       // still written, as key 0x0A followed by length 0.
       if (instance.Mobilenum == null)
         throw new global::System.ArgumentNullException("Mobilenum", "Required by proto specification.");
       stream.WriteByte(0xA);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Mobilenum));
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msf);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(MobileCheckGetCodeReq instance)

@@ -144,10 +144,10 @@ namespace Proto {
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, MobileCheckGetCodeRes instance)
     {
-      var msf = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(0x10);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Expiretime);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msf);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(MobileCheckGetCodeRes instance)

@@ -132,8 +132,8 @@ namespace Proto {
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, MobileCheckGetRewardReq instance)
     {
-      var msf = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msf);
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(MobileCheckGetRewardReq instance)

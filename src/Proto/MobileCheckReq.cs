@@ -138,7 +138,7 @@ namespace Proto {
 
     public static void Serialize(global::System.IO.Stream stream, MobileCheckReq instance)
     {
-      var msf = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // Null is rejected as a required field, but an empty code passes and serializes as 0x0A
       // 0x00.
       if (instance.Code == null)
@@ -147,7 +147,7 @@ namespace Proto {
       // this byte.
       stream.WriteByte(0xA);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteBytes(stream, global::System.Text.Encoding.UTF8.GetBytes(instance.Code));
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msf);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(MobileCheckReq instance)

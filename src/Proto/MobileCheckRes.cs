@@ -140,10 +140,10 @@ namespace Proto {
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, MobileCheckRes instance)
     {
-      var msf = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       stream.WriteByte(0x8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Statues);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msf);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(MobileCheckRes instance)

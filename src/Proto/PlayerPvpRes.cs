@@ -215,7 +215,7 @@ namespace Proto
             // A scratch buffer is borrowed from the shared stack to size each nested player before
             // writing it, and is pushed back at the end; an exception in between leaves it
             // unreturned.
-            global::System.IO.MemoryStream ms__ = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             if(instance.Self!=null)
             {
                 foreach(var item__ in instance.Self)
@@ -224,13 +224,13 @@ namespace Proto
                     stream.WriteByte(10);
                     // Reset for each item so the previous player's bytes are not counted in this
                     // length.
-                    ms__.SetLength(0);
-                    BattlePlayer.Serialize(ms__, item__);
-                    uint len__ = (uint)ms__.Length;
+                    msField.SetLength(0);
+                    BattlePlayer.Serialize(msField, item__);
+                    uint len__ = (uint)msField.Length;
                     global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, len__);
                     // GetBuffer returns the underlying array, which can be longer than the data,
                     // so only len__ bytes are copied.
-                    stream.Write(ms__.GetBuffer(), 0, (int)len__);
+                    stream.Write(msField.GetBuffer(), 0, (int)len__);
                 }
             }
             if(instance.Target!=null)
@@ -239,11 +239,11 @@ namespace Proto
                 {
                     // target = 2
                     stream.WriteByte(18);
-                    ms__.SetLength(0);
-                    BattlePlayer.Serialize(ms__, item__);
-                    uint len__ = (uint)ms__.Length;
+                    msField.SetLength(0);
+                    BattlePlayer.Serialize(msField, item__);
+                    uint len__ = (uint)msField.Length;
                     global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, len__);
-                    stream.Write(ms__.GetBuffer(), 0, (int)len__);
+                    stream.Write(msField.GetBuffer(), 0, (int)len__);
                 }
             }
             // Each seed is written with its own key byte 24, unpacked, matching what the readers
@@ -257,7 +257,7 @@ namespace Proto
                     global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)item__);
                 }
             }
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(ms__);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(PlayerPvpRes instance)

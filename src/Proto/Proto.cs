@@ -184,7 +184,7 @@ namespace Proto
 		{
             // A scratch stream is borrowed from the shared pool and must be pushed back at the
             // end; an exception inside a nested Serialize skips the push.
-            var vw = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			if (instance.List != null)
 				foreach(var i in instance.List)
 				{
@@ -192,13 +192,13 @@ namespace Proto
 					// The scratch stream is reused for every entry, so it is cleared before each
 					// one; the bytes must be measured before writing because the length prefix
 					// precedes the body.
-					vw.SetLength(0);
-					global::Proto.FashionList.Serialize(vw, i);
-					uint details_size_value = (uint)vw.Length;
+					msField.SetLength(0);
+					global::Proto.FashionList.Serialize(msField, i);
+					uint details_size_value = (uint)msField.Length;
 					global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, details_size_value);
 		            // GetBuffer returns the whole backing array, which can be longer than the
 		            // content, so only the measured length is copied.
-		            stream.Write(vw.GetBuffer(), 0, (int)details_size_value);
+		            stream.Write(msField.GetBuffer(), 0, (int)details_size_value);
 				}
 
 			// A null list writes nothing for that field, which reads back as an empty list, not
@@ -207,13 +207,13 @@ namespace Proto
 				foreach(var i in instance.Items)
 				{
 					stream.WriteByte(18);
-					vw.SetLength(0);
-					global::Proto.Item.Serialize(vw, i);
-					uint details_size_value = (uint)vw.Length;
+					msField.SetLength(0);
+					global::Proto.Item.Serialize(msField, i);
+					uint details_size_value = (uint)msField.Length;
 					global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, details_size_value);
-		            stream.Write(vw.GetBuffer(), 0, (int)details_size_value);
+		            stream.Write(msField.GetBuffer(), 0, (int)details_size_value);
 				}
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(vw);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(global::Proto.FashionListRes instance)
@@ -410,7 +410,7 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(global::System.IO.Stream stream, global::Proto.FashionList instance)
 		{
-            var vw = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			stream.WriteByte(8);
 			global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Id);
 
@@ -420,7 +420,7 @@ namespace Proto
 			stream.WriteByte(24);
 			global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.SkillNum);
 
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(vw);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(global::Proto.FashionList instance)

@@ -244,7 +244,7 @@ namespace Proto
         {
             // This borrows a pooled scratch stream. It must be pushed back before returning, or
             // the shared pool shrinks. This type has no nested messages and never uses it.
-            var msField_ = ProtocolParser.Stack.Pop();
+            var msField = ProtocolParser.Stack.Pop();
             stream.WriteByte(8);
             ProtocolParser.WriteUInt32(stream, instance.Id);
             stream.WriteByte(16);
@@ -273,7 +273,7 @@ namespace Proto
             ProtocolParser.WriteUInt32(stream, instance.RewardStartTm);
             stream.WriteByte(64);
             ProtocolParser.WriteUInt32(stream, instance.RewardEndTm);
-            ProtocolParser.Stack.Push(msField_);
+            ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(FundInfo instance)
@@ -471,7 +471,7 @@ namespace Proto
         /// </summary>
         public static void Serialize(Stream stream, FundInfoRes instance)
         {
-            var msField_ = ProtocolParser.Stack.Pop();
+            var msField = ProtocolParser.Stack.Pop();
             if(instance.Fund != null)
             {
                 foreach(var i in instance.Fund)
@@ -479,25 +479,25 @@ namespace Proto
                     stream.WriteByte(10);
                     // The scratch stream is reused for every element, so it must be emptied first.
                     // Otherwise a shorter element would report the previous, longer size.
-                    msField_.SetLength(0);
+                    msField.SetLength(0);
                     // FundInfo.Serialize pops its own scratch stream from the pool, so it does not
                     // overwrite this one while it is being filled.
-                    FundInfo.Serialize(msField_, i);
+                    FundInfo.Serialize(msField, i);
                     // The body is measured before writing because the length prefix has to come
                     // first on the wire. For example, a 20-byte FundInfo is written as key 10,
                     // length 20, then the 20 bytes.
-                    uint size = (uint)msField_.Length;
+                    uint size = (uint)msField.Length;
                     ProtocolParser.WriteUInt32(stream, size);
                     // GetBuffer exposes the whole backing array, which can be longer than the
                     // content, so the write is bounded by size.
-                    stream.Write(msField_.GetBuffer(), 0, (int)size);
+                    stream.Write(msField.GetBuffer(), 0, (int)size);
                 
                 }
             
             }
             // The scratch stream goes back to the pool so later calls, including nested ones, can
             // reuse it.
-            ProtocolParser.Stack.Push(msField_);
+            ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(FundInfoRes instance)
@@ -667,11 +667,11 @@ namespace Proto
         /// </summary>
         public static void Serialize(Stream stream, BuyFundReq instance)
         {
-            var msField_ = ProtocolParser.Stack.Pop();
+            var msField = ProtocolParser.Stack.Pop();
             // Id is written even when it is 0, so the receiver always sees field 1.
             stream.WriteByte(8);
             ProtocolParser.WriteUInt32(stream, instance.Id);
-            ProtocolParser.Stack.Push(msField_);
+            ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(BuyFundReq instance)
@@ -847,12 +847,12 @@ namespace Proto
         /// </summary>
         public static void Serialize(Stream stream, GetFundRewardReq instance)
         {
-            var msField_ = ProtocolParser.Stack.Pop();
+            var msField = ProtocolParser.Stack.Pop();
             stream.WriteByte(8);
             ProtocolParser.WriteUInt32(stream, instance.Id);
             stream.WriteByte(16);
             ProtocolParser.WriteUInt32(stream, instance.Pos);
-            ProtocolParser.Stack.Push(msField_);
+            ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(GetFundRewardReq instance)

@@ -174,12 +174,12 @@ namespace Proto
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, FunctionOpenTimeInfo instance)
         {
-            var msField_ = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint) instance.FuncId);
             stream.WriteByte(16);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint) instance.Time);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         /// <summary>
@@ -366,7 +366,7 @@ namespace Proto
             // The scratch stream comes from a shared stack and must be pushed back after use.
             // Every nested message is encoded into it first so its length can be written ahead of
             // it.
-            var msField_ = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             if (instance.TimesInfos != null)
             {
                 foreach (var subElem in instance.TimesInfos)
@@ -374,16 +374,16 @@ namespace Proto
                     stream.WriteByte(10);
                     // The scratch stream is reset before each element. Otherwise the bytes from
                     // the previous entry would be counted and written again.
-                    msField_.SetLength(0);
-                    FunctionTimesInfo.Serialize(msField_, subElem);
-                    uint len = (uint) msField_.Length;
+                    msField.SetLength(0);
+                    FunctionTimesInfo.Serialize(msField, subElem);
+                    uint len = (uint) msField.Length;
                     global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, len);
                     // GetBuffer returns the whole underlying array, which can be longer than the
                     // data. Only len bytes are written, which leaves out the stale tail.
-                    stream.Write(msField_.GetBuffer(), 0, (int) len);
+                    stream.Write(msField.GetBuffer(), 0, (int) len);
                 }
             }
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(FunctionTimesNotify instance)
@@ -558,12 +558,12 @@ namespace Proto
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, FunctionTimesInfo instance)
         {
-            var msField_ = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint) instance.FuncId);
             stream.WriteByte(16);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint) instance.Times);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(FunctionTimesInfo instance)
@@ -809,7 +809,7 @@ namespace Proto
         /// </summary>
         public static void Serialize(global::System.IO.Stream stream, GetSignInInfoRes instance)
         {
-            var msField_ = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             if (instance.Ids != null)
             {
                 foreach (var subElem in instance.Ids)
@@ -836,7 +836,7 @@ namespace Proto
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint) instance.ExtraOrder);
             // The scratch stream is unused in this message, but it is still returned so the shared
             // stack keeps its size.
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
 
         public static byte[] SerializeToBytes(GetSignInInfoRes instance)

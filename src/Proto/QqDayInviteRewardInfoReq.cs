@@ -147,8 +147,8 @@ namespace Proto
         {
             // The borrowed scratch buffer is returned at once because there are no fields to
             // write, so the output is always empty.
-            global::System.IO.MemoryStream ms__ = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(ms__);
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(QqDayInviteRewardInfoReq instance)

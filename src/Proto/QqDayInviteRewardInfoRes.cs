@@ -171,7 +171,7 @@ namespace Proto
         {
             // The scratch buffer is borrowed and returned without use, since St values are written
             // straight to the output.
-            global::System.IO.MemoryStream ms__ = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             if(instance.St!=null)
             {
                 foreach(var item__ in instance.St)
@@ -181,7 +181,7 @@ namespace Proto
                     global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)item__);
                 }
             }
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(ms__);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(QqDayInviteRewardInfoRes instance)

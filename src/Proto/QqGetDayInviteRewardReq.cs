@@ -157,11 +157,11 @@ namespace Proto
         public static void Serialize(global::System.IO.Stream stream, QqGetDayInviteRewardReq instance)
         {
             // The scratch buffer is popped and pushed back unused, since Kind is written directly.
-            global::System.IO.MemoryStream ms__ = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             // Kind = 1
             stream.WriteByte(8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)instance.Kind);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(ms__);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         
         public static byte[] SerializeToBytes(QqGetDayInviteRewardReq instance)

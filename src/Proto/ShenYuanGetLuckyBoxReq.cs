@@ -157,7 +157,7 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(Stream stream, ShenYuanGetLuckyBoxReq instance)
 		{
-			var ms_ = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 	
 			// Key and value must stay in this order; a reader takes the value that follows each
 			// key byte.
@@ -165,7 +165,7 @@ namespace Proto
 			ProtocolParser.WriteUInt32(stream, instance.GroupId);
 			stream.WriteByte(16);
 			ProtocolParser.WriteUInt32(stream, instance.ItemId);
-			ProtocolParser.Stack.Push(ms_);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(ShenYuanGetLuckyBoxReq instance)

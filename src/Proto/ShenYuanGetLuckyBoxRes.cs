@@ -149,11 +149,11 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(Stream stream, ShenYuanGetLuckyBoxRes instance)
 		{
-			var ms_ = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 	
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.Jifen);
-			ProtocolParser.Stack.Push(ms_);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(ShenYuanGetLuckyBoxRes instance)

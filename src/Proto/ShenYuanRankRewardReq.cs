@@ -124,9 +124,9 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(Stream stream, ShenYuanRankRewardReq instance)
 		{
-			var ms_ = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 	
-			ProtocolParser.Stack.Push(ms_);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(ShenYuanRankRewardReq instance)

@@ -158,7 +158,7 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(Stream stream, ShenYuanRankRewardRes instance)
 		{
-			var ms_ = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 	
 			if(instance.Reward != null)
 			{
@@ -167,18 +167,18 @@ namespace Proto
 					stream.WriteByte(10);
 					// Resets the shared buffer per item so one reward's bytes never carry into the
 					// next.
-					ms_.SetLength(0L);
-					Proto.Reward.Serialize(ms_, list);
-					uint length_ = (uint)ms_.Length;
+					msField.SetLength(0L);
+					Proto.Reward.Serialize(msField, list);
+					uint length_ = (uint)msField.Length;
 					ProtocolParser.WriteUInt32(stream, length_);
 					// GetBuffer exposes the whole internal array, so only the first length_ bytes
 					// are copied out.
-					stream.Write(ms_.GetBuffer(), 0, (int)length_);
+					stream.Write(msField.GetBuffer(), 0, (int)length_);
 				}
 			}
 			// Returns the pooled stream; a null Reward list writes no bytes and reads back as an
 			// empty list.
-			ProtocolParser.Stack.Push(ms_);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(ShenYuanRankRewardRes instance)

@@ -157,12 +157,12 @@ namespace Proto
 		/// </summary>
 		public static void Serialize(Stream stream, ShopBuyInfo instance)
 		{
-			var _ms = ProtocolParser.Stack.Pop ();
+			var msField = ProtocolParser.Stack.Pop ();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.Id);
 			stream.WriteByte(16);
 			ProtocolParser.WriteUInt32(stream, instance.Num);
-			ProtocolParser.Stack.Push (_ms);
+			ProtocolParser.Stack.Push (msField);
 		}
 
 		public static byte[] SerializeToBytes(ShopBuyInfo instance)

@@ -290,7 +290,7 @@ namespace Proto
 			// Borrows a scratch buffer from a shared pool to measure nested messages before
 			// writing their length prefix. It must be pushed back at the end. If a write throws,
 			// the buffer is not returned.
-			var _ms = ProtocolParser.Stack.Pop ();
+			var msField = ProtocolParser.Stack.Pop ();
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.Kind);
 			if(instance.Id != null)
@@ -308,11 +308,11 @@ namespace Proto
 					stream.WriteByte(26);
 					// The scratch buffer is reset for each element. GetBuffer may be longer than
 					// the data, so only msLen bytes are copied.
-					_ms.SetLength(0);
-					ShopBuyInfo.Serialize(_ms, element);
-					var msLen = (uint)_ms.Length;
+					msField.SetLength(0);
+					ShopBuyInfo.Serialize(msField, element);
+					var msLen = (uint)msField.Length;
 					ProtocolParser.WriteUInt32(stream, msLen);
-					stream.Write(_ms.GetBuffer(), 0, (int)msLen);
+					stream.Write(msField.GetBuffer(), 0, (int)msLen);
 				}
 			}
 			stream.WriteByte(32);
@@ -334,11 +334,11 @@ namespace Proto
 			if(instance.LockItem != null)
 			{
 				stream.WriteByte(74);
-				_ms.SetLength(0);
-				BoolMap.Serialize(_ms, instance.LockItem);
-				var msLen = (uint)_ms.Length;
+				msField.SetLength(0);
+				BoolMap.Serialize(msField, instance.LockItem);
+				var msLen = (uint)msField.Length;
 				ProtocolParser.WriteUInt32(stream, msLen);
-				stream.Write(_ms.GetBuffer(), 0, (int)msLen);
+				stream.Write(msField.GetBuffer(), 0, (int)msLen);
 			}
 			if(instance.LockFreshBuy != null)
 			{
@@ -350,7 +350,7 @@ namespace Proto
 			}
 			stream.WriteByte(88);
 			ProtocolParser.WriteBool(stream, instance.FreshLockItem);
-			ProtocolParser.Stack.Push (_ms);
+			ProtocolParser.Stack.Push (msField);
 		}
 
 		public static byte[] SerializeToBytes(ShopListRes instance)

@@ -119,8 +119,8 @@ namespace Proto
 		{ 
 			// Serialize pops and pushes the shared scratch stream even with no fields to write, so
 			// the stack stays balanced; an empty message serializes to zero bytes.
-			var msField_ = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_);
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(SougouInputGetRewardReq instance)
@@ -270,7 +270,7 @@ namespace Proto
 			// The scratch stream is borrowed from the shared parser stack and must be pushed back
 			// before returning; every exit path here reaches the Push below, and a thrown
 			// exception from Reward.Serialize would leave the stack one stream short.
-			var msField_ = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			if (instance.Rewards != null)
 			{
 				foreach (var i in instance.Rewards)
@@ -281,16 +281,16 @@ namespace Proto
 					// The scratch stream is reused for each reward, so it is truncated first;
 					// without this the previous reward's bytes would be counted in the next length
 					// prefix.
-					msField_.SetLength(0);
-					Reward.Serialize(msField_, i);
-					var length_ = (uint)msField_.Length;
+					msField.SetLength(0);
+					Reward.Serialize(msField, i);
+					var length_ = (uint)msField.Length;
 					global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length_);
 					// GetBuffer returns the whole backing array, which can be longer than the
 					// data, so only length_ bytes are written.
-					stream.Write(msField_.GetBuffer(), 0, (int)length_);
+					stream.Write(msField.GetBuffer(), 0, (int)length_);
 				}
 			}
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_);
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(SougouInputGetRewardRes instance)
@@ -424,11 +424,11 @@ namespace Proto
 		
 		public static void Serialize(Stream stream, PrivilegeWeiShiCheckReq instance)
 		{ 
-			var msField_ = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			// Level is always written, so even Level = 0 serializes to the two bytes 8, 0.
 			stream.WriteByte(8);
 			global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Level);
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_);
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(PrivilegeWeiShiCheckReq instance)
@@ -588,17 +588,17 @@ namespace Proto
 		
 		public static void Serialize(Stream stream, PrivilegeWeiShiCheckRes instance)
 		{ 
-			var msField_ = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
 			if (instance.Rewards != null)
 			{
 				foreach (var i in instance.Rewards)
 				{
 					stream.WriteByte((byte)10);
-					msField_.SetLength(0);
-					Reward.Serialize(msField_, i);
-					var length_ = (uint)msField_.Length;
+					msField.SetLength(0);
+					Reward.Serialize(msField, i);
+					var length_ = (uint)msField.Length;
 					global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, length_);
-					stream.Write(msField_.GetBuffer(), 0, (int)length_);
+					stream.Write(msField.GetBuffer(), 0, (int)length_);
 				}
 			}
 
@@ -614,7 +614,7 @@ namespace Proto
 
 			stream.WriteByte(24);
 			global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Level);
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_);
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(PrivilegeWeiShiCheckRes instance)
@@ -729,8 +729,8 @@ namespace Proto
 		
 		public static void Serialize(Stream stream, OpenFundInfoReq instance)
 		{ 
-			var msField_ = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
-			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_);
+			var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+			global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(OpenFundInfoReq instance)

@@ -198,7 +198,7 @@ namespace Proto
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, StaticTowerModel instance)
     {
-      var msTemp__ = ProtocolParser.Stack.Pop();
+      var msField = ProtocolParser.Stack.Pop();
       if(instance.Rows != null)
       {
         foreach(var i0__ in instance.Rows)
@@ -206,13 +206,13 @@ namespace Proto
           stream.WriteByte(10);
           // The scratch stream is reused for every row, so it must be emptied before each one, or
           // earlier rows' bytes would be counted and copied again.
-          msTemp__.SetLength(0);
-          StaticTowerModel.Row.Serialize(msTemp__, i0__);
-					uint sizei0__ = (uint)msTemp__.Length;
+          msField.SetLength(0);
+          StaticTowerModel.Row.Serialize(msField, i0__);
+					uint sizei0__ = (uint)msField.Length;
           ProtocolParser.WriteUInt32(stream, sizei0__);
           // GetBuffer exposes the backing array, which can be larger than the content, so only
           // sizei0__ bytes are copied.
-          stream.Write(msTemp__.GetBuffer(), 0, (int)sizei0__);
+          stream.Write(msField.GetBuffer(), 0, (int)sizei0__);
         }
       }
       // The scalars are always written, even when zero, unlike the null-guarded repeated and
@@ -224,7 +224,7 @@ namespace Proto
       stream.WriteByte(32);
       ProtocolParser.WriteUInt32(stream, instance.Et);
       
-      ProtocolParser.Stack.Push(msTemp__);
+      ProtocolParser.Stack.Push(msField);
       
     }
     public static byte[] SerializeToBytes(StaticTowerModel instance)
@@ -386,7 +386,7 @@ namespace Proto
       /// </summary>
       public static void Serialize(global::System.IO.Stream stream, KVPair instance)
       {
-        var msTemp__ = ProtocolParser.Stack.Pop();
+        var msField = ProtocolParser.Stack.Pop();
         if(instance.K != null)
         {
           stream.WriteByte(10);
@@ -398,7 +398,7 @@ namespace Proto
           ProtocolParser.WriteBytes(stream, System.Text.Encoding.UTF8.GetBytes(instance.V));
         }
         
-        ProtocolParser.Stack.Push(msTemp__);
+        ProtocolParser.Stack.Push(msField);
         
       }
       public static byte[] SerializeToBytes(KVPair instance)
@@ -549,21 +549,21 @@ namespace Proto
       /// </summary>
       public static void Serialize(global::System.IO.Stream stream, Row instance)
       {
-        var msTemp__ = ProtocolParser.Stack.Pop();
+        var msField = ProtocolParser.Stack.Pop();
         if(instance.V != null)
         {
           foreach(var i0__ in instance.V)
           {
             stream.WriteByte(10);
-            msTemp__.SetLength(0);
-            StaticTowerModel.KVPair.Serialize(msTemp__, i0__);
-						uint sizei0__ = (uint)msTemp__.Length;
+            msField.SetLength(0);
+            StaticTowerModel.KVPair.Serialize(msField, i0__);
+						uint sizei0__ = (uint)msField.Length;
             ProtocolParser.WriteUInt32(stream, sizei0__);
-            stream.Write(msTemp__.GetBuffer(), 0, (int)sizei0__);
+            stream.Write(msField.GetBuffer(), 0, (int)sizei0__);
           }
         }
         
-        ProtocolParser.Stack.Push(msTemp__);
+        ProtocolParser.Stack.Push(msField);
         
       }
       public static byte[] SerializeToBytes(Row instance)

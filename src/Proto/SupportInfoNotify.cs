@@ -145,25 +145,25 @@ namespace Proto {
     {
       // The pooled scratch stream is reused for every entry and must go back on the stack after
       // use, or the pool is drained.
-      var msField_stream = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       if (instance.Info != null)
       {
         foreach (var _item1 in instance.Info) {
           stream.WriteByte(10);
           // The scratch stream is cleared before each entry so that its length is exactly that
           // entry's encoded size.
-          msField_stream.SetLength(0);
-          MapKey32Value32.Serialize(msField_stream, _item1);
+          msField.SetLength(0);
+          MapKey32Value32.Serialize(msField, _item1);
           // The size is taken from the length rather than the buffer, because GetBuffer can return
           // spare capacity beyond the written bytes.
-          uint _size = (uint) msField_stream.Length;
+          uint _size = (uint) msField.Length;
           global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, _size);
           // Only the first _size bytes of the raw buffer are written, which skips any leftover
           // capacity.
-          stream.Write(msField_stream.GetBuffer(), 0, (int) _size);
+          stream.Write(msField.GetBuffer(), 0, (int) _size);
         }
       }
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_stream);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(SupportInfoNotify instance)

@@ -231,7 +231,7 @@ namespace Proto
         {
             // Borrows a pooled scratch stream. An embedded message must be fully serialized first,
             // because its byte length has to be written before its body.
-            var msw = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte((byte)8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Kind);
             // A null list writes nothing for field 2. An empty list writes nothing either, so both
@@ -243,19 +243,19 @@ namespace Proto
                     stream.WriteByte((byte)18);
                     // The scratch stream is reused for each element. Its length is reset so
                     // earlier bytes are not counted again.
-                    msw.SetLength(0);
-                    global::Proto.TeamBasicInfo.Serialize(msw, elem);
-                    uint size = (uint)msw.Length;
+                    msField.SetLength(0);
+                    global::Proto.TeamBasicInfo.Serialize(msField, elem);
+                    uint size = (uint)msField.Length;
                     global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, size);
                     // GetBuffer returns the whole backing array, which may be longer than the
                     // data. Only the first size bytes are copied.
-                    stream.Write(msw.GetBuffer(), 0, (int)size);
+                    stream.Write(msField.GetBuffer(), 0, (int)size);
                 }
             }
             stream.WriteByte((byte)24);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.TotalCnt);
             // The scratch stream goes back to the pool for later calls.
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msw);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         /// <summary>
         /// Returns a new array holding the message without a length prefix.
@@ -468,12 +468,12 @@ namespace Proto
         {
             // The pooled scratch stream is taken and returned even though this message has no
             // embedded fields.
-            var msw = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte((byte)8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Kind);
             stream.WriteByte((byte)16);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Nandu);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msw);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         public static byte[] SerializeToBytes(TeamCreateReq instance)
             {
@@ -714,23 +714,23 @@ namespace Proto
                 /// </summary>
                 public static void Serialize(global::System.IO.Stream stream, TeamCreateRes instance)
         {
-            var msw = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             stream.WriteByte((byte)8);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt64(stream, instance.Id);
             if(instance.Baseinfo != null)
             {
                 stream.WriteByte((byte)18);
                 // Resets the scratch stream so its length equals the nested message size alone.
-                msw.SetLength(0);
-                global::Proto.TeamBasicInfo.Serialize(msw, instance.Baseinfo);
-                uint size = (uint)msw.Length;
+                msField.SetLength(0);
+                global::Proto.TeamBasicInfo.Serialize(msField, instance.Baseinfo);
+                uint size = (uint)msField.Length;
                 global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, size);
                 // Only the valid prefix of the scratch buffer is copied, not its full capacity.
-                stream.Write(msw.GetBuffer(), 0, (int)size);
+                stream.Write(msField.GetBuffer(), 0, (int)size);
             }
             stream.WriteByte((byte)24);
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Kind);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msw);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         /// <summary>
         /// Body only. No length prefix.
@@ -953,19 +953,19 @@ namespace Proto
                 /// </summary>
                 public static void Serialize(global::System.IO.Stream stream, TeamCreateNotify instance)
         {
-            var msw = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+            var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
             if(instance.Info == null)
                 throw new global::System.ArgumentNullException("Info", "Required by proto specification.");
             stream.WriteByte((byte)10);
             // Serializes Info into the scratch stream first, so its length can be written ahead of
             // it.
-            msw.SetLength(0);
-            global::Proto.TeamBasicInfo.Serialize(msw, instance.Info);
-            uint size = (uint)msw.Length;
+            msField.SetLength(0);
+            global::Proto.TeamBasicInfo.Serialize(msField, instance.Info);
+            uint size = (uint)msField.Length;
             global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, size);
             // Copies only the size bytes just written, not the whole backing array.
-            stream.Write(msw.GetBuffer(), 0, (int)size);
-            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msw);
+            stream.Write(msField.GetBuffer(), 0, (int)size);
+            global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
         }
         public static byte[] SerializeToBytes(TeamCreateNotify instance)
             {

@@ -196,7 +196,7 @@ namespace Proto
     /// </summary>
     public static void Serialize(global::System.IO.Stream stream, TowerInfoRes instance)
     {
-      var msTemp__ = ProtocolParser.Stack.Pop();
+      var msField = ProtocolParser.Stack.Pop();
       if(instance.Lvs != null)
       {
         foreach(var i0__ in instance.Lvs)
@@ -215,11 +215,11 @@ namespace Proto
           stream.WriteByte(26);
           // Clearing the scratch stream before each entry keeps the previous entry's bytes out of
           // this length.
-          msTemp__.SetLength(0);
-          MineSweepShopInfo.Serialize(msTemp__, i0__);
-					uint sizei0__ = (uint)msTemp__.Length;
+          msField.SetLength(0);
+          MineSweepShopInfo.Serialize(msField, i0__);
+					uint sizei0__ = (uint)msField.Length;
           ProtocolParser.WriteUInt32(stream, sizei0__);
-          stream.Write(msTemp__.GetBuffer(), 0, (int)sizei0__);
+          stream.Write(msField.GetBuffer(), 0, (int)sizei0__);
         }
       }
       if(instance.Scored != null)
@@ -231,7 +231,7 @@ namespace Proto
         }
       }
       
-      ProtocolParser.Stack.Push(msTemp__);
+      ProtocolParser.Stack.Push(msField);
       
     }
     public static byte[] SerializeToBytes(TowerInfoRes instance)

@@ -167,7 +167,7 @@ namespace Proto {
     {
       // A scratch stream is borrowed from the shared stack and must be pushed back before
       // returning; this message never writes into it.
-      var msField_stream = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      var msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
       // Score is always written, even when it is zero, so the output keeps a fixed leading key.
       stream.WriteByte(8);
       global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Score);
@@ -178,7 +178,7 @@ namespace Proto {
           global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, _item7);
         }
       }
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField_stream);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
     
     public static byte[] SerializeToBytes(TuanGouScoreInfoRes instance)

@@ -129,8 +129,8 @@ namespace Proto
         /// </summary>
         public static void Serialize(System.IO.Stream stream, WorldBossInfoReq instance)
         {
-            var m = ProtocolParser.Stack.Pop();
-            ProtocolParser.Stack.Push(m);
+            var msField = ProtocolParser.Stack.Pop();
+            ProtocolParser.Stack.Push(msField);
         }
         public static byte[] SerializeToBytes(WorldBossInfoReq instance)
         {

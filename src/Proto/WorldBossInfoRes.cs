@@ -519,7 +519,7 @@ namespace Proto
         {
             // The buffer is taken from ProtocolParser.Stack and must be pushed back at the end; an
             // exception part way through leaves it popped.
-            var m = ProtocolParser.Stack.Pop();
+            var msField = ProtocolParser.Stack.Pop();
             stream.WriteByte(8);
             ProtocolParser.WriteUInt32(stream, instance.State);
             stream.WriteByte(16);
@@ -541,13 +541,13 @@ namespace Proto
                     stream.WriteByte(58);
                     // The buffer is reset for each element so earlier elements' bytes never leak
                     // into the next one.
-                    m.SetLength(0);
-                    WorldBossInfo.Serialize(m, i);
-                    uint length = (uint)m.Length;
+                    msField.SetLength(0);
+                    WorldBossInfo.Serialize(msField, i);
+                    uint length = (uint)msField.Length;
                     ProtocolParser.WriteUInt32(stream, length);
                     // GetBuffer returns the whole backing array, which can be longer than the
                     // data, so only the first length bytes are written.
-                    stream.Write(m.GetBuffer(), 0, (int)length);
+                    stream.Write(msField.GetBuffer(), 0, (int)length);
                 }
             }
             if(instance.Hurtranks != null)
@@ -555,11 +555,11 @@ namespace Proto
                 foreach(var i in instance.Hurtranks)
                 {
                     stream.WriteByte(66);
-                    m.SetLength(0);
-                    WorldBossRankData.Serialize(m, i);
-                    uint length = (uint)m.Length;
+                    msField.SetLength(0);
+                    WorldBossRankData.Serialize(msField, i);
+                    uint length = (uint)msField.Length;
                     ProtocolParser.WriteUInt32(stream, length);
-                    stream.Write(m.GetBuffer(), 0, (int)length);
+                    stream.Write(msField.GetBuffer(), 0, (int)length);
                 }
             }
             stream.WriteByte(72);
@@ -601,7 +601,7 @@ namespace Proto
             stream.WriteByte(144);
             stream.WriteByte(1);
             ProtocolParser.WriteBool(stream, instance.Cangetreward);
-            ProtocolParser.Stack.Push(m);
+            ProtocolParser.Stack.Push(msField);
         }
         /// <summary>
         /// Allocates a fresh stream per call; the pooled buffer is still used inside Serialize for

@@ -152,11 +152,11 @@ namespace Proto
         /// </summary>
         public static void Serialize(System.IO.Stream stream, WorldBossQuickFightStartReq instance)
         {
-            var m = ProtocolParser.Stack.Pop();
+            var msField = ProtocolParser.Stack.Pop();
             // Bossid 1 encodes as the two bytes 8, 1; 300 as 8, 172, 2.
             stream.WriteByte(8);
             ProtocolParser.WriteUInt32(stream, instance.Bossid);
-            ProtocolParser.Stack.Push(m);
+            ProtocolParser.Stack.Push(msField);
         }
         public static byte[] SerializeToBytes(WorldBossQuickFightStartReq instance)
         {

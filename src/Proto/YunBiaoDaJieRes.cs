@@ -167,14 +167,14 @@ namespace Proto
 		public static void Serialize(Stream stream, YunBiaoDaJieRes instance)
 		{
 			// The pooled stream is taken and given back unused, which keeps the pool balanced.
-			var msf_ = ProtocolParser.Stack.Pop();
+			var msField = ProtocolParser.Stack.Pop();
 			
 			stream.WriteByte(8);
 			ProtocolParser.WriteUInt32(stream, instance.ReportId);
 			
 			stream.WriteByte(16);
 			ProtocolParser.WriteUInt64(stream, instance.Time);
-			ProtocolParser.Stack.Push(msf_);
+			ProtocolParser.Stack.Push(msField);
 		}
 		
 		public static byte[] SerializeToBytes(YunBiaoDaJieRes instance)

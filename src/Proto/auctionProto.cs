@@ -162,12 +162,12 @@ namespace Proto {
       public static void Serialize(global::System.IO.Stream stream, Item instance) {
         // The pooled buffer is borrowed and returned here, but Item has no nested messages, so the
         // buffer is never used in this method.
-        global::System.IO.MemoryStream __memstream = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+        global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, 8);
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Id);
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, 16);
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.Count);
-        global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(__memstream);
+        global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
       }
 
       public static byte[] SerializeToBytes(Item instance){
@@ -504,7 +504,7 @@ namespace Proto {
       // Borrows a scratch MemoryStream from the library's shared pool and pushes it back at the
       // end, so each nested message does not allocate a new buffer. Nested messages are written
       // through this buffer and never written straight to the output stream.
-      global::System.IO.MemoryStream __memstream = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
         // Numeric and bool fields are always written, even when they are zero or false. A round
         // trip therefore keeps every scalar, at the cost of a few bytes per field.
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, 8);
@@ -540,25 +540,25 @@ namespace Proto {
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, 82);
         // The same borrowed buffer is reused for every nested message in this call, so it must be
         // emptied first, or earlier bytes would be counted in this length and copied again.
-        __memstream.SetLength(0);
-        BaoWu.Serialize(__memstream, instance.Mbaowu);
+        msField.SetLength(0);
+        BaoWu.Serialize(msField, instance.Mbaowu);
 
         // The nested message is first written into the borrowed buffer because its byte length has
         // to be written ahead of its bytes, and that length is only known after serializing.
         // GetBuffer returns the whole backing array, which can be longer than the data, so only
         // Length bytes are copied out.
-        uint baoWuLength = (uint)__memstream.Length ;
+        uint baoWuLength = (uint)msField.Length ;
         global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, baoWuLength);
-        stream.Write(__memstream.GetBuffer(), 0, (int)__memstream.Length);
+        stream.Write(msField.GetBuffer(), 0, (int)msField.Length);
       }
       if (instance.Mitem != null) {
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, 90);
-        __memstream.SetLength(0);
-        AuctionItem.Item.Serialize(__memstream, instance.Mitem);
+        msField.SetLength(0);
+        AuctionItem.Item.Serialize(msField, instance.Mitem);
 
-        uint itemLength = (uint)__memstream.Length ;
+        uint itemLength = (uint)msField.Length ;
         global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, itemLength);
-        stream.Write(__memstream.GetBuffer(), 0, (int)__memstream.Length);
+        stream.Write(msField.GetBuffer(), 0, (int)msField.Length);
       }
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, 96);
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.MyPrice);
@@ -568,7 +568,7 @@ namespace Proto {
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.MyCurPrice);
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, 120);
         SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, instance.OncePrice);
-      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(__memstream);
+      global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(AuctionItem instance){
@@ -728,7 +728,7 @@ namespace Proto {
     }
 
     public static void Serialize(global::System.IO.Stream stream, GetAuctionListRes instance) {
-      global::System.IO.MemoryStream __memstream = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
+      global::System.IO.MemoryStream msField = global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Pop();
         // Each element is written as its own field-1 entry with wire type 2 (key 10 = 1 << 3 | 2),
         // followed by a length prefix. A null list writes nothing at all, and an empty list also
         // writes nothing, so both read back as an empty list.
@@ -737,13 +737,13 @@ namespace Proto {
               SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, 10);
               // One scratch buffer serves every element, so it is emptied before each one.
               // Otherwise this element's length would include the bytes of the elements before it.
-              __memstream.SetLength(0);
-              AuctionItem.Serialize(__memstream, elem);
-              uint auctionLength = (uint)__memstream.Length;
+              msField.SetLength(0);
+              AuctionItem.Serialize(msField, elem);
+              uint auctionLength = (uint)msField.Length;
               global::SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, auctionLength);
-              stream.Write(__memstream.GetBuffer(), 0, (int)__memstream.Length);
+              stream.Write(msField.GetBuffer(), 0, (int)msField.Length);
           }
-        global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(__memstream);
+        global::SilentOrbit.ProtocolBuffers.ProtocolParser.Stack.Push(msField);
     }
 
     public static byte[] SerializeToBytes(GetAuctionListRes instance){
