@@ -57,12 +57,12 @@ namespace Proto {
         // 3 | wire type), so those are matched directly as single numbers; any other key,
         // including two-byte keys for fields 16 and up, goes to the default branch, where ReadKey
         // reads the remaining bytes.
-        int key = stream.ReadByte();
+        int keyByte = stream.ReadByte();
         // End of stream ends the message, so this overload consumes the whole stream; it suits a
         // stream that holds exactly one message, not several packed back to back.
-        if (key == -1)
+        if (keyByte == -1)
           break;
-        switch (key)
+        switch (keyByte)
         {
           case 8: {
             instance.Id = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt64(stream);
@@ -133,8 +133,8 @@ namespace Proto {
           default: {
             // The first byte is passed in because it has already been consumed; ReadKey continues
             // the varint from the stream.
-            global::SilentOrbit.ProtocolBuffers.Key keyframe = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)key, stream);
-            switch (keyframe.Field)
+            global::SilentOrbit.ProtocolBuffers.Key key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
+            switch (key.Field)
             {
               case 0:
                 // Field number 0 is never valid in the wire format, so a key decoding to it means
@@ -144,35 +144,35 @@ namespace Proto {
               case 16: {
                 // A known field number with an unexpected wire type goes to the default, which
                 // skips its payload by wire type.
-                if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
+                if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
                   goto default;
                 instance.FamilyTech.Add(FMTechItem.DeserializeLengthDelimited(stream));
                 continue;
               }
 
               case 17: {
-                if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
+                if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
                   goto default;
                 instance.FashionList.Add(global::Proto.FashionList.DeserializeLengthDelimited(stream));
                 continue;
               }
 
               case 18: {
-                if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
+                if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
                   goto default;
                 instance.HeroSkinList.Add(Item.DeserializeLengthDelimited(stream));
                 continue;
               }
 
               case 19: {
-                if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
+                if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
                   goto default;
                 instance.FamilyName = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadString(stream);
                 continue;
               }
 
               case 20: {
-                if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
+                if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
                   goto default;
                 // As with Role, a second Pet field merges into the existing instance.
                 if (instance.Pet == null)
@@ -185,7 +185,7 @@ namespace Proto {
               default:
                 // Unknown fields are skipped by wire type so newer senders can add fields without
                 // breaking this reader.
-                global::SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, keyframe);
+                global::SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 break;
             }
             continue;
@@ -293,42 +293,42 @@ namespace Proto {
             continue;
           }
           default: {
-            global::SilentOrbit.ProtocolBuffers.Key keyframe = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
-            switch (keyframe.Field)
+            global::SilentOrbit.ProtocolBuffers.Key key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
+            switch (key.Field)
             {
               case 0:
                 throw new global::SilentOrbit.ProtocolBuffers.ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
 
               case 16: {
-                if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
+                if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
                   goto default;
                 instance.FamilyTech.Add(FMTechItem.DeserializeLengthDelimited(stream));
                 continue;
               }
 
               case 17: {
-                if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
+                if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
                   goto default;
                 instance.FashionList.Add(global::Proto.FashionList.DeserializeLengthDelimited(stream));
                 continue;
               }
 
               case 18: {
-                if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
+                if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
                   goto default;
                 instance.HeroSkinList.Add(Item.DeserializeLengthDelimited(stream));
                 continue;
               }
 
               case 19: {
-                if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
+                if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
                   goto default;
                 instance.FamilyName = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadString(stream);
                 continue;
               }
 
               case 20: {
-                if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
+                if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
                   goto default;
                 if (instance.Pet == null)
                   instance.Pet = PetInfo.DeserializeLengthDelimited(stream);
@@ -338,7 +338,7 @@ namespace Proto {
               }
 
               default:
-                global::SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, keyframe);
+                global::SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 break;
             }
             continue;
@@ -442,42 +442,42 @@ namespace Proto {
             continue;
           }
           default: {
-            global::SilentOrbit.ProtocolBuffers.Key keyframe = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
-            switch (keyframe.Field)
+            global::SilentOrbit.ProtocolBuffers.Key key = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadKey((byte)keyByte, stream);
+            switch (key.Field)
             {
               case 0:
                 throw new global::SilentOrbit.ProtocolBuffers.ProtocolBufferException("Invalid field id: 0, something went wrong in the stream");
 
               case 16: {
-                if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
+                if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
                   goto default;
                 instance.FamilyTech.Add(FMTechItem.DeserializeLengthDelimited(stream));
                 continue;
               }
 
               case 17: {
-                if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
+                if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
                   goto default;
                 instance.FashionList.Add(global::Proto.FashionList.DeserializeLengthDelimited(stream));
                 continue;
               }
 
               case 18: {
-                if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
+                if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
                   goto default;
                 instance.HeroSkinList.Add(Item.DeserializeLengthDelimited(stream));
                 continue;
               }
 
               case 19: {
-                if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
+                if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
                   goto default;
                 instance.FamilyName = global::SilentOrbit.ProtocolBuffers.ProtocolParser.ReadString(stream);
                 continue;
               }
 
               case 20: {
-                if(keyframe.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
+                if(key.WireType != global::SilentOrbit.ProtocolBuffers.Wire.LengthDelimited)
                   goto default;
                 if (instance.Pet == null)
                   instance.Pet = PetInfo.DeserializeLengthDelimited(stream);
@@ -487,7 +487,7 @@ namespace Proto {
               }
 
               default:
-                global::SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, keyframe);
+                global::SilentOrbit.ProtocolBuffers.ProtocolParser.SkipKey(stream, key);
                 break;
             }
             continue;
