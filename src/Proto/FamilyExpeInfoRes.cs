@@ -280,19 +280,19 @@ namespace Proto {
 				Proto.FamilyExpeFamilyInfo.Serialize(msField, instance.Self);
 				// The length must precede the body, so the submessage is written to scratch first.
 				// A 5-byte body yields key 34, prefix 5, then the 5 bytes.
-				var __key = (uint)msField.Length;
-				pb::ProtocolParser.WriteUInt32(stream, __key);
+				var length = (uint)msField.Length;
+				pb::ProtocolParser.WriteUInt32(stream, length);
 				// GetBuffer may be longer than the data, so only the measured length is copied.
-				stream.Write(msField.GetBuffer(), 0, (int)__key);
+				stream.Write(msField.GetBuffer(), 0, (int)length);
 			}
 			if (instance.Target != null)
 			{
 				stream.WriteByte(42);
 				msField.SetLength(0);
 				Proto.FamilyExpeFamilyInfo.Serialize(msField, instance.Target);
-				var __key = (uint)msField.Length;
-				pb::ProtocolParser.WriteUInt32(stream, __key);
-				stream.Write(msField.GetBuffer(), 0, (int)__key);
+				var length = (uint)msField.Length;
+				pb::ProtocolParser.WriteUInt32(stream, length);
+				stream.Write(msField.GetBuffer(), 0, (int)length);
 			}
 			// A null list writes nothing, and so does an empty one; the reader then returns an
 			// empty list either way.
@@ -303,9 +303,9 @@ namespace Proto {
 				stream.WriteByte(50);
 				msField.SetLength(0);
 				Proto.FamilyExpeEnemyInfo.Serialize(msField, i);
-				var __key = (uint)msField.Length;
-				pb::ProtocolParser.WriteUInt32(stream, __key);
-				stream.Write(msField.GetBuffer(), 0, (int)__key);
+				var length = (uint)msField.Length;
+				pb::ProtocolParser.WriteUInt32(stream, length);
+				stream.Write(msField.GetBuffer(), 0, (int)length);
 				}
 			}
 			stream.WriteByte(56);
@@ -319,9 +319,9 @@ namespace Proto {
 				stream.WriteByte(82);
 				msField.SetLength(0);
 				Proto.FamilyExpeTaskNotify.Serialize(msField, instance.Task);
-				var __key = (uint)msField.Length;
-				pb::ProtocolParser.WriteUInt32(stream, __key);
-				stream.Write(msField.GetBuffer(), 0, (int)__key);
+				var length = (uint)msField.Length;
+				pb::ProtocolParser.WriteUInt32(stream, length);
+				stream.Write(msField.GetBuffer(), 0, (int)length);
 			}
 			stream.WriteByte(88);
 			pb::ProtocolParser.WriteUInt32(stream, instance.RewardStamp);

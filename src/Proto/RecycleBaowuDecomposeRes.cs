@@ -192,11 +192,11 @@ namespace Proto
 					// carry over.
 					msField.SetLength(0L);
 					Reward.Serialize(msField, entry);
-					uint keybuffersize = (uint)msField.Length;
-					ProtocolParser.WriteUInt32(stream, keybuffersize);
+					uint length = (uint)msField.Length;
+					ProtocolParser.WriteUInt32(stream, length);
 					// Only the measured length is copied, because GetBuffer may return extra
 					// unused capacity.
-					stream.Write(msField.GetBuffer(), 0, (int)keybuffersize);
+					stream.Write(msField.GetBuffer(), 0, (int)length);
 				}
 			}
 			if(instance.Info != null)
@@ -208,9 +208,9 @@ namespace Proto
 					// holds the last reward.
 					msField.SetLength(0L);
 					BaoWu.Serialize(msField, entry);
-					uint keybuffersize = (uint)msField.Length;
-					ProtocolParser.WriteUInt32(stream, keybuffersize);
-					stream.Write(msField.GetBuffer(), 0, (int)keybuffersize);
+					uint length = (uint)msField.Length;
+					ProtocolParser.WriteUInt32(stream, length);
+					stream.Write(msField.GetBuffer(), 0, (int)length);
 				}
 			}
 			ProtocolParser.Stack.Push(msField);

@@ -174,11 +174,11 @@ namespace Proto
 					// leaking into the next.
 					msField.SetLength(0L);
 					Reward.Serialize(msField, entry);
-					uint keybuffersize = (uint)msField.Length;
-					ProtocolParser.WriteUInt32(stream, keybuffersize);
+					uint length = (uint)msField.Length;
+					ProtocolParser.WriteUInt32(stream, length);
 					// GetBuffer returns the whole internal array, which can be longer than the
 					// data, so only the measured length is copied.
-					stream.Write(msField.GetBuffer(), 0, (int)keybuffersize);
+					stream.Write(msField.GetBuffer(), 0, (int)length);
 				}
 			}
 			ProtocolParser.Stack.Push(msField);
