@@ -24,35 +24,35 @@ namespace Proto
     /// </summary>
     public static global::Proto.GetSwapActionsReq Deserialize(global::System.IO.Stream stream)
     {
-      var ___this = new global::Proto.GetSwapActionsReq();
-      Deserialize(stream, ___this);
+      var instance = new global::Proto.GetSwapActionsReq();
+      Deserialize(stream, instance);
 
-      return ___this;
+      return instance;
     }
 
     public static global::Proto.GetSwapActionsReq DeserializeLengthDelimited(global::System.IO.Stream stream)
     {
-      var ___this = new global::Proto.GetSwapActionsReq();
-      DeserializeLengthDelimited(stream, ___this);
+      var instance = new global::Proto.GetSwapActionsReq();
+      DeserializeLengthDelimited(stream, instance);
       
-      return ___this;
+      return instance;
     }
 
     public static global::Proto.GetSwapActionsReq DeserializeLength(global::System.IO.Stream stream, int length)
     {
-      var ___this = new global::Proto.GetSwapActionsReq();
-      DeserializeLength(stream, length, ___this);
+      var instance = new global::Proto.GetSwapActionsReq();
+      DeserializeLength(stream, length, instance);
       
-      return ___this;
+      return instance;
     }
 
     public static global::Proto.GetSwapActionsReq Deserialize(byte[] buffer)
     {
-      var ___this = new global::Proto.GetSwapActionsReq();
+      var instance = new global::Proto.GetSwapActionsReq();
       using (var ms = new global::System.IO.MemoryStream(buffer))
-        Deserialize(ms, ___this);
+        Deserialize(ms, instance);
       
-      return ___this;
+      return instance;
     }
 
     /// <summary>

@@ -25,35 +25,35 @@ namespace Proto
     /// </summary>
     public static global::Proto.GetSwapActionsRes Deserialize(global::System.IO.Stream stream)
     {
-      var ___this = new global::Proto.GetSwapActionsRes();
-      Deserialize(stream, ___this);
+      var instance = new global::Proto.GetSwapActionsRes();
+      Deserialize(stream, instance);
 
-      return ___this;
+      return instance;
     }
 
     public static global::Proto.GetSwapActionsRes DeserializeLengthDelimited(global::System.IO.Stream stream)
     {
-      var ___this = new global::Proto.GetSwapActionsRes();
-      DeserializeLengthDelimited(stream, ___this);
+      var instance = new global::Proto.GetSwapActionsRes();
+      DeserializeLengthDelimited(stream, instance);
       
-      return ___this;
+      return instance;
     }
 
     public static global::Proto.GetSwapActionsRes DeserializeLength(global::System.IO.Stream stream, int length)
     {
-      var ___this = new global::Proto.GetSwapActionsRes();
-      DeserializeLength(stream, length, ___this);
+      var instance = new global::Proto.GetSwapActionsRes();
+      DeserializeLength(stream, length, instance);
       
-      return ___this;
+      return instance;
     }
 
     public static global::Proto.GetSwapActionsRes Deserialize(byte[] buffer)
     {
-      var ___this = new global::Proto.GetSwapActionsRes();
+      var instance = new global::Proto.GetSwapActionsRes();
       using (var ms = new global::System.IO.MemoryStream(buffer))
-        Deserialize(ms, ___this);
+        Deserialize(ms, instance);
       
-      return ___this;
+      return instance;
     }
 
     /// <summary>

@@ -26,35 +26,35 @@ namespace Proto
     /// </summary>
     public static global::Proto.GetTimesBuyRes Deserialize(global::System.IO.Stream stream)
     {
-      var ___this = new global::Proto.GetTimesBuyRes();
-      Deserialize(stream, ___this);
+      var instance = new global::Proto.GetTimesBuyRes();
+      Deserialize(stream, instance);
 
-      return ___this;
+      return instance;
     }
 
     public static global::Proto.GetTimesBuyRes DeserializeLengthDelimited(global::System.IO.Stream stream)
     {
-      var ___this = new global::Proto.GetTimesBuyRes();
-      DeserializeLengthDelimited(stream, ___this);
+      var instance = new global::Proto.GetTimesBuyRes();
+      DeserializeLengthDelimited(stream, instance);
       
-      return ___this;
+      return instance;
     }
 
     public static global::Proto.GetTimesBuyRes DeserializeLength(global::System.IO.Stream stream, int length)
     {
-      var ___this = new global::Proto.GetTimesBuyRes();
-      DeserializeLength(stream, length, ___this);
+      var instance = new global::Proto.GetTimesBuyRes();
+      DeserializeLength(stream, length, instance);
       
-      return ___this;
+      return instance;
     }
 
     public static global::Proto.GetTimesBuyRes Deserialize(byte[] buffer)
     {
-      var ___this = new global::Proto.GetTimesBuyRes();
+      var instance = new global::Proto.GetTimesBuyRes();
       using (var ms = new global::System.IO.MemoryStream(buffer))
-        Deserialize(ms, ___this);
+        Deserialize(ms, instance);
       
-      return ___this;
+      return instance;
     }
 
     /// <summary>
@@ -269,10 +269,10 @@ namespace Proto
       /// </summary>
       public static global::Proto.GetTimesBuyRes.Times Deserialize(global::System.IO.Stream stream)
       {
-        var ___this = new global::Proto.GetTimesBuyRes.Times();
-        Deserialize(stream, ___this);
+        var instance = new global::Proto.GetTimesBuyRes.Times();
+        Deserialize(stream, instance);
   
-        return ___this;
+        return instance;
       }
 
       /// <summary>
@@ -280,27 +280,27 @@ namespace Proto
       /// </summary>
       public static global::Proto.GetTimesBuyRes.Times DeserializeLengthDelimited(global::System.IO.Stream stream)
       {
-        var ___this = new global::Proto.GetTimesBuyRes.Times();
-        DeserializeLengthDelimited(stream, ___this);
+        var instance = new global::Proto.GetTimesBuyRes.Times();
+        DeserializeLengthDelimited(stream, instance);
         
-        return ___this;
+        return instance;
       }
 
       public static global::Proto.GetTimesBuyRes.Times DeserializeLength(global::System.IO.Stream stream, int length)
       {
-        var ___this = new global::Proto.GetTimesBuyRes.Times();
-        DeserializeLength(stream, length, ___this);
+        var instance = new global::Proto.GetTimesBuyRes.Times();
+        DeserializeLength(stream, length, instance);
         
-        return ___this;
+        return instance;
       }
 
       public static global::Proto.GetTimesBuyRes.Times Deserialize(byte[] buffer)
       {
-        var ___this = new global::Proto.GetTimesBuyRes.Times();
+        var instance = new global::Proto.GetTimesBuyRes.Times();
         using (var ms = new global::System.IO.MemoryStream(buffer))
-          Deserialize(ms, ___this);
+          Deserialize(ms, instance);
         
-        return ___this;
+        return instance;
       }
 
       /// <summary>

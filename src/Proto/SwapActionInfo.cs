@@ -24,10 +24,10 @@ namespace Proto
     /// </summary>
     public static global::Proto.SwapActionInfo Deserialize(global::System.IO.Stream stream)
     {
-      var ___this = new global::Proto.SwapActionInfo();
-      Deserialize(stream, ___this);
+      var instance = new global::Proto.SwapActionInfo();
+      Deserialize(stream, instance);
 
-      return ___this;
+      return instance;
     }
 
     /// <summary>
@@ -36,10 +36,10 @@ namespace Proto
     /// </summary>
     public static global::Proto.SwapActionInfo DeserializeLengthDelimited(global::System.IO.Stream stream)
     {
-      var ___this = new global::Proto.SwapActionInfo();
-      DeserializeLengthDelimited(stream, ___this);
+      var instance = new global::Proto.SwapActionInfo();
+      DeserializeLengthDelimited(stream, instance);
       
-      return ___this;
+      return instance;
     }
 
     /// <summary>
@@ -47,19 +47,19 @@ namespace Proto
     /// </summary>
     public static global::Proto.SwapActionInfo DeserializeLength(global::System.IO.Stream stream, int length)
     {
-      var ___this = new global::Proto.SwapActionInfo();
-      DeserializeLength(stream, length, ___this);
+      var instance = new global::Proto.SwapActionInfo();
+      DeserializeLength(stream, length, instance);
       
-      return ___this;
+      return instance;
     }
 
     public static global::Proto.SwapActionInfo Deserialize(byte[] buffer)
     {
-      var ___this = new global::Proto.SwapActionInfo();
+      var instance = new global::Proto.SwapActionInfo();
       using (var ms = new global::System.IO.MemoryStream(buffer))
-        Deserialize(ms, ___this);
+        Deserialize(ms, instance);
       
-      return ___this;
+      return instance;
     }
 
     /// <summary>
