@@ -71,14 +71,14 @@ namespace Proto {
       // The length prefix counts only the bytes after itself. Adding the position once the prefix
       // is read gives an absolute end offset. For example, a prefix of 2 read at positions 10 to
       // 11 gives an end of 12. This needs a stream that supports Position.
-      long lenm = (long)SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
-      lenm += stream.Position;
+      long limit = (long)SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
+      limit += stream.Position;
       while (true) {
         // Reading stops exactly at the end offset. If a field's value runs past it, the message
         // and the next one overlapped, and the stream can no longer be trusted, so this throws
         // instead of stopping.
-        if (stream.Position >= lenm) {
-          if (stream.Position == lenm)
+        if (stream.Position >= limit) {
+          if (stream.Position == limit)
             break;
           else
             throw new SilentOrbit.ProtocolBuffers.ProtocolBufferException("Read past max limit");
@@ -214,11 +214,11 @@ namespace Proto {
       return instance;
     }
     public static FamilyBossInfoReq DeserializeLengthDelimited(global::System.IO.Stream stream, FamilyBossInfoReq instance) {
-      long lenm = (long)SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
-      lenm += stream.Position;
+      long limit = (long)SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
+      limit += stream.Position;
       while (true) {
-        if (stream.Position >= lenm) {
-          if (stream.Position == lenm)
+        if (stream.Position >= limit) {
+          if (stream.Position == limit)
             break;
           else
             throw new SilentOrbit.ProtocolBuffers.ProtocolBufferException("Read past max limit");
@@ -371,11 +371,11 @@ namespace Proto {
       // throws.
       if (instance.Buffids == null)
         instance.Buffids = new global::System.Collections.Generic.List<uint>();
-      long lenm = (long)SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
-      lenm += stream.Position;
+      long limit = (long)SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
+      limit += stream.Position;
       while (true) {
-        if (stream.Position >= lenm) {
-          if (stream.Position == lenm)
+        if (stream.Position >= limit) {
+          if (stream.Position == limit)
             break;
           else
             throw new SilentOrbit.ProtocolBuffers.ProtocolBufferException("Read past max limit");
