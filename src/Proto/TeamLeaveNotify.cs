@@ -1,7 +1,7 @@
 #pragma warning disable 1591, 0612, 3021
 #region Designer generated code
 
-using pb = global::System.IO;
+using sio = global::System.IO;
 using scg = global::System.Collections.Generic;
 namespace Proto {
   
@@ -12,21 +12,21 @@ namespace Proto {
   [global::System.Serializable]
   public class TeamLeaveNotify {
     public TeamLeaveNotify() {}
-    public static TeamLeaveNotify Deserialize(pb::Stream stream)
+    public static TeamLeaveNotify Deserialize(sio::Stream stream)
     {
       var instance = new TeamLeaveNotify();
       Deserialize(stream, instance);
       return instance;
     }
 
-    public static TeamLeaveNotify DeserializeLengthDelimited(pb::Stream stream)
+    public static TeamLeaveNotify DeserializeLengthDelimited(sio::Stream stream)
     {
       var instance = new TeamLeaveNotify();
       DeserializeLengthDelimited(stream, instance);
       return instance;
     }
 
-    public static TeamLeaveNotify DeserializeLength(pb::Stream stream, int length)
+    public static TeamLeaveNotify DeserializeLength(sio::Stream stream, int length)
     {
       var instance = new TeamLeaveNotify();
       DeserializeLength(stream, length, instance);
@@ -36,14 +36,14 @@ namespace Proto {
     public static TeamLeaveNotify Deserialize(byte[] buffer)
     {
       var instance = new TeamLeaveNotify();
-      using (var ms = new pb::MemoryStream(buffer))
+      using (var ms = new sio::MemoryStream(buffer))
       Deserialize(ms, instance);
       return instance;
     }
     
     public static TeamLeaveNotify Deserialize(byte[] buffer, TeamLeaveNotify instance)
     {
-      using (var ms = new pb::MemoryStream(buffer))
+      using (var ms = new sio::MemoryStream(buffer))
       Deserialize(ms, instance);
       return instance;
     }
@@ -52,7 +52,7 @@ namespace Proto {
     /// Reads to the end of the stream. Fields that are absent keep their current values, so a
     /// reused instance can hold values left from an earlier message.
     /// </summary>
-    public static TeamLeaveNotify Deserialize(pb::Stream stream, TeamLeaveNotify instance)
+    public static TeamLeaveNotify Deserialize(sio::Stream stream, TeamLeaveNotify instance)
     {
       int b;
       while ((b = stream.ReadByte()) != -1)
@@ -87,7 +87,7 @@ namespace Proto {
       return instance;
     }
 
-    public static TeamLeaveNotify DeserializeLengthDelimited(pb::Stream stream, TeamLeaveNotify instance)
+    public static TeamLeaveNotify DeserializeLengthDelimited(sio::Stream stream, TeamLeaveNotify instance)
     {
       // The limit is the current position plus the length prefix, and bytes past it belong to the
       // caller. A prefix of 0 returns the instance untouched.
@@ -97,7 +97,7 @@ namespace Proto {
       while (stream.Position < limit)
       {
         if ((b = stream.ReadByte()) == -1)
-          throw new pb::EndOfStreamException();
+          throw new sio::EndOfStreamException();
         switch (b)
         {
           case 8:
@@ -126,14 +126,14 @@ namespace Proto {
       return instance;
     }
 
-    public static TeamLeaveNotify DeserializeLength(pb::Stream stream, int length, TeamLeaveNotify instance)
+    public static TeamLeaveNotify DeserializeLength(sio::Stream stream, int length, TeamLeaveNotify instance)
     {
       long limit = stream.Position + length;
       int b;
       while (stream.Position < limit)
       {
         if ((b = stream.ReadByte()) == -1)
-          throw new pb::EndOfStreamException();
+          throw new sio::EndOfStreamException();
         switch (b)
         {
           case 8:
@@ -164,7 +164,7 @@ namespace Proto {
     /// All three fields are always written in field order, including zero values. The smallest body
     /// is 6 bytes.
     /// </summary>
-    public static void Serialize(pb::Stream stream, TeamLeaveNotify instance)
+    public static void Serialize(sio::Stream stream, TeamLeaveNotify instance)
     {
       // The pooled scratch stream goes unused here. It is still popped and pushed back so the
       // shared stack stays balanced.
@@ -180,7 +180,7 @@ namespace Proto {
     
     public static byte[] SerializeToBytes(TeamLeaveNotify instance)
     {
-      using (var ms = new pb::MemoryStream())
+      using (var ms = new sio::MemoryStream())
       {
         Serialize(ms, instance);
         return ms.ToArray();
@@ -190,7 +190,7 @@ namespace Proto {
     /// <summary>
     /// The whole body is built in memory first so its exact length can be written before it.
     /// </summary>
-    public static void SerializeLengthDelimited(pb::Stream stream, TeamLeaveNotify instance)
+    public static void SerializeLengthDelimited(sio::Stream stream, TeamLeaveNotify instance)
     {
       byte[] buffer = SerializeToBytes(instance);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)buffer.Length);

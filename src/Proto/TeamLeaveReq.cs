@@ -1,7 +1,7 @@
 #pragma warning disable 1591, 0612, 3021
 #region Designer generated code
 
-using pb = global::System.IO;
+using sio = global::System.IO;
 using scg = global::System.Collections.Generic;
 namespace Proto {
   
@@ -12,21 +12,21 @@ namespace Proto {
   [global::System.Serializable]
   public class TeamLeaveReq {
     public TeamLeaveReq() {}
-    public static TeamLeaveReq Deserialize(pb::Stream stream)
+    public static TeamLeaveReq Deserialize(sio::Stream stream)
     {
       var instance = new TeamLeaveReq();
       Deserialize(stream, instance);
       return instance;
     }
 
-    public static TeamLeaveReq DeserializeLengthDelimited(pb::Stream stream)
+    public static TeamLeaveReq DeserializeLengthDelimited(sio::Stream stream)
     {
       var instance = new TeamLeaveReq();
       DeserializeLengthDelimited(stream, instance);
       return instance;
     }
 
-    public static TeamLeaveReq DeserializeLength(pb::Stream stream, int length)
+    public static TeamLeaveReq DeserializeLength(sio::Stream stream, int length)
     {
       var instance = new TeamLeaveReq();
       DeserializeLength(stream, length, instance);
@@ -36,14 +36,14 @@ namespace Proto {
     public static TeamLeaveReq Deserialize(byte[] buffer)
     {
       var instance = new TeamLeaveReq();
-      using (var ms = new pb::MemoryStream(buffer))
+      using (var ms = new sio::MemoryStream(buffer))
       Deserialize(ms, instance);
       return instance;
     }
     
     public static TeamLeaveReq Deserialize(byte[] buffer, TeamLeaveReq instance)
     {
-      using (var ms = new pb::MemoryStream(buffer))
+      using (var ms = new sio::MemoryStream(buffer))
       Deserialize(ms, instance);
       return instance;
     }
@@ -52,7 +52,7 @@ namespace Proto {
     /// Reads until the stream ends, so the stream must hold exactly one message. Fields not read
     /// here are skipped. A repeated field keeps its last value.
     /// </summary>
-    public static TeamLeaveReq Deserialize(pb::Stream stream, TeamLeaveReq instance)
+    public static TeamLeaveReq Deserialize(sio::Stream stream, TeamLeaveReq instance)
     {
       int b;
       // There is no length bound here. Any bytes left after this message would be parsed as more
@@ -79,7 +79,7 @@ namespace Proto {
       return instance;
     }
 
-    public static TeamLeaveReq DeserializeLengthDelimited(pb::Stream stream, TeamLeaveReq instance)
+    public static TeamLeaveReq DeserializeLengthDelimited(sio::Stream stream, TeamLeaveReq instance)
     {
       // The varint length prefix is turned into an absolute end offset. For example, prefix 2 read
       // at position 10 gives a limit of 12.
@@ -89,7 +89,7 @@ namespace Proto {
       while (stream.Position < limit)
       {
         if ((b = stream.ReadByte()) == -1)
-          throw new pb::EndOfStreamException();
+          throw new sio::EndOfStreamException();
         switch (b)
         {
           case 8:
@@ -112,7 +112,7 @@ namespace Proto {
       return instance;
     }
 
-    public static TeamLeaveReq DeserializeLength(pb::Stream stream, int length, TeamLeaveReq instance)
+    public static TeamLeaveReq DeserializeLength(sio::Stream stream, int length, TeamLeaveReq instance)
     {
       // The caller supplies the length. The stream must support Position.
       long limit = stream.Position + length;
@@ -120,7 +120,7 @@ namespace Proto {
       while (stream.Position < limit)
       {
         if ((b = stream.ReadByte()) == -1)
-          throw new pb::EndOfStreamException();
+          throw new sio::EndOfStreamException();
         switch (b)
         {
           case 8:
@@ -144,7 +144,7 @@ namespace Proto {
     /// <summary>
     /// Kind is always written, even when it is 0, so the output is never empty: at least 2 bytes.
     /// </summary>
-    public static void Serialize(pb::Stream stream, TeamLeaveReq instance)
+    public static void Serialize(sio::Stream stream, TeamLeaveReq instance)
     {
       // Borrows a shared scratch stream and returns it at the end. This message has no nested
       // field, so the scratch stream goes unused, but the pop and push must stay paired.
@@ -156,7 +156,7 @@ namespace Proto {
     
     public static byte[] SerializeToBytes(TeamLeaveReq instance)
     {
-      using (var ms = new pb::MemoryStream())
+      using (var ms = new sio::MemoryStream())
       {
         Serialize(ms, instance);
         return ms.ToArray();
@@ -167,7 +167,7 @@ namespace Proto {
     /// Writes the size as a varint, then the bytes. For example, Kind 5 gives the body 08 05, so
     /// the output is 02 08 05.
     /// </summary>
-    public static void SerializeLengthDelimited(pb::Stream stream, TeamLeaveReq instance)
+    public static void SerializeLengthDelimited(sio::Stream stream, TeamLeaveReq instance)
     {
       byte[] buffer = SerializeToBytes(instance);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)buffer.Length);

@@ -1,7 +1,7 @@
 #pragma warning disable 1591, 0612, 3021
 #region Designer generated code
 
-using pb = global::System.IO;
+using sio = global::System.IO;
 using scg = global::System.Collections.Generic;
 namespace Proto {
   
@@ -12,21 +12,21 @@ namespace Proto {
   [global::System.Serializable]
   public class TeamSetting {
     public TeamSetting() {}
-    public static TeamSetting Deserialize(pb::Stream stream)
+    public static TeamSetting Deserialize(sio::Stream stream)
     {
       var instance = new TeamSetting();
       Deserialize(stream, instance);
       return instance;
     }
 
-    public static TeamSetting DeserializeLengthDelimited(pb::Stream stream)
+    public static TeamSetting DeserializeLengthDelimited(sio::Stream stream)
     {
       var instance = new TeamSetting();
       DeserializeLengthDelimited(stream, instance);
       return instance;
     }
 
-    public static TeamSetting DeserializeLength(pb::Stream stream, int length)
+    public static TeamSetting DeserializeLength(sio::Stream stream, int length)
     {
       var instance = new TeamSetting();
       DeserializeLength(stream, length, instance);
@@ -36,14 +36,14 @@ namespace Proto {
     public static TeamSetting Deserialize(byte[] buffer)
     {
       var instance = new TeamSetting();
-      using (var ms = new pb::MemoryStream(buffer))
+      using (var ms = new sio::MemoryStream(buffer))
       Deserialize(ms, instance);
       return instance;
     }
     
     public static TeamSetting Deserialize(byte[] buffer, TeamSetting instance)
     {
-      using (var ms = new pb::MemoryStream(buffer))
+      using (var ms = new sio::MemoryStream(buffer))
       Deserialize(ms, instance);
       return instance;
     }
@@ -52,7 +52,7 @@ namespace Proto {
     /// Reads to the end of the stream. Unknown fields are skipped and a later copy of a field
     /// overwrites an earlier one.
     /// </summary>
-    public static TeamSetting Deserialize(pb::Stream stream, TeamSetting instance)
+    public static TeamSetting Deserialize(sio::Stream stream, TeamSetting instance)
     {
       int b;
       while ((b = stream.ReadByte()) != -1)
@@ -88,7 +88,7 @@ namespace Proto {
     /// This is the form a parent message uses for the nested copy. The prefix limits reading to
     /// this message's own bytes, and the rest of the parent follows.
     /// </summary>
-    public static TeamSetting DeserializeLengthDelimited(pb::Stream stream, TeamSetting instance)
+    public static TeamSetting DeserializeLengthDelimited(sio::Stream stream, TeamSetting instance)
     {
       // The end offset is absolute. For example, prefix 6 read at position 3 gives a limit of 9.
       long limit = SilentOrbit.ProtocolBuffers.ProtocolParser.ReadUInt32(stream);
@@ -97,7 +97,7 @@ namespace Proto {
       while (stream.Position < limit)
       {
         if ((b = stream.ReadByte()) == -1)
-          throw new pb::EndOfStreamException();
+          throw new sio::EndOfStreamException();
         switch (b)
         {
           case 8:
@@ -126,7 +126,7 @@ namespace Proto {
       return instance;
     }
 
-    public static TeamSetting DeserializeLength(pb::Stream stream, int length, TeamSetting instance)
+    public static TeamSetting DeserializeLength(sio::Stream stream, int length, TeamSetting instance)
     {
       // Same bounds as the prefixed form, except the caller supplies the length.
       long limit = stream.Position + length;
@@ -134,7 +134,7 @@ namespace Proto {
       while (stream.Position < limit)
       {
         if ((b = stream.ReadByte()) == -1)
-          throw new pb::EndOfStreamException();
+          throw new sio::EndOfStreamException();
         switch (b)
         {
           case 8:
@@ -165,7 +165,7 @@ namespace Proto {
     /// Every field is always written, false and 0 included. TeamSettingReq takes the size of this
     /// output as the nested length.
     /// </summary>
-    public static void Serialize(pb::Stream stream, TeamSetting instance)
+    public static void Serialize(sio::Stream stream, TeamSetting instance)
     {
       // Kept balanced with the push at the end, even though no nested field uses the scratch
       // stream here.
@@ -181,14 +181,14 @@ namespace Proto {
     
     public static byte[] SerializeToBytes(TeamSetting instance)
     {
-      using (var ms = new pb::MemoryStream())
+      using (var ms = new sio::MemoryStream())
       {
         Serialize(ms, instance);
         return ms.ToArray();
       }
     }
     
-    public static void SerializeLengthDelimited(pb::Stream stream, TeamSetting instance)
+    public static void SerializeLengthDelimited(sio::Stream stream, TeamSetting instance)
     {
       byte[] buffer = SerializeToBytes(instance);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)buffer.Length);

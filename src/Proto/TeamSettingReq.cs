@@ -1,7 +1,7 @@
 #pragma warning disable 1591, 0612, 3021
 #region Designer generated code
 
-using pb = global::System.IO;
+using sio = global::System.IO;
 using scg = global::System.Collections.Generic;
 namespace Proto {
   
@@ -12,21 +12,21 @@ namespace Proto {
   [global::System.Serializable]
   public class TeamSettingReq {
     public TeamSettingReq() {}
-    public static TeamSettingReq Deserialize(pb::Stream stream)
+    public static TeamSettingReq Deserialize(sio::Stream stream)
     {
       var instance = new TeamSettingReq();
       Deserialize(stream, instance);
       return instance;
     }
 
-    public static TeamSettingReq DeserializeLengthDelimited(pb::Stream stream)
+    public static TeamSettingReq DeserializeLengthDelimited(sio::Stream stream)
     {
       var instance = new TeamSettingReq();
       DeserializeLengthDelimited(stream, instance);
       return instance;
     }
 
-    public static TeamSettingReq DeserializeLength(pb::Stream stream, int length)
+    public static TeamSettingReq DeserializeLength(sio::Stream stream, int length)
     {
       var instance = new TeamSettingReq();
       DeserializeLength(stream, length, instance);
@@ -36,14 +36,14 @@ namespace Proto {
     public static TeamSettingReq Deserialize(byte[] buffer)
     {
       var instance = new TeamSettingReq();
-      using (var ms = new pb::MemoryStream(buffer))
+      using (var ms = new sio::MemoryStream(buffer))
       Deserialize(ms, instance);
       return instance;
     }
     
     public static TeamSettingReq Deserialize(byte[] buffer, TeamSettingReq instance)
     {
-      using (var ms = new pb::MemoryStream(buffer))
+      using (var ms = new sio::MemoryStream(buffer))
       Deserialize(ms, instance);
       return instance;
     }
@@ -52,7 +52,7 @@ namespace Proto {
     /// Reads to the end of the stream. A missing Setting stays null, or keeps the value already set
     /// on a reused instance.
     /// </summary>
-    public static TeamSettingReq Deserialize(pb::Stream stream, TeamSettingReq instance)
+    public static TeamSettingReq Deserialize(sio::Stream stream, TeamSettingReq instance)
     {
       int b;
       while ((b = stream.ReadByte()) != -1)
@@ -85,7 +85,7 @@ namespace Proto {
       return instance;
     }
 
-    public static TeamSettingReq DeserializeLengthDelimited(pb::Stream stream, TeamSettingReq instance)
+    public static TeamSettingReq DeserializeLengthDelimited(sio::Stream stream, TeamSettingReq instance)
     {
       // The length prefix becomes an absolute end offset. The nested Setting is read with its own,
       // smaller limit inside this one.
@@ -95,7 +95,7 @@ namespace Proto {
       while (stream.Position < limit)
       {
         if ((b = stream.ReadByte()) == -1)
-          throw new pb::EndOfStreamException();
+          throw new sio::EndOfStreamException();
         switch (b)
         {
           case 8:
@@ -124,7 +124,7 @@ namespace Proto {
       return instance;
     }
 
-    public static TeamSettingReq DeserializeLength(pb::Stream stream, int length, TeamSettingReq instance)
+    public static TeamSettingReq DeserializeLength(sio::Stream stream, int length, TeamSettingReq instance)
     {
       // The caller supplies the length. The nested Setting still uses its own prefix.
       long limit = stream.Position + length;
@@ -132,7 +132,7 @@ namespace Proto {
       while (stream.Position < limit)
       {
         if ((b = stream.ReadByte()) == -1)
-          throw new pb::EndOfStreamException();
+          throw new sio::EndOfStreamException();
         switch (b)
         {
           case 8:
@@ -163,7 +163,7 @@ namespace Proto {
     /// Kind is always written. Setting is written only when it is not null, so a null Setting
     /// leaves field 2 out altogether.
     /// </summary>
-    public static void Serialize(pb::Stream stream, TeamSettingReq instance)
+    public static void Serialize(sio::Stream stream, TeamSettingReq instance)
     {
       // The nested message is built in a pooled scratch stream so its byte length is known before
       // the length prefix is written.
@@ -190,14 +190,14 @@ namespace Proto {
     
     public static byte[] SerializeToBytes(TeamSettingReq instance)
     {
-      using (var ms = new pb::MemoryStream())
+      using (var ms = new sio::MemoryStream())
       {
         Serialize(ms, instance);
         return ms.ToArray();
       }
     }
     
-    public static void SerializeLengthDelimited(pb::Stream stream, TeamSettingReq instance)
+    public static void SerializeLengthDelimited(sio::Stream stream, TeamSettingReq instance)
     {
       byte[] buffer = SerializeToBytes(instance);
       SilentOrbit.ProtocolBuffers.ProtocolParser.WriteUInt32(stream, (uint)buffer.Length);
