@@ -1,6 +1,5 @@
 #pragma warning disable 1591, 0612, 3021
 
-using qw = global::System;
 using scg = global::System.Collections.Generic;
 
 namespace Proto
@@ -52,7 +51,7 @@ namespace Proto
         public static TeamListRes Deserialize(byte[] buffer)
         {
             TeamListRes instance = new TeamListRes();
-            using (var ms = new qw.IO.MemoryStream(buffer))
+            using (var ms = new global::System.IO.MemoryStream(buffer))
                 Deserialize(ms, instance);
             return instance;
         }
@@ -63,7 +62,7 @@ namespace Proto
         /// </summary>
         public static TeamListRes Deserialize(byte[] buffer, TeamListRes instance)
         {
-            using (var ms = new qw.IO.MemoryStream(buffer))
+            using (var ms = new global::System.IO.MemoryStream(buffer))
                 Deserialize(ms, instance);
             return instance;
         }
@@ -262,7 +261,7 @@ namespace Proto
         /// </summary>
         public static byte[] SerializeToBytes(TeamListRes instance)
             {
-                using (var ms = new qw.IO.MemoryStream())
+                using (var ms = new global::System.IO.MemoryStream())
                 {
                         Serialize(ms, instance);
                         return ms.ToArray();
@@ -323,7 +322,7 @@ namespace Proto
         public static TeamCreateReq Deserialize(byte[] buffer)
         {
             TeamCreateReq instance = new TeamCreateReq();
-            using (var ms = new qw.IO.MemoryStream(buffer))
+            using (var ms = new global::System.IO.MemoryStream(buffer))
                 Deserialize(ms, instance);
             return instance;
         }
@@ -333,7 +332,7 @@ namespace Proto
         /// </summary>
         public static TeamCreateReq Deserialize(byte[] buffer, TeamCreateReq instance)
         {
-            using (var ms = new qw.IO.MemoryStream(buffer))
+            using (var ms = new global::System.IO.MemoryStream(buffer))
                 Deserialize(ms, instance);
             return instance;
         }
@@ -477,7 +476,7 @@ namespace Proto
         }
         public static byte[] SerializeToBytes(TeamCreateReq instance)
             {
-                using (var ms = new qw.IO.MemoryStream())
+                using (var ms = new global::System.IO.MemoryStream())
                 {
                         Serialize(ms, instance);
                         return ms.ToArray();
@@ -535,7 +534,7 @@ namespace Proto
         public static TeamCreateRes Deserialize(byte[] buffer)
         {
             TeamCreateRes instance = new TeamCreateRes();
-            using (var ms = new qw.IO.MemoryStream(buffer))
+            using (var ms = new global::System.IO.MemoryStream(buffer))
                 Deserialize(ms, instance);
             return instance;
         }
@@ -545,7 +544,7 @@ namespace Proto
         /// </summary>
         public static TeamCreateRes Deserialize(byte[] buffer, TeamCreateRes instance)
         {
-            using (var ms = new qw.IO.MemoryStream(buffer))
+            using (var ms = new global::System.IO.MemoryStream(buffer))
                 Deserialize(ms, instance);
             return instance;
         }
@@ -737,7 +736,7 @@ namespace Proto
         /// </summary>
         public static byte[] SerializeToBytes(TeamCreateRes instance)
             {
-                using (var ms = new qw.IO.MemoryStream())
+                using (var ms = new global::System.IO.MemoryStream())
                 {
                         Serialize(ms, instance);
                         return ms.ToArray();
@@ -797,7 +796,7 @@ namespace Proto
         public static TeamCreateNotify Deserialize(byte[] buffer)
         {
             TeamCreateNotify instance = new TeamCreateNotify();
-            using (var ms = new qw.IO.MemoryStream(buffer))
+            using (var ms = new global::System.IO.MemoryStream(buffer))
                 Deserialize(ms, instance);
             return instance;
         }
@@ -807,7 +806,7 @@ namespace Proto
         /// </summary>
         public static TeamCreateNotify Deserialize(byte[] buffer, TeamCreateNotify instance)
         {
-            using (var ms = new qw.IO.MemoryStream(buffer))
+            using (var ms = new global::System.IO.MemoryStream(buffer))
                 Deserialize(ms, instance);
             return instance;
         }
@@ -969,7 +968,7 @@ namespace Proto
         }
         public static byte[] SerializeToBytes(TeamCreateNotify instance)
             {
-                using (var ms = new qw.IO.MemoryStream())
+                using (var ms = new global::System.IO.MemoryStream())
                 {
                         Serialize(ms, instance);
                         return ms.ToArray();
